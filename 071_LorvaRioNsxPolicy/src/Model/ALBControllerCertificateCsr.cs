@@ -392,10 +392,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.OrganizationUnit.GetHashCode();
                 if (this.StateName != null)
                     hashCode = hashCode * 59 + this.StateName.GetHashCode();
-                // Uses the list's reference hash, so two lists with equal contents usually hash
-                // differently although Equals treats them as equal.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.SubjectAltNames != null)
-                    hashCode = hashCode * 59 + this.SubjectAltNames.GetHashCode();
+                    foreach (var item in this.SubjectAltNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

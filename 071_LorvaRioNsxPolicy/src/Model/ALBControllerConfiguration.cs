@@ -392,11 +392,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.DefaultCert != null)
                     hashCode = hashCode * 59 + this.DefaultCert.GetHashCode();
                 
-                // List<T> does not override GetHashCode, so this hashes the list reference; two
-                // instances with equal but separate lists compare equal yet usually hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.InfraAdminPassword != null)
                     hashCode = hashCode * 59 + this.InfraAdminPassword.GetHashCode();
@@ -404,9 +403,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.InfraAdminUsername != null)
                     hashCode = hashCode * 59 + this.InfraAdminUsername.GetHashCode();
                 
-                // The same reference-based hashing applies to the NTP server list.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // OwnedBy is always hashed; the enum's default value 0 is not one of the named
                 // members and still produces a hash.
                 hashCode = hashCode * 59 + this.OwnedBy.GetHashCode();

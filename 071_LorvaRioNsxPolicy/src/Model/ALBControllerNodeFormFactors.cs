@@ -123,10 +123,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // on equal hashes.
                 int hashCode = 41;
                 
-                // This hashes the list reference, not its contents, so instances that compare
-                // equal with separate lists usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.FormFactors != null)
-                    hashCode = hashCode * 59 + this.FormFactors.GetHashCode();
+                    foreach (var item in this.FormFactors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 return hashCode;
             }

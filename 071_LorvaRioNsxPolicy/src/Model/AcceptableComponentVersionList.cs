@@ -111,9 +111,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.Results != null)
                 {
-                    // List.GetHashCode is the reference hash. Two lists that are equal by content
-                    // usually hash apart, so equal objects can land in different buckets.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

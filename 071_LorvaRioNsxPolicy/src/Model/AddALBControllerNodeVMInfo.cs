@@ -107,8 +107,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.DeploymentRequests != null)
                 {
-                    // The reference hash of the list. Content-equal instances usually hash apart.
-                    hashCode = (hashCode * 59) + this.DeploymentRequests.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.DeploymentRequests)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

@@ -181,7 +181,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.ClusteringConfig != null)
                     hashCode = hashCode * 59 + this.ClusteringConfig.GetHashCode();
                 if (this.DeploymentRequests != null)
-                    hashCode = hashCode * 59 + this.DeploymentRequests.GetHashCode();
+                    foreach (var item in this.DeploymentRequests)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -129,7 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Data != null)
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -400,9 +400,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T>.GetHashCode is the reference hash, not a hash of the contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.LastStatusChangedTime.GetHashCode();
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ResourceUsage != null)

@@ -398,12 +398,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Skipped when null, so a null list and an unset list give the same contribution,
                 // which is none.
                 if (this.Agents != null)
-                    hashCode = hashCode * 59 + this.Agents.GetHashCode();
+                    foreach (var item in this.Agents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.DegradedCount.GetHashCode();
                     hashCode = hashCode * 59 + this.DownCount.GetHashCode();
                     hashCode = hashCode * 59 + this.LastStatusChangedTime.GetHashCode();
                 if (this.SmartnicAgents != null)
-                    hashCode = hashCode * 59 + this.SmartnicAgents.GetHashCode();
+                    foreach (var item in this.SmartnicAgents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                     hashCode = hashCode * 59 + this.UpCount.GetHashCode();
                 return hashCode;

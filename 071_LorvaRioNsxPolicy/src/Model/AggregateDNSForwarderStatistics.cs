@@ -144,7 +144,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 // The list adds its own List hash code, not a hash of its items.
                 if (this.StatisticsPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatisticsPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: a path hashing to 7 with a null list gives 41 * 59 + 7 = 2426.
                 return hashCode;
             }

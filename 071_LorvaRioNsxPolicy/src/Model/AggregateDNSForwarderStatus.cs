@@ -140,7 +140,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 // Uses the list's own hash code, not the contents of its items.
                 if (this.StatusPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatusPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: a path hashing to 3 with no list gives 41 * 59 + 3 = 2422.
                 return hashCode;
             }

@@ -97,9 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Starts from the inherited hash so base members count, then folds in Results.
                 int hashCode = base.GetHashCode();
-                // Results adds the list's reference-based hash, not its items.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: a base hash of 100 with a list hashing to 5 gives 100 * 59 + 5 = 5905.
                 return hashCode;
             }

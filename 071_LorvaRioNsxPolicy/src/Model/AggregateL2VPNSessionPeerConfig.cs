@@ -97,9 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Seeds from the inherited hash so base members take part.
                 int hashCode = base.GetHashCode();
-                // Results contributes the list's reference-based hash, not a hash of its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: base 4 with the list hashing to 9 gives 4 * 59 + 9 = 245.
                 return hashCode;
             }

@@ -97,9 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // The inherited hash seeds the result.
                 int hashCode = base.GetHashCode();
-                // The list's reference-based hash is folded in, not its items.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: base 1 with the list hashing to 1 gives 1 * 59 + 1 = 60.
                 return hashCode;
             }

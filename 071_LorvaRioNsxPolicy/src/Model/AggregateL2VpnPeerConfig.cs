@@ -140,9 +140,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.L2vpnPath != null)
                     hashCode = hashCode * 59 + this.L2vpnPath.GetHashCode();
-                // The list contributes its reference-based hash, not its items' hashes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.L2vpnPeerConfigPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.L2vpnPeerConfigPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.L2vpnPeerConfigPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: a path hashing to 1 and a list hashing to 2 give (41 * 59 + 1) * 59 + 2
                 // = 142782.
                 return hashCode;

@@ -98,7 +98,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Adds the list's own hash code, not its items' hashes.
                 if (this.L2vpnSessionRemoteMacs != null)
-                    hashCode = hashCode * 59 + this.L2vpnSessionRemoteMacs.GetHashCode();
+                    foreach (var item in this.L2vpnSessionRemoteMacs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Example: base 2 with the list hashing to 3 gives 2 * 59 + 3 = 121.
                 return hashCode;
             }

@@ -134,7 +134,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
             }
             if (this.L2vpnStatisticsPerEnforcementPoint != null) {
-                hashCode = hashCode * 59 + this.L2vpnStatisticsPerEnforcementPoint.GetHashCode();
+                foreach (var item in this.L2vpnStatisticsPerEnforcementPoint)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -130,7 +130,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
             }
             if (this.L3vpnStatisticsPerEnforcementPoint != null) {
-                hashCode = hashCode * 59 + this.L3vpnStatisticsPerEnforcementPoint.GetHashCode();
+                foreach (var item in this.L3vpnStatisticsPerEnforcementPoint)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -112,7 +112,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // only IntentPath set it is 41*59 + IntentPath's hash.
             int hashCode = 41;
             if (this.DnsAnswerPerEnforcementPoint != null)
-                hashCode = hashCode * 59 + this.DnsAnswerPerEnforcementPoint.GetHashCode();
+                foreach (var item in this.DnsAnswerPerEnforcementPoint)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IntentPath != null)
                 hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
             return hashCode;

@@ -496,14 +496,16 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultGatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultGatewayAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null test is needed here, because GetHashCode on an empty Nullable
                     // returns 0.
                     hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.Hostname != null)
@@ -511,9 +513,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ManagementNetworkId != null)
                     hashCode = hashCode * 59 + this.ManagementNetworkId.GetHashCode();
                 if (this.ManagementPortSubnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageId != null)
                     hashCode = hashCode * 59 + this.StorageId.GetHashCode();
                 if (this.StoragePolicyId != null)

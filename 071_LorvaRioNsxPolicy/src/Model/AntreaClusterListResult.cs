@@ -97,10 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = base.GetHashCode();
-				// Hashes the list reference, so two lists with equal contents usually give
-				// different hashes. Equal objects can then land in different hash buckets.
+				// Combines the hashes of the items in order, matching SequenceEqual in Equals.
 				if (this.Results != null)
-					hashCode = hashCode * 59 + this.Results.GetHashCode();
+					foreach (var item in this.Results)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				return hashCode;
 			}
 		}

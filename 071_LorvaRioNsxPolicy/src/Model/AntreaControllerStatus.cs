@@ -148,9 +148,10 @@ namespace LorvaRio.Nsx.Policy.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-				// The hash takes the Conditions list's reference hash, not a hash of its contents.
+				// Combines the hashes of the items in order, matching SequenceEqual in Equals.
 				if (this.Conditions != null)
-					hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+					foreach (var item in this.Conditions)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				hashCode = hashCode * 59 + this.ConnectedAgentNum.GetHashCode();
 				// A null Status contributes 0 but still multiplies the running hash, so the number
 				// of hash steps stays fixed.

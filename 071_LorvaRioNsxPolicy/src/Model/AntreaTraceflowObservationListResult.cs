@@ -107,10 +107,10 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // The hash starts from the inherited ListResult hash, so the base fields are
                 // included.
                 int hashCode = base.GetHashCode();
-                    // This uses the list's reference hash, not its contents. Two lists with equal
-                    // items that are not the same instance can be equal yet hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -117,7 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // Starts from the base hash so the inherited fields count toward the result.
                 int hashCode = base.GetHashCode();
                 if (this.RelatedErrors != null)
-                    hashCode = hashCode * 59 + this.RelatedErrors.GetHashCode();
+                    foreach (var item in this.RelatedErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -336,7 +336,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // Null fields are skipped and add nothing to the hash. This keeps the hash from
                 // failing on null, in line with Equals treating two nulls as equal.
                 if (this.CipherSuites != null)
-                    hashCode = (hashCode * 59) + this.CipherSuites.GetHashCode();
+                    foreach (var item in this.CipherSuites)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ClientApiConcurrencyLimit != null)
                     hashCode = (hashCode * 59) + this.ClientApiConcurrencyLimit.GetHashCode();
                 if (this.ClientApiRateLimit != null)
@@ -347,9 +348,11 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.GlobalApiConcurrencyLimit != null)
                     hashCode = (hashCode * 59) + this.GlobalApiConcurrencyLimit.GetHashCode();
                 if (this.LockoutImmuneAddresses != null)
-                    hashCode = (hashCode * 59) + this.LockoutImmuneAddresses.GetHashCode();
+                    foreach (var item in this.LockoutImmuneAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtocolVersions != null)
-                    hashCode = (hashCode * 59) + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RedirectHost != null)
                     hashCode = (hashCode * 59) + this.RedirectHost.GetHashCode();
                 if (this.SessionTimeout != null)

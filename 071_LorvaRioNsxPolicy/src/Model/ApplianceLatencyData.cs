@@ -167,7 +167,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.LatencyData != null)
-                    hashCode = (hashCode * 59) + this.LatencyData.GetHashCode();
+                    foreach (var item in this.LatencyData)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.Timestamp.GetHashCode();

@@ -303,10 +303,12 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                     hashCode = hashCode * 59 + this.TopProcessByCpuCount.GetHashCode();
                 if (this.TopProcessByCpuList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByCpuList.GetHashCode();
+                    foreach (var item in this.TopProcessByCpuList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.TopProcessByMemCount.GetHashCode();
                 if (this.TopProcessByMemList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByMemList.GetHashCode();
+                    foreach (var item in this.TopProcessByMemList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

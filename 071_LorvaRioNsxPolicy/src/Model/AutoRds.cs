@@ -129,10 +129,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list adds its reference hash, so two AutoRds that are equal by content can
-                // still have different hash codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.L2AutoRds != null)
-                    hashCode = hashCode * 59 + this.L2AutoRds.GetHashCode();
+                    foreach (var item in this.L2AutoRds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.L3AutoRd != null)
                     hashCode = hashCode * 59 + this.L3AutoRd.GetHashCode();
                 return hashCode;

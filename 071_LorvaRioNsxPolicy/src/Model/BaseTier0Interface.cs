@@ -170,8 +170,9 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.Subnets != null)
             {
-                // This uses the list reference, so lists equal by content may hash differently.
-                hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Subnets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

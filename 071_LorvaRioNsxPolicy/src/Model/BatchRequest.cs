@@ -157,8 +157,9 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.ContinueOnError.GetHashCode();
             if (this.Requests != null)
             {
-                // This uses the list reference, so lists equal by content may hash differently.
-                hashCode = (hashCode * 59) + this.Requests.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Requests)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

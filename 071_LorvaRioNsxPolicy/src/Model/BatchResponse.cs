@@ -135,10 +135,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.HasErrors.GetHashCode();
-                // Hashes the list reference, not its contents, so two responses that are equal by
-                // SequenceEqual may still get different hash codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.RolledBack.GetHashCode();
                 return hashCode;
             }

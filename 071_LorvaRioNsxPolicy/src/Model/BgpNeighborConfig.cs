@@ -485,7 +485,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + GracefulRestartMode.GetHashCode();
                 hashCode = (hashCode * 59) + HoldDownTime.GetHashCode();
                 if (InRouteFilters != null)
-                    hashCode = (hashCode * 59) + InRouteFilters.GetHashCode();
+                    foreach (var item in InRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + KeepAliveTime.GetHashCode();
                 hashCode = (hashCode * 59) + MaximumHopLimit.GetHashCode();
                 if (NeighborAddress != null)
@@ -493,15 +494,18 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (NeighborLocalAsConfig != null)
                     hashCode = (hashCode * 59) + NeighborLocalAsConfig.GetHashCode();
                 if (OutRouteFilters != null)
-                    hashCode = (hashCode * 59) + OutRouteFilters.GetHashCode();
+                    foreach (var item in OutRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Password != null)
                     hashCode = (hashCode * 59) + Password.GetHashCode();
                 if (RemoteAsNum != null)
                     hashCode = (hashCode * 59) + RemoteAsNum.GetHashCode();
                 if (RouteFiltering != null)
-                    hashCode = (hashCode * 59) + RouteFiltering.GetHashCode();
+                    foreach (var item in RouteFiltering)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (SourceAddresses != null)
-                    hashCode = (hashCode * 59) + SourceAddresses.GetHashCode();
+                    foreach (var item in SourceAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -259,11 +259,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Enabled != null)
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.InRouteFilters != null)
-                    hashCode = hashCode * 59 + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MaximumRoutes != null)
                     hashCode = hashCode * 59 + this.MaximumRoutes.GetHashCode();
                 if (this.OutRouteFilters != null)
-                    hashCode = hashCode * 59 + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

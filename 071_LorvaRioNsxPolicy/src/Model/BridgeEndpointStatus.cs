@@ -114,10 +114,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41; 
             unchecked // Overflow is fine, just wrap
             {
-                // The list adds its reference hash, so two equal instances built from separate
-                // lists usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ActiveNodes != null)
-                    hashCode = hashCode * 59 + this.ActiveNodes.GetHashCode();
+                    foreach (var item in this.ActiveNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EndpointId != null)
                     hashCode = hashCode * 59 + this.EndpointId.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();

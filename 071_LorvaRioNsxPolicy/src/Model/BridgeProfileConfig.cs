@@ -201,10 +201,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BridgeProfilePath.GetHashCode();
                 if (this.UplinkTeamingPolicyName != null)
                     hashCode = hashCode * 59 + this.UplinkTeamingPolicyName.GetHashCode();
-                // The list reference hash breaks the rule that equal objects have equal hash codes
-                // whenever two equal lists are separate instances.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.VlanIds != null)
-                    hashCode = hashCode * 59 + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VlanTransportZonePath != null)
                     hashCode = hashCode * 59 + this.VlanTransportZonePath.GetHashCode();
             }

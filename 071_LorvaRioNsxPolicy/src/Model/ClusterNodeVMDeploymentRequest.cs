@@ -280,9 +280,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // form factor still folds in a 0.
                     hashCode = hashCode * 59 + this.FormFactor.GetHashCode();
 
-                // Reference hash of the list, not its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.UserSettings != null)
                     hashCode = hashCode * 59 + this.UserSettings.GetHashCode();

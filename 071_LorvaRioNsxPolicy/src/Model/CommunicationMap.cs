@@ -200,7 +200,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (Category != null)
                     hashCode = hashCode * 59 + Category.GetHashCode();
                 if (CommunicationEntries != null)
-                    hashCode = hashCode * 59 + CommunicationEntries.GetHashCode();
+                    foreach (var item in CommunicationEntries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + Precedence.GetHashCode();
             return hashCode;
         }

@@ -121,7 +121,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
 
                 if (Communities != null)
-                    hashCode = hashCode * 59 + Communities.GetHashCode();
+                    foreach (var item in Communities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -112,7 +112,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
 
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -134,7 +134,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
 
                 if (Attributes != null)
-                    hashCode = hashCode * 59 + Attributes.GetHashCode();
+                    foreach (var item in Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + StatusCode.GetHashCode();
                 if (StatusMessage != null)
                     hashCode = hashCode * 59 + StatusMessage.GetHashCode();

@@ -229,9 +229,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + Operator.GetHashCode();
                 if (RhsValue != null)
                 {
-                    // This uses the list's reference hash, not its contents, so two instances that
-                    // Equals treats as equal through SequenceEqual can hash differently.
-                    hashCode = (hashCode * 59) + RhsValue.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in RhsValue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (RhsValueWithType != null)
                 {

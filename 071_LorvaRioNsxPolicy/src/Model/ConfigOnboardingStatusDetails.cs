@@ -161,7 +161,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 if (this.ErrorMessages != null)
-                    hashCode = hashCode * 59 + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ImportProgress != null)
                     hashCode = hashCode * 59 + this.ImportProgress.GetHashCode();
                 if (this.RevertProgress != null)

@@ -129,7 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Details != null)
                 {
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.FailureCode.GetHashCode();
                 if (this.FailureMessage != null)

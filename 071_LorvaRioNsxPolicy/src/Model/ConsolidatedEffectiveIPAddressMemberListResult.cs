@@ -77,12 +77,11 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash uses the list reference, not its contents, so two lists that SequenceEqual
-            // treats as equal usually hash differently, which breaks hash-based lookups of equal
-            // instances.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (Results != null)
             {
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

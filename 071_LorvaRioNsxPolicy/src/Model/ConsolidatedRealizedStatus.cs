@@ -271,9 +271,9 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.ConsolidatedStatusPerEnforcementPoint != null)
             {
-                // As in the list result, the list reference is hashed, so instances that compare
-                // equal by sequence can hash differently.
-                hashCode = (hashCode * 59) + this.ConsolidatedStatusPerEnforcementPoint.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.ConsolidatedStatusPerEnforcementPoint)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.IntentVersion != null)
             {

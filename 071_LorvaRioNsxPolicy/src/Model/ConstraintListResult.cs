@@ -50,10 +50,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The list hash is by reference, so equal lists in separate objects usually give
-            // different hashes; avoid these objects as hash keys.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -86,10 +86,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                    // The list's hash is its reference hash, so equal lists held in different List
-                    // instances hash differently even though Equals returns true.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

@@ -257,16 +257,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                     if (this.Header != null)
                     hashCode = hashCode * 59 + this.Header.GetHashCode();
-                    // The list hashes are reference hashes, so two lists with equal contents still
-                    // hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Labels != null)
-                    hashCode = hashCode * 59 + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Layout != null)
                     hashCode = hashCode * 59 + this.Layout.GetHashCode();
                     if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                     if (this.Widgets != null)
-                    hashCode = hashCode * 59 + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

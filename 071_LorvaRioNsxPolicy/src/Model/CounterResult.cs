@@ -145,12 +145,13 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the list's reference hash, not its contents, so two instances that
-                // compare equal through SequenceEqual usually get different hash codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.BackwardResults != null)
-                    hashCode = hashCode * 59 + this.BackwardResults.GetHashCode();
+                    foreach (var item in this.BackwardResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ForwardResults != null)
-                    hashCode = hashCode * 59 + this.ForwardResults.GetHashCode();
+                    foreach (var item in this.ForwardResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -99,7 +99,8 @@ namespace LorvaRio.Nsx.Policy.Model
             var hashCode = 41;
                 if (this.Evaluations != null)
                 {
-                    hashCode = (hashCode * 59) + this.Evaluations.GetHashCode();
+                    foreach (var item in this.Evaluations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

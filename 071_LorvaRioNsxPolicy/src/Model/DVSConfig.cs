@@ -311,15 +311,18 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.HostInfraTrafficRes != null)
-                    hashCode = hashCode * 59 + this.HostInfraTrafficRes.GetHashCode();
+                    foreach (var item in this.HostInfraTrafficRes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LacpGroupConfigs != null)
-                    hashCode = hashCode * 59 + this.LacpGroupConfigs.GetHashCode();
+                    foreach (var item in this.LacpGroupConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.LldpSendEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.UplinkPortNames != null)
-                    hashCode = hashCode * 59 + this.UplinkPortNames.GetHashCode();
+                    foreach (var item in this.UplinkPortNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Uuid != null)
                     hashCode = hashCode * 59 + this.Uuid.GetHashCode();
                 return hashCode;

@@ -116,10 +116,10 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             int hashCode = 41;
 
-            // Uses the list's own GetHashCode, which is the reference hash, so two lists with the
-            // same contents can give different hashes even though Equals says they match.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.ModuleCounters != null)
-                hashCode = hashCode * 59 + this.ModuleCounters.GetHashCode();
+                foreach (var item in this.ModuleCounters)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ModuleName != null)
                 hashCode = hashCode * 59 + this.ModuleName.GetHashCode();
             return hashCode;

@@ -132,7 +132,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                 if (this.TransportNodeDatapathStats != null)
-                    hashCode = (hashCode * 59) + this.TransportNodeDatapathStats.GetHashCode();
+                    foreach (var item in this.TransportNodeDatapathStats)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

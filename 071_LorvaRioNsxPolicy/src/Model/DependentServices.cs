@@ -85,7 +85,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (_DependentServices != null) {
-                    hashCode = (hashCode * 59) + _DependentServices.GetHashCode();
+                    foreach (var item in _DependentServices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -85,7 +85,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (Results != null) {
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

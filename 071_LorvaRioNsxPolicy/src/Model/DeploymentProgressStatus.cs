@@ -255,7 +255,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (ErrorMessage != null) {
-                    hashCode = (hashCode * 59) + ErrorMessage.GetHashCode();
+                    foreach (var item in ErrorMessage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + OverallStatus.GetHashCode();
                 hashCode = (hashCode * 59) + Percentage.GetHashCode();

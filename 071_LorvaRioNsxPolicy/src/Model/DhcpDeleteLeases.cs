@@ -92,12 +92,11 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked 
             {
                 int hashCode = 41;
-                // This uses the List's reference hash, not a hash of its contents. Two instances
-                // that Equals calls equal, because they hold separate lists with the same entries,
-                // usually get different hash codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Leases != null)
                 {
-                    hashCode = (hashCode * 59) + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

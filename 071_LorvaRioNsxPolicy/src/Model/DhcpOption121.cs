@@ -97,7 +97,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // The seed 41 stands in for a base hash because this class has no model base.
             int hashCode = 41;
                 if (StaticRoutes != null)
-                    hashCode = hashCode * 59 + StaticRoutes.GetHashCode();
+                    foreach (var item in StaticRoutes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -100,9 +100,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // Uses the list's reference hash, not the hash of its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (ServerAddresses != null)
-                    hashCode = hashCode * 59 + ServerAddresses.GetHashCode();
+                    foreach (var item in ServerAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

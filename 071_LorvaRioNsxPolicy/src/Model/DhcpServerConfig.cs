@@ -245,11 +245,13 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + EnableStandbyRelocation.GetHashCode();
                     hashCode = hashCode * 59 + LeaseTime.GetHashCode();
                 if (PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + PreferredEdgePaths.GetHashCode();
+                    foreach (var item in PreferredEdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (ServerAddress != null)
                     hashCode = hashCode * 59 + ServerAddress.GetHashCode();
                 if (ServerAddresses != null)
-                    hashCode = hashCode * 59 + ServerAddresses.GetHashCode();
+                    foreach (var item in ServerAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -376,18 +376,22 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null field is skipped rather than hashed, so null and unset add nothing to the
                 // hash.
                 if (this.DnsNameservers != null)
-                    hashCode = hashCode * 59 + this.DnsNameservers.GetHashCode();
+                    foreach (var item in this.DnsNameservers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Value-typed fields are always mixed in, whether or not they were set.
                     hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
                 if (this.MacAddress != null)
                     hashCode = hashCode * 59 + this.MacAddress.GetHashCode();
                     hashCode = hashCode * 59 + this.PreferredTime.GetHashCode();
                 if (this.SntpServers != null)
-                    hashCode = hashCode * 59 + this.SntpServers.GetHashCode();
+                    foreach (var item in this.SntpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -248,9 +248,11 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 if (this.EventLogServers != null)
-                    hashCode = hashCode * 59 + this.EventLogServers.GetHashCode();
+                    foreach (var item in this.EventLogServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LdapServers != null)
-                    hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();

@@ -93,10 +93,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The hash uses the list reference, not its items, so it can differ for equal
-                // instances. This matters when such pages are used as dictionary keys.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

@@ -143,7 +143,8 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Children != null)
-                    hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DistinguishedName != null)
                     hashCode = (hashCode * 59) + this.DistinguishedName.GetHashCode();
                 if (this.Name != null)

@@ -116,7 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
             // Adds the list's own hash rather than combining the element hashes.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -116,7 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null list adds nothing, so a page without results hashes the same as its base
             // fields alone.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

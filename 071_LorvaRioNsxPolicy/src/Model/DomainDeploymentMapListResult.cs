@@ -116,7 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
             // Uses the list's own hash, not one combined from its elements.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -266,10 +266,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
-                // This uses the list's reference hash, not its contents. Two equal configurations
-                // holding different list instances may therefore hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Sections != null)
-                    hashCode = hashCode * 59 + this.Sections.GetHashCode();
+                    foreach (var item in this.Sections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -168,9 +168,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Adds the list's reference hash, not a hash of its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Parts != null)
-                    hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                    foreach (var item in this.Parts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RowListField != null)
                     hashCode = hashCode * 59 + this.RowListField.GetHashCode();
                     // Template is always mixed in, whether it was set or not.

@@ -271,10 +271,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PlaceholderMsg.GetHashCode();
                 if (this.StaticFilterCondition != null)
                     hashCode = (hashCode * 59) + this.StaticFilterCondition.GetHashCode();
-                // This is the list's reference hash, so lists with equal contents rarely give the
-                // same hash.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.StaticFilters != null)
-                    hashCode = (hashCode * 59) + this.StaticFilters.GetHashCode();
+                    foreach (var item in this.StaticFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -100,7 +100,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 {
                     // Skipped when the list is null, so a null list and an absent list hash the
                     // same.
-                    hashCode = (hashCode * 59) + this.PendingChangeList.GetHashCode();
+                    foreach (var item in this.PendingChangeList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

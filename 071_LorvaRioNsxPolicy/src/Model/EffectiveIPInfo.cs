@@ -162,7 +162,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Null fields are skipped rather than hashed.
                 if (this.EffectiveIps != null)
                 {
-                    hashCode = (hashCode * 59) + this.EffectiveIps.GetHashCode();
+                    foreach (var item in this.EffectiveIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SiteId != null)
                 {

@@ -118,7 +118,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ProfilesList != null)
                 {
-                    hashCode = (hashCode * 59) + this.ProfilesList.GetHashCode();
+                    foreach (var item in this.ProfilesList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -125,9 +125,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.EnforcedStatusPerScope != null)
                 {
-                    // List.GetHashCode is by reference, so two instances with equal list contents
-                    // usually hash differently though Equals calls them equal.
-                    hashCode = (hashCode * 59) + this.EnforcedStatusPerScope.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.EnforcedStatusPerScope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -142,9 +142,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Criteria != null)
                 {
-                    // This uses the list's reference hash, so equal lists in different instances
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.Criteria.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Criteria)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Source != null)
                 {

@@ -156,7 +156,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 	public override int GetHashCode() {
 		int hashCode = base.GetHashCode();
 		if (this.Mappings != null)
-			hashCode = hashCode * 59 + this.Mappings.GetHashCode();
+			foreach (var item in this.Mappings)
+				hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		if (this.TransportZonePath != null)
 			hashCode = hashCode * 59 + this.TransportZonePath.GetHashCode();
 		if (this.VniPoolPath != null)

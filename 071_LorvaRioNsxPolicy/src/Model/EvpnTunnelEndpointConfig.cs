@@ -156,7 +156,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 		if (this.EdgePath != null)
 			hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
 		if (this.LocalAddresses != null)
-			hashCode = hashCode * 59 + this.LocalAddresses.GetHashCode();
+			foreach (var item in this.LocalAddresses)
+				hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		hashCode = hashCode * 59 + this.Mtu.GetHashCode();
 		return hashCode;
 	}

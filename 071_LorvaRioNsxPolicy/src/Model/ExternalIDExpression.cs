@@ -157,9 +157,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.ExternalIds != null)
             {
-                // This uses the list object's own hash, which List<T> does not derive from its
-                // items.
-                hashCode = (hashCode * 59) + this.ExternalIds.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.ExternalIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // MemberType is always mixed into the hash, including the unset value 0.
             hashCode = (hashCode * 59) + this.MemberType.GetHashCode();

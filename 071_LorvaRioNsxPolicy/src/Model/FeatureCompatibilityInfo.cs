@@ -182,10 +182,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Details != null)
                 {
-                    // List<T>.GetHashCode is reference based, so two instances that are equal by
-                    // SequenceEqual can still hash differently when they hold distinct list
-                    // objects.
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Feature != null)
                 {

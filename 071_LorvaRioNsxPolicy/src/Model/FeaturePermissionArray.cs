@@ -112,9 +112,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.FeaturePermissions != null)
                 {
-                    // Hashing uses the list's reference hash, so equal lists held in different
-                    // objects usually hash apart.
-                    hashCode = (hashCode * 59) + this.FeaturePermissions.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.FeaturePermissions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

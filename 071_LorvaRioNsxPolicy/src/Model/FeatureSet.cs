@@ -150,9 +150,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.FeatureList != null)
                 {
-                    // The list contributes its reference hash, so equal contents in different list
-                    // objects usually hash apart.
-                    hashCode = (hashCode * 59) + this.FeatureList.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.FeatureList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.RequireAllPermissions.GetHashCode();
                 return hashCode;

@@ -87,7 +87,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             {
                 int hashCode = 41;
                 if (this.SiteConfig != null)
-                    hashCode = hashCode * 59 + this.SiteConfig.GetHashCode();
+                    foreach (var item in this.SiteConfig)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -141,7 +141,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.Feature != null)
                     hashCode = hashCode * 59 + this.Feature.GetHashCode();
                 if (this.InvalidConfigSummary != null)
-                    hashCode = hashCode * 59 + this.InvalidConfigSummary.GetHashCode();
+                    foreach (var item in this.InvalidConfigSummary)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.TotalCount.GetHashCode();
                 return hashCode;
             }

@@ -253,9 +253,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             // hash(CurrentVersion).
             int hashCode = 41;
             if (this.ComponentStatus != null) {
-                // Uses the list reference's hash, not its contents, so two equal instances holding
-                // different list objects can hash differently.
-                hashCode = (hashCode * 59) + this.ComponentStatus.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.ComponentStatus)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.CurrentVersion != null) {
                 hashCode = (hashCode * 59) + this.CurrentVersion.GetHashCode();

@@ -79,9 +79,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // Hashes the list reference, so equal lists held in different objects can give
-                // different hashes.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -141,8 +141,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.Checks != null) {
-                // Hashes the list reference, so equal instances can hash differently.
-                hashCode = (hashCode * 59) + this.Checks.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Checks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // An unset Operator contributes the hash of 0.
             hashCode = (hashCode * 59) + this.Operator.GetHashCode();

@@ -134,7 +134,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Seed 41. With only Condition set, the hash is 41*59 + Condition.GetHashCode().
                 int hashCode = 41;
                 if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 return hashCode;

@@ -136,7 +136,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.NodeResources != null)
                     hashCode = hashCode * 59 + this.NodeResources.GetHashCode();
                 if (this.SupportedFeatures != null)
-                    hashCode = hashCode * 59 + this.SupportedFeatures.GetHashCode();
+                    foreach (var item in this.SupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -114,7 +114,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // base hash of 41 and a list hash h give 2419 + h.
             int hashCode = base.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -120,7 +120,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // s give (2419 + h) * 59 + s, and overflow wraps.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SectionId != null)
                     hashCode = hashCode * 59 + this.SectionId.GetHashCode();
             return hashCode;

@@ -81,7 +81,8 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // hash * 59 + list hash, e.g. base 7 and list hash 3 give 416; a null list leaves
                 // the base hash unchanged.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

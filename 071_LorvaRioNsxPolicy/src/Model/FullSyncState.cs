@@ -274,10 +274,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Starting from the base hash ties this hash to the inherited fields that
                 // base.Equals also compares.
                 int hashCode = base.GetHashCode();
-                // Reference hash of the list, so equal contents in different lists may hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FullSyncId != null)
                     hashCode = hashCode * 59 + this.FullSyncId.GetHashCode();
                 hashCode = hashCode * 59 + this.LastCompletedStage.GetHashCode();

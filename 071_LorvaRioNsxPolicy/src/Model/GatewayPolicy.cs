@@ -114,10 +114,10 @@ namespace  LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list's reference-based GetHashCode is used, so two equal lists generally
-                // hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -92,15 +92,17 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked
             { // Overflow is fine, just wrap
                 int hashCode = 41;
-                // A null list is skipped, so null lists and the seed alone give 41. The hash uses
-                // the list reference, not its items.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.EnsCheckpointsResult != null)
                 {
-                    hashCode = hashCode * 59 + this.EnsCheckpointsResult.GetHashCode();
+                    foreach (var item in this.EnsCheckpointsResult)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NonEnsCheckpointsResult != null)
                 {
-                    hashCode = hashCode * 59 + this.NonEnsCheckpointsResult.GetHashCode();
+                    foreach (var item in this.NonEnsCheckpointsResult)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

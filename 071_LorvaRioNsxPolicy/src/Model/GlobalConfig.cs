@@ -526,14 +526,15 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.L3ForwardingMode.GetHashCode();
             hashCode = (hashCode * 59) + this.LbEcmp.GetHashCode();
             hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
-            // List hash codes come from the list reference, so two lists with the same items
-            // usually hash differently even though Equals compares them with SequenceEqual.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.OperationCollectors != null)
-                hashCode = (hashCode * 59) + this.OperationCollectors.GetHashCode();
+                foreach (var item in this.OperationCollectors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.PhysicalUplinkMtu.GetHashCode();
             hashCode = (hashCode * 59) + this.RemoteTunnelPhysicalMtu.GetHashCode();
             if (this.SiteInfos != null)
-                hashCode = (hashCode * 59) + this.SiteInfos.GetHashCode();
+                foreach (var item in this.SiteInfos)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.TepGroupConfig != null)
                 hashCode = (hashCode * 59) + this.TepGroupConfig.GetHashCode();
             hashCode = (hashCode * 59) + this.UplinkMtuThreshold.GetHashCode();

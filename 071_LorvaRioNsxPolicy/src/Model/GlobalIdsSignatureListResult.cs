@@ -99,9 +99,10 @@ namespace LorvaRio.Nsx.Policy.Model
             // Overflow wraps around.
             unchecked
             {
-                // This uses the List reference hash, not its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // The combined hash is returned.

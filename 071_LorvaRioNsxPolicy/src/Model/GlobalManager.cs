@@ -243,9 +243,10 @@ namespace LorvaRio.Nsx.Policy.Model
             // Overflow wraps around.
             unchecked
             {
-                // This uses the list's reference hash, not its elements.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ConnectionInfo != null)
-                    hashCode = (hashCode * 59) + this.ConnectionInfo.GetHashCode();
+                    foreach (var item in this.ConnectionInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // The bool is always mixed in.
                     hashCode = (hashCode * 59) + FailIfRttExceeded.GetHashCode();
                 // Null strings and a null MaximumRtt are skipped.

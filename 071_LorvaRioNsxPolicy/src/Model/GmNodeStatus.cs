@@ -315,9 +315,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.Errors != null)
                 {
-                    // List.GetHashCode is reference-based, so two lists with equal contents
-                    // usually hash differently while Equals calls them equal.
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NodeId != null)
                 {
@@ -328,7 +328,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Warnings != null)
                 {
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -419,13 +419,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.Errors != null)
                 {
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NodeStatuses != null)
                 {
-                    // Reference-based list hash, so lists that Equals calls equal can hash
-                    // differently.
-                    hashCode = hashCode * 59 + this.NodeStatuses.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.NodeStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + this.SiteManagerRef.GetHashCode();
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();
@@ -433,7 +434,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Warnings != null)
                 {
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -517,11 +517,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 // List fields contribute List.GetHashCode, which is based on the instance. Two
                 // separately built lists with equal contents can therefore give different codes.
                 if (this.Graphs != null)
-                    hashCode = hashCode * 59 + this.Graphs.GetHashCode();
+                    foreach (var item in this.Graphs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GraphsColors != null)
-                    hashCode = hashCode * 59 + this.GraphsColors.GetHashCode();
+                    foreach (var item in this.GraphsColors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LineChartPlotConfigs != null)
-                    hashCode = hashCode * 59 + this.LineChartPlotConfigs.GetHashCode();
+                    foreach (var item in this.LineChartPlotConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                     // A null nullable enum contributes 0 from its GetHashCode.

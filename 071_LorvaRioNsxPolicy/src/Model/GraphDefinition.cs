@@ -260,10 +260,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.PointDefinition != null)
                     hashCode = hashCode * 59 + this.PointDefinition.GetHashCode();
-                // The list contributes its instance-based hash, so equal contents in different
-                // list objects can give different codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.RenderConfiguration != null)
-                    hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RowListField != null)
                     hashCode = hashCode * 59 + this.RowListField.GetHashCode();
                 return hashCode;

@@ -117,10 +117,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Destination != null)
                     hashCode = hashCode * 59 + this.Destination.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two equal lists held
-                // in different instances usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.EndpointStatusPerEdgeNode != null)
-                    hashCode = hashCode * 59 + this.EndpointStatusPerEdgeNode.GetHashCode();
+                    foreach (var item in this.EndpointStatusPerEdgeNode)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

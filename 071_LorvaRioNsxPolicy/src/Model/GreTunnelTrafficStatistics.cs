@@ -116,10 +116,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Destination != null)
                     hashCode = hashCode * 59 + this.Destination.GetHashCode();
-                // The list contributes its reference hash, not its contents, so equal lists in
-                // different instances usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.PerEdgeNodeStatistics != null)
-                    hashCode = hashCode * 59 + this.PerEdgeNodeStatistics.GetHashCode();
+                    foreach (var item in this.PerEdgeNodeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

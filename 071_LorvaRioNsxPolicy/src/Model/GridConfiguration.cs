@@ -225,8 +225,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Columns != null)
             {
-                // Uses the list object's own hash, not a hash of its elements.
-                hashCode = (hashCode * 59) + Columns.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Columns)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // PageSize is always mixed in. Because 0 hashes to 0, an unset value and 0 give the
@@ -234,7 +235,8 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = (hashCode * 59) + PageSize.GetHashCode();
             if (RowListFields != null)
             {
-                hashCode = (hashCode * 59) + RowListFields.GetHashCode();
+                foreach (var item in RowListFields)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

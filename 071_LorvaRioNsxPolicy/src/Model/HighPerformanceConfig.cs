@@ -197,15 +197,16 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This is a reference hash of the list, unlike the content-based Equals, so equal
-                // configs can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.HighPerformanceConfigParams != null)
-                    hashCode = hashCode * 59 + this.HighPerformanceConfigParams.GetHashCode();
+                    foreach (var item in this.HighPerformanceConfigParams)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The type always takes part in the hash, including when it is unset and therefore
                 // 0.
                 hashCode = hashCode * 59 + this.HighPerformanceConfigType.GetHashCode();
                 if (this._Version != null)
-                    hashCode = hashCode * 59 + this._Version.GetHashCode();
+                    foreach (var item in this._Version)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -144,7 +144,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.Destination != null)
                     hashCode = hashCode * 59 + this.Destination.GetHashCode();
                 if (this.DiscoveredNodeIds != null)
-                    hashCode = hashCode * 59 + this.DiscoveredNodeIds.GetHashCode();
+                    foreach (var item in this.DiscoveredNodeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 return hashCode;

@@ -235,10 +235,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // List hashes are by reference, while Equals compares contents. Two equal
-                    // states with separate list instances usually hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Endpoints != null)
-                    hashCode = (hashCode * 59) + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.HostSwitchId != null)
                     hashCode = (hashCode * 59) + this.HostSwitchId.GetHashCode();
                     if (this.HostSwitchName != null)
@@ -246,10 +246,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // A null HostSwitchType hashes to 0, so no null guard is needed for this
                     // nullable.
                     hashCode = (hashCode * 59) + HostSwitchType.GetHashCode();
-                    // Hashed by reference, like Endpoints, which does not match the content-based
-                    // Equals.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.TransportZoneIds != null)
-                    hashCode = (hashCode * 59) + this.TransportZoneIds.GetHashCode();
+                    foreach (var item in this.TransportZoneIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -270,10 +270,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ComputeCollectionId.GetHashCode();
                     hashCode = (hashCode * 59) + this.EnableNsxOnDvpg.GetHashCode();
                     hashCode = (hashCode * 59) + this.HasNvds.GetHashCode();
-                    // The list hash is by reference. Equal collections with separate list
-                    // instances usually hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.SubClusterConfig != null)
-                    hashCode = (hashCode * 59) + this.SubClusterConfig.GetHashCode();
+                    foreach (var item in this.SubClusterConfig)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.TransportNodeProfileId != null)
                     hashCode = (hashCode * 59) + this.TransportNodeProfileId.GetHashCode();
                 return hashCode;

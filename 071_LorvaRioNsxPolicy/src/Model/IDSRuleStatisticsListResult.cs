@@ -108,8 +108,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // Reference hash of the list, added only when it is not null.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                    // in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -158,8 +158,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Signatures
                 if (this.Signatures != null)
                 {
-                    // Uses the list object's own hash, not a hash of its items.
-                    hashCode = (hashCode * 59) + this.Signatures.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Signatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 return hashCode;

@@ -98,10 +98,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
-                // This uses the list's reference hash, so lists that are equal by content usually
-                // hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

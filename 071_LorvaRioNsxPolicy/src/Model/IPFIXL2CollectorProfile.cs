@@ -95,7 +95,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // list's hash.
             int hashCode = base.GetHashCode();
                 if (this.IpfixL2Collectors != null)
-                    hashCode = hashCode * 59 + this.IpfixL2Collectors.GetHashCode();
+                    foreach (var item in this.IpfixL2Collectors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

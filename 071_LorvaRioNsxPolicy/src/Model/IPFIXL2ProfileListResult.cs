@@ -91,10 +91,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
 
-            // Reference hash of the list, so equal lists in different instances usually hash
-            // apart.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

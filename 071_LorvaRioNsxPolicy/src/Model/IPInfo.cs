@@ -126,7 +126,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             int hashCode = 41;
 
             if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
 

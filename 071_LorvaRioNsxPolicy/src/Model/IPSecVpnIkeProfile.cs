@@ -410,14 +410,16 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             // Starts from the base hash, so the inherited resource fields take part.
             int hashCode = base.GetHashCode();
-                // List.GetHashCode is reference-based, so two profiles with equal list contents
-                // usually hash differently although Equals holds.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.DhGroups != null)
-                    hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                    foreach (var item in this.DhGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DigestAlgorithms != null)
-                    hashCode = hashCode * 59 + this.DigestAlgorithms.GetHashCode();
+                    foreach (var item in this.DigestAlgorithms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EncryptionAlgorithms != null)
-                    hashCode = hashCode * 59 + this.EncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.EncryptionAlgorithms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // A null Nullable hashes to 0, so no null check is needed.
                 hashCode = hashCode * 59 + this.IkeVersion.GetHashCode();

@@ -106,7 +106,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The list hash is per instance, so equal contents in separate lists rarely share
                 // a hash.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -158,10 +158,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.AggregateTrafficCounters.GetHashCode();
                 if (this.RulePath != null)
                     hashCode = hashCode * 59 + this.RulePath.GetHashCode();
-                // The list reference is hashed, so lists with equal contents do not ensure equal
-                // hash codes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.TunnelStatistics != null)
-                    hashCode = hashCode * 59 + this.TunnelStatistics.GetHashCode();
+                    foreach (var item in this.TunnelStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

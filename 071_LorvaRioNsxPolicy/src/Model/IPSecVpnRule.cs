@@ -304,13 +304,15 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.Destinations != null)
-                    hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 hashCode = hashCode * 59 + this.Logged.GetHashCode();
                 if (this.SequenceNumber != null)
                     hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 if (this.Sources != null)
-                    hashCode = hashCode * 59 + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -117,9 +117,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // Uses the list's reference hash, so equal results in separate lists can hash
-                    // differently. This is fine for Equals but matters for dictionary keys.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
 

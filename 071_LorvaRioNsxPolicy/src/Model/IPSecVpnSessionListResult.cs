@@ -89,10 +89,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // Uses the list's reference hash, not its contents. Two lists that are equal
-                // element by element usually hash differently, so equal objects can get different
-                // hash codes.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -217,9 +217,9 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.PolicyStatistics != null)
             {
-                // This is the list's reference hash, not its contents, so equal lists in different
-                // instances usually add different values.
-                hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.PolicyStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -241,11 +241,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.IkeTrafficStatistics.GetHashCode();
             }
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-            // The list's reference hash is used, so equal contents held in separate lists usually
-            // hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.PolicyStatistics != null)
             {
-                hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                foreach (var item in this.PolicyStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -78,7 +78,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.IpSubnets != null)
             {
                 // Adds the list's own hash code, not a hash built from its elements.
-                hashCode = hashCode * 59 + this.IpSubnets.GetHashCode();
+                foreach (var item in this.IpSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

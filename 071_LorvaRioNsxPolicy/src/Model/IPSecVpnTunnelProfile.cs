@@ -297,21 +297,25 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.DfPolicy.GetHashCode();
             if (this.DhGroups != null)
             {
-                // Uses the list object's own hash code, not a hash of its elements.
-                hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.DhGroups)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.DigestAlgorithms != null)
             {
-                hashCode = hashCode * 59 + this.DigestAlgorithms.GetHashCode();
+                foreach (var item in this.DigestAlgorithms)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.EnablePerfectForwardSecrecy.GetHashCode();
             if (this.EncryptionAlgorithms != null)
             {
-                hashCode = hashCode * 59 + this.EncryptionAlgorithms.GetHashCode();
+                foreach (var item in this.EncryptionAlgorithms)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ExtendedAttributes != null)
             {
-                hashCode = hashCode * 59 + this.ExtendedAttributes.GetHashCode();
+                foreach (var item in this.ExtendedAttributes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.SaLifeTime.GetHashCode();
             return hashCode;

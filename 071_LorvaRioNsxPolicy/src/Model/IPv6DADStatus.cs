@@ -175,9 +175,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
             // A null Status adds 0, yet still shifts the running hash.
             hashCode = (hashCode * 59) + this.Status.GetHashCode();
-            // The list contributes its reference hash, not its contents.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.TransportNode != null)
-                hashCode = (hashCode * 59) + this.TransportNode.GetHashCode();
+                foreach (var item in this.TransportNode)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

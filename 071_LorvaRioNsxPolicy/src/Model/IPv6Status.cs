@@ -204,7 +204,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ConnectedSegmentPath != null)
                     hashCode = (hashCode * 59) + this.ConnectedSegmentPath.GetHashCode();
                 if (this.DadStatuses != null)
-                    hashCode = (hashCode * 59) + this.DadStatuses.GetHashCode();
+                    foreach (var item in this.DadStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.InterfaceId != null)
                     hashCode = (hashCode * 59) + this.InterfaceId.GetHashCode();
                 if (this.Tier0Gateway != null)

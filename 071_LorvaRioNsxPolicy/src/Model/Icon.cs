@@ -361,8 +361,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.SizeUnit.GetHashCode();
                 if (this.Tooltip != null)
                 {
-                    // This hashes the list reference, not its items.
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Type != null)
                 {

@@ -258,10 +258,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Certificates != null)
                 {
-                    // This uses the list's reference hash, not its contents. Two distinct lists
-                    // with equal elements usually hash differently even though Equals calls them
-                    // equal.
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // A bool is always mixed in, so an unset false and an explicit false hash the
                 // same.

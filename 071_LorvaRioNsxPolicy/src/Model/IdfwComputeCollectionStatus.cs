@@ -142,11 +142,10 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.ComputeCollectionId != null)
                 hashCode = hashCode*59 + this.ComputeCollectionId.GetHashCode();
             
-            // List.GetHashCode is by reference, so two instances that are Equal through
-            // SequenceEqual can still hash differently; keep that in mind before using these as
-            // dictionary keys.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.ComputeCollectionStatus != null)
-                hashCode = hashCode*59 + this.ComputeCollectionStatus.GetHashCode();
+                foreach (var item in this.ComputeCollectionStatus)
+                    hashCode = hashCode*59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }

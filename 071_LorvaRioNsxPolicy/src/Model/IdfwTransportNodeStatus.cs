@@ -137,10 +137,10 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.TransportNodeId != null)
                 hashCode = hashCode*59 + this.TransportNodeId.GetHashCode();
             
-            // The list hash is by reference, so equal lists held by different objects usually give
-            // different hashes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.TransportNodeStatus != null)
-                hashCode = hashCode*59 + this.TransportNodeStatus.GetHashCode();
+                foreach (var item in this.TransportNodeStatus)
+                    hashCode = hashCode*59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }

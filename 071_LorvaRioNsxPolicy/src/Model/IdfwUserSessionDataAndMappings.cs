@@ -198,18 +198,19 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ActiveUserSessions != null)
                 {
-                    // List<T>.GetHashCode is reference-based. Two instances that are equal by
-                    // content can therefore hash differently, which breaks the usual contract for
-                    // hashed collections.
-                    hashCode = (hashCode * 59) + this.ActiveUserSessions.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.ActiveUserSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ArchivedUserSessions != null)
                 {
-                    hashCode = (hashCode * 59) + this.ArchivedUserSessions.GetHashCode();
+                    foreach (var item in this.ArchivedUserSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DirGroupToUserSessionDataMappings != null)
                 {
-                    hashCode = (hashCode * 59) + this.DirGroupToUserSessionDataMappings.GetHashCode();
+                    foreach (var item in this.DirGroupToUserSessionDataMappings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

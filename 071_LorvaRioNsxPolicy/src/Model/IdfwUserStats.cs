@@ -168,12 +168,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ActiveSessions != null)
                 {
-                    // The list hash depends on the list reference, not its contents.
-                    hashCode = (hashCode * 59) + this.ActiveSessions.GetHashCode();  
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.ActiveSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());  
                 }
                 if (this.ArchivedSessions != null)
                 {
-                    hashCode = (hashCode * 59) + this.ArchivedSessions.GetHashCode();  
+                    foreach (var item in this.ArchivedSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());  
                 }
                 if (this.UserId != null)
                 {

@@ -157,9 +157,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.VmStatus != null)
                 {
-                    // The hash uses the list reference, so two lists with the same contents can
-                    // produce different hashes.
-                    hashCode = (hashCode * 59) + this.VmStatus.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.VmStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -143,11 +143,13 @@
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = 41;
-        // Hashes each list by reference, not by its contents.
+        // Combines the hashes of the items in order, matching SequenceEqual in Equals.
         if (this.ActiveSessions != null)
-          hashCode = hashCode * 59 + this.ActiveSessions.GetHashCode();
+          foreach (var item in this.ActiveSessions)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.ArchivedSessions != null)
-          hashCode = hashCode * 59 + this.ArchivedSessions.GetHashCode();
+          foreach (var item in this.ArchivedSessions)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.VmExtId != null)
           hashCode = hashCode * 59 + this.VmExtId.GetHashCode();
         return hashCode;

@@ -100,10 +100,10 @@
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = base.GetHashCode();
-        // Uses the list reference, so two result sets that are equal usually still give different
-        // hash codes.
+        // Combines the hashes of the items in order, matching SequenceEqual in Equals.
         if (this.Results != null)
-          hashCode = hashCode * 59 + this.Results.GetHashCode();
+          foreach (var item in this.Results)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -136,9 +136,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // null list leaves the hash unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.PcapIds != null)
-                    hashCode = (hashCode * 59) + this.PcapIds.GetHashCode();
+                    foreach (var item in this.PcapIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.SignatureIds != null)
-                        hashCode = (hashCode * 59) + this.SignatureIds.GetHashCode();
+                        foreach (var item in this.SignatureIds)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -351,9 +351,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.NodeId != null)
                     hashCode = (hashCode * 59) + this.NodeId.GetHashCode();
                 if (this.PcapIds != null)
-                    hashCode = (hashCode * 59) + this.PcapIds.GetHashCode();
+                    foreach (var item in this.PcapIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SignatureIds != null)
-                    hashCode = (hashCode * 59) + this.SignatureIds.GetHashCode();
+                    foreach (var item in this.SignatureIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // Nullable<T>.GetHashCode returns 0 for null, so this line is fine when Status
                     // was never received.
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();

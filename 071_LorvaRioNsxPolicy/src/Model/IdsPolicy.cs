@@ -105,7 +105,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // hash unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

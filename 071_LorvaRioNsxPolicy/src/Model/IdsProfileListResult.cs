@@ -70,10 +70,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = base.GetHashCode();
-                // The list hash is reference based, so two equal pages built from separate lists
-                // usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

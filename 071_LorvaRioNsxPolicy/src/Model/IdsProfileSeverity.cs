@@ -101,7 +101,8 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (IgnoreSignatures != null)
-                    hashCode = hashCode * 59 + IgnoreSignatures.GetHashCode();
+                    foreach (var item in IgnoreSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Severity is always hashed because it is a value type, even when never assigned.
                 hashCode = hashCode * 59 + Severity.GetHashCode();
                 return hashCode;

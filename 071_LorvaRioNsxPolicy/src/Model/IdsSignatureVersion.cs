@@ -279,9 +279,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             }
 
             if (this.Sites != null) {
-                // Uses the list's reference hash, so equal Sites in separate lists give different
-                // hashes.
-                hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Sites)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             // Null State or Status hashes to 0, the same as no contribution from the field.

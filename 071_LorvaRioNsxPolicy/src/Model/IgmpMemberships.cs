@@ -150,7 +150,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 if (this.IgmpMembershipsPerEdge != null)
-                    hashCode = hashCode * 59 + this.IgmpMembershipsPerEdge.GetHashCode();
+                    foreach (var item in this.IgmpMembershipsPerEdge)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }        
         }

@@ -148,7 +148,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.IgmpMemberships != null)
-                    hashCode = hashCode * 59 + this.IgmpMemberships.GetHashCode();
+                    foreach (var item in this.IgmpMemberships)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }        
         }

@@ -112,10 +112,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the hash of the list reference, not of its contents, so two instances
-                // that Equals calls equal can still hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null field is skipped rather than mixed in, so null and an unset value hash
                 // alike.
                 if (this.NetworkPolicyId != null)

@@ -87,9 +87,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
 
             if (Domains != null) {
-                // The hash uses the list reference, not its contents, so two equal Infra objects
-                // with distinct but equal lists can hash differently.
-                hashCode = hashCode * 59 + Domains.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Domains)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

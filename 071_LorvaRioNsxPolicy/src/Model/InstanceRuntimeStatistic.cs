@@ -172,10 +172,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list reference hash, so equal lists in different instances usually hash
-                // differently even though Equals treats them as equal.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.InterfaceStatistics != null)
-                    hashCode = (hashCode * 59) + this.InterfaceStatistics.GetHashCode();
+                    foreach (var item in this.InterfaceStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The bool always contributes, since it cannot be null.
                 hashCode = (hashCode * 59) + this.PrimaryRuntimeStats.GetHashCode();
                 if (this.RuntimeId != null)

@@ -170,12 +170,13 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list reference hash is used, not a content hash, so it does not follow the
-                // sequence comparison in Equals.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Actions != null)
-                    hashCode = (hashCode * 59) + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Fields != null)
-                    hashCode = (hashCode * 59) + this.Fields.GetHashCode();
+                    foreach (var item in this.Fields)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Name != null)

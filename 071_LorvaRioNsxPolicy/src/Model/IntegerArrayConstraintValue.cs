@@ -111,9 +111,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Seeds from the base hash so inherited fields contribute.
                 int hashCode = base.GetHashCode();
-                // Uses the list reference hash, which does not follow the element-wise Equals.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Values != null)
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

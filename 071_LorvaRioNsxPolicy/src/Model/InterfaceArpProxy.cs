@@ -118,10 +118,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Seeded from the ListResult hash.
                 int hashCode = base.GetHashCode();
-                // Uses the list reference hash, so equal content in separate lists usually hashes
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ArpProxyEntries != null)
-                    hashCode = (hashCode * 59) + this.ArpProxyEntries.GetHashCode();
+                    foreach (var item in this.ArpProxyEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.InterfacePath != null)
                     hashCode = (hashCode * 59) + this.InterfacePath.GetHashCode();
                 return hashCode;

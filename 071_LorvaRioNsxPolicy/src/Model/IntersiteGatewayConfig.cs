@@ -204,11 +204,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's own GetHashCode is reference-based. Two configs equal by
-                // SequenceEqual can therefore hash differently, which makes them unreliable as
-                // dictionary keys.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.FallbackSites != null)
-                    hashCode = hashCode * 59 + this.FallbackSites.GetHashCode();
+                    foreach (var item in this.FallbackSites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntersiteTransitSubnet != null)
                     hashCode = hashCode * 59 + this.IntersiteTransitSubnet.GetHashCode();
                     // The value type is always folded in, whatever its indentation suggests. Nulls

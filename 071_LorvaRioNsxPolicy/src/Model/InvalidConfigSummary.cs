@@ -140,10 +140,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // ResourceCount is always included. Despite the indentation, it is not
                     // governed by the preceding if.
                     hashCode = hashCode * 59 + this.ResourceCount.GetHashCode();
-                // The list hash is reference-based, so summaries equal by sequence can hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ResourceSummaryDetails != null)
-                    hashCode = hashCode * 59 + this.ResourceSummaryDetails.GetHashCode();
+                    foreach (var item in this.ResourceSummaryDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

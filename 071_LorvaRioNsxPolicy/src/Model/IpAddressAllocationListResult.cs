@@ -102,10 +102,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // The base hash seeds the value.
                 int hashCode = base.GetHashCode();
-                // The list hash is reference-based and does not reflect its contents, so lists
-                // equal by sequence can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

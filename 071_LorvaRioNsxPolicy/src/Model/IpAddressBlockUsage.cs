@@ -112,13 +112,14 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (this.AvailableIpRanges != null)
             {
-                // Hashes the list reference rather than its items, so equal contents do not ensure
-                // equal hashes.
-                hashCode = (hashCode * 59) + this.AvailableIpRanges.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.AvailableIpRanges)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.UsedIpRanges != null)
             {
-                hashCode = (hashCode * 59) + this.UsedIpRanges.GetHashCode();
+                foreach (var item in this.UsedIpRanges)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -240,14 +240,15 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list hashes come from reference identity, so content-equal lists from
-                // different instances break the rule that equal objects hash the same.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.AllocationRanges != null)
-                    hashCode = (hashCode * 59) + this.AllocationRanges.GetHashCode();
+                    foreach (var item in this.AllocationRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Cidr != null)
                     hashCode = (hashCode * 59) + this.Cidr.GetHashCode();
                 if (this.DnsNameservers != null)
-                    hashCode = (hashCode * 59) + this.DnsNameservers.GetHashCode();
+                    foreach (var item in this.DnsNameservers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DnsSuffix != null)
                     hashCode = (hashCode * 59) + this.DnsSuffix.GetHashCode();
                 if (this.GatewayIp != null)

@@ -180,9 +180,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.RulePath.GetHashCode();
                 if (this.TunnelInterfacePath != null)
                     hashCode = hashCode * 59 + this.TunnelInterfacePath.GetHashCode();
-                // The list reference is hashed, not its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.TunnelStatistics != null)
-                    hashCode = hashCode * 59 + this.TunnelStatistics.GetHashCode();
+                    foreach (var item in this.TunnelStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

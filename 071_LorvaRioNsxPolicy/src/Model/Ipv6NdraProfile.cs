@@ -290,10 +290,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.DnsConfig != null)
                     hashCode = (hashCode * 59) + this.DnsConfig.GetHashCode();
-                // This is the list's reference hash, not its contents, so two lists that
-                // SequenceEqual calls equal usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.NdraAdvertisedRoute != null)
-                    hashCode = (hashCode * 59) + this.NdraAdvertisedRoute.GetHashCode();
+                    foreach (var item in this.NdraAdvertisedRoute)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RaConfig != null)
                     hashCode = (hashCode * 59) + this.RaConfig.GetHashCode();
                     // RaMode is never null, so it is always mixed in, including an unassigned

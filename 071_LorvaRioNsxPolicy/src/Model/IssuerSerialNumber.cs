@@ -132,7 +132,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Issuer != null)
                     hashCode = (hashCode * 59) + this.Issuer.GetHashCode();
                 if (this.SerialNumbers != null)
-                    hashCode = (hashCode * 59) + this.SerialNumbers.GetHashCode();
+                    foreach (var item in this.SerialNumbers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

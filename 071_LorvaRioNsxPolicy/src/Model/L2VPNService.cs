@@ -196,10 +196,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // Fields are combined in a fixed order: hub flag, then pool, then mode.
                     // Changing the order changes every hash.
                     hashCode = (hashCode * 59) + this.EnableHub.GetHashCode();
-                    // Uses the list's reference hash, not its contents. Two lists that compare
-                    // equal item by item may still hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.EncapIpPool != null)
-                    hashCode = (hashCode * 59) + this.EncapIpPool.GetHashCode();
+                    foreach (var item in this.EncapIpPool)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // A null Mode hashes to zero.
                     hashCode = (hashCode * 59) + this.Mode.GetHashCode();
                 return hashCode;

@@ -71,7 +71,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (PeerCodes != null) {
-                    hashCode = (hashCode * 59) + PeerCodes.GetHashCode();
+                    foreach (var item in PeerCodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -125,9 +125,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.TapTrafficCounters != null)
-                    hashCode = hashCode * 59 + this.TapTrafficCounters.GetHashCode();
+                    foreach (var item in this.TapTrafficCounters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrafficStatisticsPerSegment != null)
-                    hashCode = hashCode * 59 + this.TrafficStatisticsPerSegment.GetHashCode();
+                    foreach (var item in this.TrafficStatisticsPerSegment)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -88,7 +88,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + DisplayName.GetHashCode();
                 }
                 if (RemoteMacs != null) {
-                    hashCode = (hashCode * 59) + RemoteMacs.GetHashCode();
+                    foreach (var item in RemoteMacs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -104,9 +104,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // List.GetHashCode is reference-based, so lists with equal contents usually hash
-                // differently even though Equals treats them as equal.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -219,13 +219,15 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Action.GetHashCode();
             if (this.Destinations != null)
             {
-                // Reference-based list hashes can break the rule that equal rules hash alike.
-                hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Destinations)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
             if (this.Sources != null)
             {
-                hashCode = hashCode * 59 + this.Sources.GetHashCode();
+                foreach (var item in this.Sources)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -275,12 +275,14 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is okay, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list reference is hashed here, not its items. Null lists are skipped
-                // entirely.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.AvailableLocalAddresses != null)
-                    hashCode = hashCode * 59 + this.AvailableLocalAddresses.GetHashCode();
+                    foreach (var item in this.AvailableLocalAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BypassRules != null)
-                    hashCode = hashCode * 59 + this.BypassRules.GetHashCode();
+                    foreach (var item in this.BypassRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 // A null IkeLogLevel hashes to 0 instead of throwing.
                 hashCode = hashCode * 59 + this.IkeLogLevel.GetHashCode();

@@ -324,11 +324,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // next field.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
-                // List.GetHashCode is the reference hash, so two lists holding equal elements
-                // usually hash differently even though Equals compares their contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Attributes != null)
                 {
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Disabled != null)
                 {

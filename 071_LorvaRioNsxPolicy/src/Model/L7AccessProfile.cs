@@ -260,8 +260,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.L7AccessEntries != null)
                 {
-                    // Hashes the list reference, not its elements.
-                    hashCode = (hashCode * 59) + this.L7AccessEntries.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.L7AccessEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -105,11 +105,11 @@ public class LBAppProfileListResult : ListResult, IEquatable<LBAppProfileListRes
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = base.GetHashCode();
-                // Hashes the list reference, not its contents. Two lists that SequenceEqual
-                // considers equal can hash differently, which breaks use as a dictionary key.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

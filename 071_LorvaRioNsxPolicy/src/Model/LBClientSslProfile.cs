@@ -436,13 +436,15 @@ namespace LorvaRio.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                   hashCode = hashCode * 59 + this.CipherGroupLabel.GetHashCode();
         if (this.Ciphers != null) {
-                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
                   hashCode = hashCode * 59 + this.IsFips.GetHashCode();
                   hashCode = hashCode * 59 + this.IsSecure.GetHashCode();
                   hashCode = hashCode * 59 + this.PreferServerCiphers.GetHashCode();
         if (this.Protocols != null) {
-                    hashCode = hashCode * 59 + this.Protocols.GetHashCode();
+                    foreach (var item in this.Protocols)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
                   hashCode = hashCode * 59 + this.SessionCacheEnabled.GetHashCode();
                   hashCode = hashCode * 59 + this.SessionCacheTimeout.GetHashCode();

@@ -279,12 +279,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.CurrentLoadBalancerCredits.GetHashCode();
                 hashCode = (hashCode * 59) + this.CurrentPoolMemberCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.LoadBalancerCreditCapacity.GetHashCode();
-                // Lists contribute their reference hash, not a hash of their contents. Two lists
-                // with equal contents can therefore hash differently while Equals returns true.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.NodeCounts != null)
-                    hashCode = (hashCode * 59) + this.NodeCounts.GetHashCode();
+                    foreach (var item in this.NodeCounts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeUsages != null)
-                    hashCode = (hashCode * 59) + this.NodeUsages.GetHashCode();
+                    foreach (var item in this.NodeUsages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PoolMemberCapacity.GetHashCode();
                 // UsagePercentage is a decimal, so values with different scale, such as 50.0 and
                 // 50.00, are equal and hash the same.

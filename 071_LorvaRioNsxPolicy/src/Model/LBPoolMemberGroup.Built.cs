@@ -259,10 +259,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the reference hash of the list, not its contents, so two groups with
-                // matching lists usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.CustomizedMembers != null)
-                    hashCode = hashCode * 59 + this.CustomizedMembers.GetHashCode();
+                    foreach (var item in this.CustomizedMembers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupPath != null)
                     hashCode = hashCode * 59 + this.GroupPath.GetHashCode();
                     // This line runs for every call, not only inside the if above; a null nullable

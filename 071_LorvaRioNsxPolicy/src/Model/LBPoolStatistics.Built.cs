@@ -163,7 +163,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PoolPath != null)
                     hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
                 if (this.Statistics != null)

@@ -181,11 +181,10 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-                // Members adds the list's reference hash, not a hash of its contents. Two
-                // instances that are equal by SequenceEqual over separate lists can therefore hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PoolPath != null)
                     hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
                 // A null Status gives a hash of 0 and still goes through the multiply step.

@@ -273,14 +273,15 @@ namespace LorvaRio.Nsx.Policy.Model
             // The seed 41 is multiplied by 59 at each step. Null lists and strings are skipped,
             // while the nullable enums always take part and contribute 0 when null.
             int hashCode = 41;
-                // This adds the list reference's hash, not its contents. Rules that are equal with
-                // separate lists can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.MatchConditions != null)
-                    hashCode = hashCode * 59 + this.MatchConditions.GetHashCode();
+                    foreach (var item in this.MatchConditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.MatchStrategy.GetHashCode();
                 hashCode = hashCode * 59 + this.Phase.GetHashCode();
             return hashCode;

@@ -521,14 +521,15 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 // A null CipherGroupLabel hashes as 0 through the nullable struct.
                 hashCode = (hashCode * 59) + this.CipherGroupLabel.GetHashCode();
-            // The list hash is its reference, so two equal lists with different instances hash
-            // differently and Equals and GetHashCode can disagree.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Ciphers != null)
-                hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                foreach (var item in this.Ciphers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.IsFips.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsSecure.GetHashCode();
             if (this.Protocols != null)
-                hashCode = (hashCode * 59) + this.Protocols.GetHashCode();
+                foreach (var item in this.Protocols)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.SessionCacheEnabled.GetHashCode();
             return hashCode;
         }

@@ -406,28 +406,33 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             // Lists add their own GetHashCode result here.
             if (this.ActiveTransportNodes != null)
-                hashCode = hashCode * 59 + this.ActiveTransportNodes.GetHashCode();
+                foreach (var item in this.ActiveTransportNodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.CpuUsage != null)
                 hashCode = hashCode * 59 + this.CpuUsage.GetHashCode();
             if (this.ErrorMessage != null)
                 hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
             if (this.InstanceDetailPerTn != null)
-                hashCode = hashCode * 59 + this.InstanceDetailPerTn.GetHashCode();
+                foreach (var item in this.InstanceDetailPerTn)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.LastUpdateTimestamp != null)
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.MemoryUsage != null)
                 hashCode = hashCode * 59 + this.MemoryUsage.GetHashCode();
             if (this.Pools != null)
-                hashCode = hashCode * 59 + this.Pools.GetHashCode();
+                foreach (var item in this.Pools)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ServicePath != null)
                 hashCode = hashCode * 59 + this.ServicePath.GetHashCode();
             // Nullable.GetHashCode returns 0 when the value is absent, so no null check is needed
             // on this line.
             hashCode = hashCode * 59 + this.ServiceStatus.GetHashCode();
             if (this.StandbyTransportNodes != null)
-                hashCode = hashCode * 59 + this.StandbyTransportNodes.GetHashCode();
+                foreach (var item in this.StandbyTransportNodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.VirtualServers != null)
-                hashCode = hashCode * 59 + this.VirtualServers.GetHashCode();
+                foreach (var item in this.VirtualServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

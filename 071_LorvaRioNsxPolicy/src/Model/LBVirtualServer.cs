@@ -620,10 +620,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ApplicationProfilePath.GetHashCode();
             if (this.ClientSslProfileBinding != null)
                 hashCode = hashCode * 59 + this.ClientSslProfileBinding.GetHashCode();
-            // List hashes here are reference hashes while Equals compares lists by content, so two
-            // equal servers holding different list instances can hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.DefaultPoolMemberPorts != null)
-                hashCode = hashCode * 59 + this.DefaultPoolMemberPorts.GetHashCode();
+                foreach (var item in this.DefaultPoolMemberPorts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             if (this.IpAddress != null)
                 hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
@@ -639,9 +639,11 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.PoolPath != null)
                 hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
             if (this.Ports != null)
-                hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                foreach (var item in this.Ports)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Rules != null)
-                hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                foreach (var item in this.Rules)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ServerSslProfileBinding != null)
                 hashCode = hashCode * 59 + this.ServerSslProfileBinding.GetHashCode();
             if (this.SorryPoolPath != null)

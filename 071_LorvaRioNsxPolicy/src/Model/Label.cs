@@ -277,9 +277,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Icons != null)
                 {
-                    // Hashes the list reference, so lists with equal contents usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Icons.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Icons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Navigation != null)
                 {

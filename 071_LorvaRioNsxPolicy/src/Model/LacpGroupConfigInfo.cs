@@ -385,10 +385,12 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 hashCode = hashCode * 59 + this.TimeoutType.GetHashCode();
                 if (this.UplinkNames != null)
-                    hashCode = hashCode * 59 + this.UplinkNames.GetHashCode();
+                    foreach (var item in this.UplinkNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.UplinkNum.GetHashCode();
                 if (this.UplinkPortKeys != null)
-                    hashCode = hashCode * 59 + this.UplinkPortKeys.GetHashCode();
+                    foreach (var item in this.UplinkPortKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

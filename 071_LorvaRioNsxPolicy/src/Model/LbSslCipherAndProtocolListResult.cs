@@ -118,11 +118,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Ciphers != null)
                 {
-                    hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Protocols != null)
                 {
-                    hashCode = (hashCode * 59) + this.Protocols.GetHashCode();
+                    foreach (var item in this.Protocols)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -263,16 +263,17 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // List hashes are based on the list reference, not its contents. Two equal
-                // instances holding different list objects usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.AlternativeDomainNames != null)
-                    hashCode = hashCode * 59 + this.AlternativeDomainNames.GetHashCode();
+                    foreach (var item in this.AlternativeDomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BaseDn != null)
                     hashCode = hashCode * 59 + this.BaseDn.GetHashCode();
                 if (this.DomainName != null)
                     hashCode = hashCode * 59 + this.DomainName.GetHashCode();
                 if (this.LdapServers != null)
-                    hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The enum is always added, even when it was never set, in which case it
                 // contributes the hash of 0.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();

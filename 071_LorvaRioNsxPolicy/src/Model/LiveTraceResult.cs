@@ -223,16 +223,18 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.CounterResults != null)
                     hashCode = hashCode * 59 + this.CounterResults.GetHashCode();
-                // List.GetHashCode is reference-based, so two results that are equal by content
-                // usually get different hashes and misbehave as dictionary keys.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.DatapathStatsResults != null)
-                    hashCode = hashCode * 59 + this.DatapathStatsResults.GetHashCode();
+                    foreach (var item in this.DatapathStatsResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.PktcapResults != null)
-                    hashCode = hashCode * 59 + this.PktcapResults.GetHashCode();
+                    foreach (var item in this.PktcapResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TraceResults != null)
-                    hashCode = hashCode * 59 + this.TraceResults.GetHashCode();
+                    foreach (var item in this.TraceResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

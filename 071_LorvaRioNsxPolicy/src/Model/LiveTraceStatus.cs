@@ -352,10 +352,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Actions.GetHashCode();
                 if (this.Filter != null)
                     hashCode = hashCode * 59 + this.Filter.GetHashCode();
-                // List.GetHashCode is reference based while Equals uses SequenceEqual, so two
-                // equal instances with separate but identical lists can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.FilterInvalidInfo != null)
-                    hashCode = hashCode * 59 + this.FilterInvalidInfo.GetHashCode();
+                    foreach (var item in this.FilterInvalidInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // The nullable enum hash is taken without a null check, since a null Nullable
                     // hashes to 0.
                     hashCode = hashCode * 59 + this.InvalidationReason.GetHashCode();

@@ -101,10 +101,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // This uses the list's reference hash and not its contents, so it can disagree
-                // with the content-based Equals.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.OptimizedIps != null)
-                    hashCode = hashCode * 59 + this.OptimizedIps.GetHashCode();
+                    foreach (var item in this.OptimizedIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -135,10 +135,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.NexthopAddress != null)
                     hashCode = hashCode * 59 + this.NexthopAddress.GetHashCode();
-                // Adds the list's reference hash, so equal content held in different list
-                // instances can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.PrefixListPaths != null)
-                    hashCode = hashCode * 59 + this.PrefixListPaths.GetHashCode();
+                    foreach (var item in this.PrefixListPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -105,9 +105,10 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             // Starts from the inherited paging fields' hash.
             int hashCode = base.GetHashCode();
-                // List.GetHashCode is reference based, so equal lists can give different hashes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -130,9 +130,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
                 if (this.PerNodeStatistics != null)
                 {
-                    // This is the list's reference hash, so two lists with equal contents usually
-                    // give different hashes even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + this.PerNodeStatistics.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
             return hashCode;

@@ -190,7 +190,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
                 if (this.PerNodeStatus != null)
                 {
-                    hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+                    foreach (var item in this.PerNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
             return hashCode;

@@ -126,7 +126,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // A null list contributes nothing to the hash.
                 if (this.MacAddresses != null)
-                    hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                    foreach (var item in this.MacAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

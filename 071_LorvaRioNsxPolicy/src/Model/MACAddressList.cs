@@ -117,7 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // always 41.
                 int hashCode = 41;
                 if (this.MacAddresses != null)
-                    hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                    foreach (var item in this.MacAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -268,10 +268,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The hash uses the list's reference hash, not its contents. Two lists with equal
-                // items can therefore give different hash codes even though Equals returns true.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         
@@ -1023,7 +1023,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.OverallStatus.GetHashCode();
                 if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         

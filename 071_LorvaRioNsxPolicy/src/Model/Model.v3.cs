@@ -214,9 +214,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
             if (this.StatusDetailPerSubMonitor != null)
             {
-                // A List hash is based on reference, not contents, so lists that are equal by
-                // SequenceEqual usually hash differently.
-                hashCode = (hashCode * 59) + this.StatusDetailPerSubMonitor.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.StatusDetailPerSubMonitor)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

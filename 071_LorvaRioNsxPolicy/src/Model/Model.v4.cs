@@ -104,9 +104,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // The list hash is reference-based, so equal lists in separate instances usually
-                // hash differently.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

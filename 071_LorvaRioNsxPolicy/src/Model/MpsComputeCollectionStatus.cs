@@ -225,10 +225,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // everything null or zero the steps are 41, then 2419 after the status, then
                 // 142721 after the timestamp.
                 int hashCode = 41;
-                // For the lists, GetHashCode is taken on the list object itself, not on its
-                // elements.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ComputeCollectionDeploymentIssues != null)
-                    hashCode = hashCode * 59 + this.ComputeCollectionDeploymentIssues.GetHashCode();
+                    foreach (var item in this.ComputeCollectionDeploymentIssues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // The nullable status is always folded in. A null status adds 0.
                 hashCode = hashCode * 59 + this.ComputeCollectionDeploymentStatus.GetHashCode();
@@ -237,7 +237,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.TransportNodeStatusList != null)
-                    hashCode = hashCode * 59 + this.TransportNodeStatusList.GetHashCode();
+                    foreach (var item in this.TransportNodeStatusList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

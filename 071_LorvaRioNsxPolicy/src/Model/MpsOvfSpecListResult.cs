@@ -95,9 +95,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The hash starts from ListResult's hash instead of 41, so paging fields feed into
                 // it.
                 int hashCode = base.GetHashCode();
-                // Hashes the list object, not the specs it contains.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

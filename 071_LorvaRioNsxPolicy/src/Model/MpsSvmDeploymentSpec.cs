@@ -184,9 +184,9 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.SubClusterSvmPropertyList != null)
             {
-              // Uses the list's reference hash, not its contents, so two equal specs holding
-              // different list instances usually hash differently.
-              hashCode = (hashCode * 59) + this.SubClusterSvmPropertyList.GetHashCode();
+              // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+              foreach (var item in this.SubClusterSvmPropertyList)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SvmConfig != null)
             {

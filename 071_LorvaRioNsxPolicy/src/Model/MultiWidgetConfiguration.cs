@@ -113,10 +113,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Navigation != null)
                     hashCode = (hashCode * 59) + this.Navigation.GetHashCode();
-                // The list contributes a reference-based hash, so equal widget lists can still
-                // give different hashes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Widgets != null)
-                    hashCode = (hashCode * 59) + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -167,9 +167,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.McastForwarding != null)
                 {
-                    // This is a reference hash of the list, so equal objects with distinct lists
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.McastForwarding.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.McastForwarding)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

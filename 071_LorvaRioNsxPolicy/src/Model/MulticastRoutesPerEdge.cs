@@ -108,10 +108,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = (hashCode * 59) + this.EdgePath.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two equal lists of routes can hash
-                // differently. The hash does not reflect the list contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.McastRoutes != null)
-                    hashCode = (hashCode * 59) + this.McastRoutes.GetHashCode();
+                    foreach (var item in this.McastRoutes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

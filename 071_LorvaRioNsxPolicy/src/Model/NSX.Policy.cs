@@ -536,7 +536,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                     // This runs without a null check because a long is never null.
                     hashCode = hashCode * 59 + LastUpdateTimestamp.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
@@ -774,7 +775,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                     // A long is never null, so it is always mixed in.
                     hashCode = hashCode * 59 + LastUpdateTimestamp.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
@@ -966,7 +968,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // member is skipped, so it leaves the running value unchanged.
             int hashCode = 41;
                 if (DadStatuses != null)
-                    hashCode = hashCode * 59 + DadStatuses.GetHashCode();
+                    foreach (var item in DadStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (InterfacePath != null)
                     hashCode = hashCode * 59 + InterfacePath.GetHashCode();
             return hashCode;
@@ -1210,7 +1213,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // unchecked context.
             int hashCode = 41;
                 if (EdgePaths != null)
-                    hashCode = hashCode * 59 + EdgePaths.GetHashCode();
+                    foreach (var item in EdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (IpAddress != null)
                     hashCode = hashCode * 59 + IpAddress.GetHashCode();
                     // This runs without a null check. A null Nullable gives a hash of 0, so an
@@ -1455,7 +1459,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (Neighbors != null)
-                    hashCode = hashCode * 59 + Neighbors.GetHashCode();
+                    foreach (var item in Neighbors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

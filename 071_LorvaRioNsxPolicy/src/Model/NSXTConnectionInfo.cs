@@ -273,13 +273,15 @@ namespace LorvaRio.Nsx.Policy.Model
             // result is 7 * 59 + Username.GetHashCode() = 413 + Username.GetHashCode().
             int hashCode = base.GetHashCode(); // Store hashcode from base class
             if (this.EdgeClusterIds != null)
-                hashCode = hashCode * 59 + this.EdgeClusterIds.GetHashCode();
+                foreach (var item in this.EdgeClusterIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Password != null)
                 hashCode = hashCode * 59 + this.Password.GetHashCode();
             if (this.Thumbprint != null)
                 hashCode = hashCode * 59 + this.Thumbprint.GetHashCode();
             if (this.TransportZoneIds != null)
-                hashCode = hashCode * 59 + this.TransportZoneIds.GetHashCode();
+                foreach (var item in this.TransportZoneIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             return hashCode;

@@ -159,7 +159,8 @@ namespace LorvaRio.Nsx.Policy.Model {
       unchecked {
         int hashCode = base.GetHashCode();
         if (this.SharedWith != null)
-          hashCode = hashCode * 59 + this.SharedWith.GetHashCode();
+          foreach (var item in this.SharedWith)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         // A null SharingStrategy hashes to 0, so no null check is needed.
         hashCode = hashCode * 59 + this.SharingStrategy.GetHashCode();
 

@@ -101,7 +101,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             int hashCode = 41;
                 if (this.NappRegistrationResults != null)
-                    hashCode = hashCode * 59 + this.NappRegistrationResults.GetHashCode();
+                    foreach (var item in this.NappRegistrationResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -96,10 +96,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Uses the list's reference hash and not its contents, so two equal
-                // NestedExpressions with different list instances usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Expressions != null)
-                    hashCode = hashCode * 59 + this.Expressions.GetHashCode();
+                    foreach (var item in this.Expressions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 return hashCode;
             }

@@ -136,10 +136,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Takes the list's reference hash, not its contents, so equal requests built with
-                // separate lists generally hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.NetworkPolicyIds != null)
-                    hashCode = hashCode * 59 + this.NetworkPolicyIds.GetHashCode();
+                    foreach (var item in this.NetworkPolicyIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.SequenceNumberLower.GetHashCode();
                 

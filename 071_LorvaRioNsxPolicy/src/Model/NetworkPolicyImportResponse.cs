@@ -144,12 +144,13 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Adds the list reference hash, not the contents, so equal responses can hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ErrorsGeneral != null)
-                    hashCode = hashCode * 59 + this.ErrorsGeneral.GetHashCode();
+                    foreach (var item in this.ErrorsGeneral)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.RequestCount.GetHashCode();
                 

@@ -203,7 +203,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Role.GetHashCode(). The arithmetic is unchecked by default, so overflow wraps.
             int hashCode = 41;
             if (this.Permissions != null)
-                hashCode = hashCode * 59 + this.Permissions.GetHashCode();
+                foreach (var item in this.Permissions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Role != null)
                 hashCode = hashCode * 59 + this.Role.GetHashCode();
             return hashCode;

@@ -255,7 +255,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode(); // Store hashcode from base class
             hashCode = hashCode * 59 + this.CachedEntries.GetHashCode();
             if (this.ConditionalForwarderStatistics != null)
-                hashCode = hashCode * 59 + this.ConditionalForwarderStatistics.GetHashCode();
+                foreach (var item in this.ConditionalForwarderStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.ConfiguredCacheSize.GetHashCode();
             if (this.DefaultForwarderStatistics != null)
                 hashCode = hashCode * 59 + this.DefaultForwarderStatistics.GetHashCode();
@@ -264,7 +265,8 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             hashCode = hashCode * 59 + this.TotalQueries.GetHashCode();
             if (this.UsedCacheStatistics != null)
-                hashCode = hashCode * 59 + this.UsedCacheStatistics.GetHashCode();
+                foreach (var item in this.UsedCacheStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

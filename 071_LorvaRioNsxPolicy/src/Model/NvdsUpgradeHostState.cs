@@ -249,7 +249,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // therefore still adds a step: hash*59 + 0.
             hashCode = hashCode * 59 + this.OverallState.GetHashCode();
             if (this.StateDetails != null)
-                hashCode = hashCode * 59 + this.StateDetails.GetHashCode();
+                foreach (var item in this.StateDetails)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.UpgradeStage != null)
                 hashCode = hashCode * 59 + this.UpgradeStage.GetHashCode();
             return hashCode;

@@ -192,11 +192,13 @@ namespace LorvaRio.Nsx.Policy.Model
             // Seed 41, with each non-null field folded in as hash*59 + h.
             int hashCode = 41;
             if (this.MigrationState != null)
-                hashCode = hashCode * 59 + this.MigrationState.GetHashCode();
+                foreach (var item in this.MigrationState)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PrecheckId != null)
                 hashCode = hashCode * 59 + this.PrecheckId.GetHashCode();
             if (this.PrecheckIssue != null)
-                hashCode = hashCode * 59 + this.PrecheckIssue.GetHashCode();
+                foreach (var item in this.PrecheckIssue)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null status hashes to 0 but still adds a step. With every field null the result is
             // 41*59 + 0 = 2419.
             hashCode = hashCode * 59 + this.PrecheckStatus.GetHashCode();

@@ -180,7 +180,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Starts from the base hash and folds in each non-null field as hash*59 + h.
             int hashCode = base.GetHashCode();
             if (this.ComputeManagerTopology != null)
-                hashCode = hashCode * 59 + this.ComputeManagerTopology.GetHashCode();
+                foreach (var item in this.ComputeManagerTopology)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.NvdsId != null)
                 hashCode = hashCode * 59 + this.NvdsId.GetHashCode();
             if (this.NvdsName != null)

@@ -181,9 +181,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The bool always enters the hash, set or not, because it has no null state.
                 hashCode = hashCode * 59 + this.AppliedToAllAppliances.GetHashCode();
                 if (this.AppliedToGroupPaths != null)
-                    hashCode = hashCode * 59 + this.AppliedToGroupPaths.GetHashCode();
+                    foreach (var item in this.AppliedToGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AppliedToNodes != null)
-                    hashCode = hashCode * 59 + this.AppliedToNodes.GetHashCode();
+                    foreach (var item in this.AppliedToNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -147,7 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // 41 is the seed used when there is no base hash; a null field adds nothing.
             int hashCode = 41;
                 if (this.InstallState != null)
-                    hashCode = hashCode * 59 + this.InstallState.GetHashCode();
+                    foreach (var item in this.InstallState)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null nullable enum hashes to 0, so null still multiplies the running value by
                 // 59.
                 hashCode = hashCode * 59 + this.ManagementState.GetHashCode();

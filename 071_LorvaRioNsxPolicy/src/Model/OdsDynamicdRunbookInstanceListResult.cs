@@ -109,10 +109,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list hash is its reference hash, so two instances with equal contents
-                // usually hash differently even though Equals returns true.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -291,11 +291,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Deprecated.GetHashCode();
                 if (this.Parameters != null)
                 {
-                    hashCode = (hashCode * 59) + this.Parameters.GetHashCode();
+                    foreach (var item in this.Parameters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SupportedNodeTypes != null)
                 {
-                    hashCode = (hashCode * 59) + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this._Version != null)
                 {

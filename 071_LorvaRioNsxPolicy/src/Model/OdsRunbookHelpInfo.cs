@@ -123,7 +123,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ParameterInfo != null)
                 {
-                    hashCode = (hashCode * 59) + this.ParameterInfo.GetHashCode();
+                    foreach (var item in this.ParameterInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Summary != null)
                 {

@@ -126,10 +126,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash uses the list reference, so equal contents in different list instances
-            // usually hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.InvocationPaths != null)
-                hashCode = hashCode * 59 + this.InvocationPaths.GetHashCode();
+                foreach (var item in this.InvocationPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
             return hashCode;
         }

@@ -200,7 +200,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.FailedInvocations != null)
                 hashCode = hashCode * 59 + this.FailedInvocations.GetHashCode();
             if (this.InvocationPaths != null)
-                hashCode = hashCode * 59 + this.InvocationPaths.GetHashCode();
+                foreach (var item in this.InvocationPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
             // A null Status hashes to zero, so null and an enum with value 0 would mix the same
             // way; the declared members start at 1.

@@ -91,10 +91,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // Hash uses the list reference, so two lists with equal contents usually give
-            // different hashes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         public override System.Collections.Generic.IEnumerable<Validation.IValidationResult> Validate()

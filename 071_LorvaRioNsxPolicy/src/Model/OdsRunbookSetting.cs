@@ -220,10 +220,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // are skipped.
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.AppliedToAllAppliances.GetHashCode();
-                // Uses the list's reference hash, so two lists with equal contents can hash
-                // differently even though Equals compares items.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.AppliedToApplianceIds != null)
-                    hashCode = hashCode * 59 + this.AppliedToApplianceIds.GetHashCode();
+                    foreach (var item in this.AppliedToApplianceIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AppliedToGroupPath != null)
                     hashCode = hashCode * 59 + this.AppliedToGroupPath.GetHashCode();
                 if (this.Config != null)

@@ -94,10 +94,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-                // Uses the list's reference hash, not its contents, so two lists with equal
-                // elements usually hash differently even though Equals says they match.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

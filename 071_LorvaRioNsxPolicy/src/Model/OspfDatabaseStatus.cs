@@ -243,24 +243,27 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.AreaId != null)
                     hashCode = hashCode * 59 + this.AreaId.GetHashCode();
-                    // Lists add List.GetHashCode, which is by reference, while Equals compares
-                    // lists by content. Two equal instances holding different list objects can
-                    // therefore hash differently, so do not use this type as a dictionary key
-                    // unless the list references are shared.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.AsbrSummaryLinkStates != null)
-                    hashCode = hashCode * 59 + this.AsbrSummaryLinkStates.GetHashCode();
+                    foreach (var item in this.AsbrSummaryLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                     if (this.ExternalLinkStates != null)
-                    hashCode = hashCode * 59 + this.ExternalLinkStates.GetHashCode();
+                    foreach (var item in this.ExternalLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.NetLinkStates != null)
-                    hashCode = hashCode * 59 + this.NetLinkStates.GetHashCode();
+                    foreach (var item in this.NetLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.NssaExternalLinkStates != null)
-                    hashCode = hashCode * 59 + this.NssaExternalLinkStates.GetHashCode();
+                    foreach (var item in this.NssaExternalLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.RouterLinkStates != null)
-                    hashCode = hashCode * 59 + this.RouterLinkStates.GetHashCode();
+                    foreach (var item in this.RouterLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.SummaryLinkStates != null)
-                    hashCode = hashCode * 59 + this.SummaryLinkStates.GetHashCode();
+                    foreach (var item in this.SummaryLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

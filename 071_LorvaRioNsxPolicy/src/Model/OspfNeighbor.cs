@@ -166,10 +166,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeDisplayName.GetHashCode();
                     if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                    // The list adds its reference hash, not its contents, so equal instances whose
-                    // lists are different objects usually hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Neighbors != null)
-                    hashCode = hashCode * 59 + this.Neighbors.GetHashCode();
+                    foreach (var item in this.Neighbors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

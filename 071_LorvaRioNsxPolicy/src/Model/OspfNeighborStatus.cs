@@ -124,10 +124,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.NeighborAddress != null)
                     hashCode = hashCode * 59 + this.NeighborAddress.GetHashCode();
-                    // A non-null list adds its reference hash, so equal instances can hash
-                    // differently.
+                    // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                    // in order, matching SequenceEqual in Equals.
                     if (this.NeighborStatusInfo != null)
-                    hashCode = hashCode * 59 + this.NeighborStatusInfo.GetHashCode();
+                    foreach (var item in this.NeighborStatusInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

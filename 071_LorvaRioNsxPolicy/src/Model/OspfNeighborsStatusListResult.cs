@@ -164,10 +164,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // There is no null guard because the long always contributes; a value of 0
                     // adds 0.GetHashCode().
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-                    // The list contributes its reference hash, which does not agree with the
-                    // content-based Equals.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

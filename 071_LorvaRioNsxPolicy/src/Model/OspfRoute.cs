@@ -212,10 +212,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // hash.
                     if (this.Cost != null)
                     hashCode = hashCode * 59 + this.Cost.GetHashCode();
-                    // The list adds its reference hash, which can make equal routes hash
-                    // differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.NextHops != null)
-                    hashCode = hashCode * 59 + this.NextHops.GetHashCode();
+                    foreach (var item in this.NextHops)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.RoutePrefix != null)
                     hashCode = hashCode * 59 + this.RoutePrefix.GetHashCode();
                     if (this.RouteType != null)

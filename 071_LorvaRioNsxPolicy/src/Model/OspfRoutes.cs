@@ -165,7 +165,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                     // Uses the list's own GetHashCode.
                     if (this.RouteDetails != null)
-                    hashCode = hashCode * 59 + this.RouteDetails.GetHashCode();
+                    foreach (var item in this.RouteDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

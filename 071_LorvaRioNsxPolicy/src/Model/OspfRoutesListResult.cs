@@ -145,7 +145,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

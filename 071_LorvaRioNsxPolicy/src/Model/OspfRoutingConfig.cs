@@ -271,10 +271,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null nullable enum hashes to 0, so unset and null match here as they do in
                 // Equals.
                 hashCode = (hashCode * 59) + this.GracefulRestartMode.GetHashCode();
-                // The list hash is the reference hash, while Equals compares elements, so two
-                // equal configs with separate lists can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.SummaryAddresses != null)
-                    hashCode = (hashCode * 59) + this.SummaryAddresses.GetHashCode();
+                    foreach (var item in this.SummaryAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

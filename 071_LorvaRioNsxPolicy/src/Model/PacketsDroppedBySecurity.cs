@@ -199,10 +199,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DhcpClientDroppedIpv6.GetHashCode();
                 hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv4.GetHashCode();
                 hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv6.GetHashCode();
-                // List GetHashCode is by reference, so two instances that are Equals by
-                // SequenceEqual can still hash differently when they hold distinct lists.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.SpoofGuardDropped != null)
-                    hashCode = (hashCode * 59) + this.SpoofGuardDropped.GetHashCode();
+                    foreach (var item in this.SpoofGuardDropped)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -101,10 +101,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Body != null)
                     hashCode = (hashCode * 59) + this.Body.GetHashCode();
-                // List hash is by reference, so equal Injections sequences in different lists can
-                // hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Injections != null)
-                    hashCode = (hashCode * 59) + this.Injections.GetHashCode();
+                    foreach (var item in this.Injections)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -115,7 +115,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // list's own GetHashCode, which is per instance and not based on its contents.
             int hashCode = base.GetHashCode();
             if (this.Paths != null)
-                hashCode = hashCode * 59 + this.Paths.GetHashCode();
+                foreach (var item in this.Paths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -103,7 +103,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // list leaves the value at 41.
                 int hashCode = 41;
                 if (this.PathPrefixes != null)
-                    hashCode = hashCode * 59 + this.PathPrefixes.GetHashCode();
+                    foreach (var item in this.PathPrefixes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -122,11 +122,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
-                // List<T>.GetHashCode is reference-based. Two objects that Equals treats as equal
-                // through SequenceEqual can therefore hash differently when they hold separate
-                // list instances.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.PimRpMappingsPerEdge != null)
-                    hashCode = hashCode * 59 + this.PimRpMappingsPerEdge.GetHashCode();
+                    foreach (var item in this.PimRpMappingsPerEdge)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -124,7 +124,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.PimRpMappings != null)
-                    hashCode = hashCode * 59 + this.PimRpMappings.GetHashCode();
+                    foreach (var item in this.PimRpMappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -254,10 +254,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.PktcapResourceList != null)
                 {
-                    // This hashes the list by reference, not by content, so two instances that
-                    // Equals reports equal can still give different hash codes when their lists
-                    // are separate objects.
-                    hashCode = hashCode * 59 + this.PktcapResourceList.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.PktcapResourceList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TransportNodeId != null)
                 {

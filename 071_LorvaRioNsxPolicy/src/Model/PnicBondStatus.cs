@@ -334,10 +334,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's own GetHashCode is reference based, so two lists with equal contents
-                // usually hash differently even though Equals treats them as equal.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.BondPnics != null)
-                    hashCode = hashCode * 59 + this.BondPnics.GetHashCode();
+                    foreach (var item in this.BondPnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     

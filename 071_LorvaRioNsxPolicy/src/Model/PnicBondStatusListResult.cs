@@ -108,10 +108,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Seeding with the base hash folds the ListResult fields into this value.
                 int hashCode = base.GetHashCode();
-                // The list hashes by reference, so lists with equal contents still give different
-                // hashes.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

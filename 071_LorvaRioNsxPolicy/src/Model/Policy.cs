@@ -431,10 +431,10 @@ namespace LorvaRio.Nsx.Policy.Model
           hashCode = hashCode * 59 + RuleCount.GetHashCode();
           if (SchedulerPath != null)
           hashCode = hashCode * 59 + SchedulerPath.GetHashCode();
-          // List<string>.GetHashCode is by reference, so two Policies with equal Scope contents
-          // can still hash differently even though Equals treats them as equal.
+          // Combines the hashes of the items in order, matching SequenceEqual in Equals.
           if (Scope != null)
-          hashCode = hashCode * 59 + Scope.GetHashCode();
+          foreach (var item in Scope)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (SequenceNumber != null)
           hashCode = hashCode * 59 + SequenceNumber.GetHashCode();
           hashCode = hashCode * 59 + Stateful.GetHashCode();

@@ -105,9 +105,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (IpRanges != null)
             {
-                // Hashes the list reference rather than its items, so two lists with equal ranges
-                // can give different hashes.
-                hashCode = hashCode * 59 + IpRanges.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in IpRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -104,8 +104,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (RelatedErrors != null)
             {
-                // Hashes the list reference rather than its items.
-                hashCode = hashCode * 59 + RelatedErrors.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in RelatedErrors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -117,9 +117,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (ArpProxyIp != null)
             {
-                // Hashes the list reference, so equal IP lists held in different List instances
-                // can hash differently.
-                hashCode = hashCode * 59 + ArpProxyIp.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in ArpProxyIp)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (ServiceId != null)
             {

@@ -103,8 +103,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // Hashes the list reference rather than its rows.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

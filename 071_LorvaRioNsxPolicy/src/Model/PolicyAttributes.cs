@@ -518,14 +518,16 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsALGType.GetHashCode();
                 hashCode = (hashCode * 59) + this.Key.GetHashCode();
-                // Lists add their reference hash, not a hash of their contents, so two lists with
-                // equal items usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Metadata != null)
-                    hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SubAttributes != null)
-                    hashCode = (hashCode * 59) + this.SubAttributes.GetHashCode();
+                    foreach (var item in this.SubAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Value != null)
-                    hashCode = (hashCode * 59) + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -199,10 +199,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // RequiredCapabilities adds its list reference hash, so equal contents in separate
-                // lists rarely hash the same.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.RequiredCapabilities != null)
-                    hashCode = (hashCode * 59) + this.RequiredCapabilities.GetHashCode();
+                    foreach (var item in this.RequiredCapabilities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // An enum is a value type, so it is always folded in, even while still 0 and
                 // unset.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();

@@ -121,10 +121,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The base hash is used as the seed so that inherited fields count toward the
                 // result.
                 int hashCode = base.GetHashCode();
-                // Rules adds its list reference hash, so two sessions with the same rules in
-                // separate lists can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

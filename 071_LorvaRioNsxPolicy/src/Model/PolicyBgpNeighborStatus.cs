@@ -591,15 +591,16 @@ namespace LorvaRio.Nsx.Policy.Model
             // overflow without throwing, because the code runs unchecked by default.
             int hashCode = 41;
             
-            // Hashes the reference of the list, not its contents. Two lists that Equals treats as
-            // equal through SequenceEqual can therefore give different hash codes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.AddressFamilies != null)
             {
-                hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();;
+                foreach (var item in this.AddressFamilies)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());;
             }
             if (this.AnnouncedCapabilities != null)
             {
-                hashCode = hashCode * 59 + this.AnnouncedCapabilities.GetHashCode();;
+                foreach (var item in this.AnnouncedCapabilities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());;
             }
    
             hashCode = hashCode * 59 + this.ConnectionDropCount.GetHashCode();
@@ -628,9 +629,9 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.MessagesSent.GetHashCode();
             if (this.NegotiatedCapability != null)
             {
-                // Same reference hashing as AddressFamilies: equal contents in different list
-                // objects do not guarantee equal hashes.
-                hashCode = hashCode * 59 + this.NegotiatedCapability.GetHashCode();;
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.NegotiatedCapability)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());;
             }
             if (this.NeighborAddress != null)
             {

@@ -97,10 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // The ListResult hash seeds this one so that paging fields count toward it.
                 int hashCode = base.GetHashCode();
-                // The list reference hash is used, so two results with equal neighbor lists can
-                // still hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -107,7 +107,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Starts from the ManagedResource hash, so the base fields are included.
                 int hashCode = base.GetHashCode();
                 if (this.CapacityUsage != null)
-                    hashCode = (hashCode * 59) + this.CapacityUsage.GetHashCode();
+                    foreach (var item in this.CapacityUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -120,7 +120,8 @@ namespace LorvaRio.Nsx.Policy.Model
                         // A missing timestamp hashes as 0, the same as a deserialized value of 0.
                         hashCode = (hashCode * 59) + this.LastUpdatedTime.GetHashCode();
                 if (this.NonCompliantConfigs != null)
-                    hashCode = (hashCode * 59) + this.NonCompliantConfigs.GetHashCode();
+                    foreach (var item in this.NonCompliantConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

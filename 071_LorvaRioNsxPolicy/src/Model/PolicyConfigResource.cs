@@ -160,7 +160,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // and both flags.
                 int hashCode = base.GetHashCode();
                 if (this.Children != null)
-                    hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
                         hashCode = (hashCode * 59) + this.Overridden.GetHashCode();
                 return hashCode;

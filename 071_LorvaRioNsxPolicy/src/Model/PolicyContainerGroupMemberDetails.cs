@@ -104,7 +104,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 // A null list leaves the hash at 41.
                 if (this.Cluster != null)
-                    hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
+                    foreach (var item in this.Cluster)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -106,7 +106,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Builds on the PolicyConfigResource hash. A null list leaves it unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.Attributes != null)
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

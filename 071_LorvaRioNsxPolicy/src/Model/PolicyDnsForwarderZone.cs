@@ -190,11 +190,13 @@ namespace LorvaRio.Nsx.Policy.Model
             // rather than adding a fixed value.
             var hashCode = base.GetHashCode();
             if (this.DnsDomainNames != null)
-                hashCode = hashCode * 59 + this.DnsDomainNames.GetHashCode();
+                foreach (var item in this.DnsDomainNames)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SourceIp != null)
                 hashCode = hashCode * 59 + this.SourceIp.GetHashCode();
             if (this.UpstreamServers != null)
-                hashCode = hashCode * 59 + this.UpstreamServers.GetHashCode();
+                foreach (var item in this.UpstreamServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

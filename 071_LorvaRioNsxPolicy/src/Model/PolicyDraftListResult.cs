@@ -85,9 +85,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             var hashCode = base.GetHashCode();
-            // The list hash is reference-based, so it does not follow item content.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

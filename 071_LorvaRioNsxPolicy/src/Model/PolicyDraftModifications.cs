@@ -161,9 +161,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Modified != null)
                     hashCode = hashCode * 59 + this.Modified.GetHashCode();
             
-                // Reference-based list hash, so it does not follow item content.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ModifiedSecurityPolicies != null)
-                    hashCode = hashCode * 59 + this.ModifiedSecurityPolicies.GetHashCode();
+                    foreach (var item in this.ModifiedSecurityPolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -182,7 +182,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.NsxId != null)
                     hashCode = hashCode * 59 + this.NsxId.GetHashCode();
                 if (this.RtepIps != null)
-                    hashCode = hashCode * 59 + this.RtepIps.GetHashCode();
+                    foreach (var item in this.RtepIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -113,7 +113,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
                 if (this.EdgeNodes != null)
-                    hashCode = hashCode * 59 + this.EdgeNodes.GetHashCode();
+                    foreach (var item in this.EdgeNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

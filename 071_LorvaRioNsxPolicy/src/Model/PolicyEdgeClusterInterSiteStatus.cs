@@ -202,7 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.MemberStatus != null)
-                    hashCode = hashCode * 59 + this.MemberStatus.GetHashCode();
+                    foreach (var item in this.MemberStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null OverallStatus adds 0 but still multiplies the running value by 59.
                     hashCode = hashCode * 59 + this.OverallStatus.GetHashCode();
                 return hashCode;

@@ -217,7 +217,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeNodePath.GetHashCode();
                 hashCode = hashCode * 59 + this.EstablishedBgpSessions.GetHashCode();
                 if (this.NeighborStatus != null)
-                    hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+                    foreach (var item in this.NeighborStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalBgpSessions.GetHashCode();
                 return hashCode;

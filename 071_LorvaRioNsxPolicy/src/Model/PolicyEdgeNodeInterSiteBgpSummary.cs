@@ -141,7 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 // This uses the list's own GetHashCode, not a hash of its items.
                 if (this.NeighborStatus != null)
-                    hashCode = (hashCode * 59) + this.NeighborStatus.GetHashCode();
+                    foreach (var item in this.NeighborStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

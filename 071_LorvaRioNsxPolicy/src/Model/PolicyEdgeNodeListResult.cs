@@ -113,7 +113,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // The list is mixed in with its own GetHashCode, not by hashing each item.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

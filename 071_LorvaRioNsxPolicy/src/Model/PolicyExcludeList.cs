@@ -118,7 +118,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // The path list is mixed in through its own GetHashCode.
             int hashCode = base.GetHashCode();
                 if (this.Members != null)
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -116,7 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // The list is mixed in through its own GetHashCode.
             int hashCode = base.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = (hashCode * 59) + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -325,9 +325,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                     if (this.Days != null) {
-                        // List.GetHashCode is by reference, so two schedulers with equal Days in
-                        // separate lists usually hash differently although Equals is true.
-                        hashCode = hashCode * 59 + this.Days.GetHashCode();
+                        // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                        foreach (var item in this.Days)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.EndDate != null) {
                         hashCode = hashCode * 59 + this.EndDate.GetHashCode();
@@ -343,9 +343,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                         hashCode = hashCode * 59 + this.StartTime.GetHashCode();
                     }
                     if (this.TimeInterval != null) {
-                        // Reference-based like Days: equal TimeInterval contents in different
-                        // lists seldom give the same hash.
-                        hashCode = hashCode * 59 + this.TimeInterval.GetHashCode();
+                        // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                        foreach (var item in this.TimeInterval)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     // Timezone is always mixed in, even when unset as 0.
                     hashCode = hashCode * 59 + this.Timezone.GetHashCode();

@@ -170,7 +170,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null field is skipped rather than mixed in as zero, so each later step
                 // multiplies by 59 again.
                 if (this.AntreaEgresses != null)
-                    hashCode = hashCode * 59 + this.AntreaEgresses.GetHashCode();
+                    foreach (var item in this.AntreaEgresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.ExternalId != null)

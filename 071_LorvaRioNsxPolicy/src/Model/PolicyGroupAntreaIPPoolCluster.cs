@@ -162,7 +162,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // + h.
                 int hashCode = 41;
                 if (this.AntreaIpPools != null)
-                    hashCode = hashCode * 59 + this.AntreaIpPools.GetHashCode();
+                    foreach (var item in this.AntreaIpPools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null fields are skipped, so the weighting of later fields depends on which
                 // earlier fields are present.
                 if (this.DisplayName != null)

@@ -115,7 +115,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The result is 41 when Clusters is null, and 2419 plus the list's hash otherwise.
                 int hashCode = 41;
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -120,7 +120,8 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Uses the list's own hash rather than a hash of its items, so two lists that are
                 // equal by SequenceEqual usually give different values here.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -120,9 +120,9 @@ namespace LorvaRio.Nsx.Policy.Model
             var hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // This is a reference based list hash, so equal contents in different lists
-                // generally hash apart.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

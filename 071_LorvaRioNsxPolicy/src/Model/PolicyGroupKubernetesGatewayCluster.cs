@@ -174,9 +174,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Namespaces != null)
                 {
-                    // Uses the list reference's hash, so two clusters equal by SequenceEqual
-                    // usually differ here.
-                    hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -120,9 +120,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 var hashCode = 41;
                 if (this.Clusters != null)
                 {
-                    // A reference based list hash, so value-equal lists generally give different
-                    // results.
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -117,9 +117,9 @@ namespace LorvaRio.Nsx.Policy.Model
             var hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // Combines the base hash with a reference based list hash, so equal contents
-                // rarely produce the same result.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

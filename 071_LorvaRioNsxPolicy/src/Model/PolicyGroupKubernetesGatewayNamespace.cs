@@ -172,8 +172,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.KubernetesGateways != null)
                 {
-                    // Uses the list reference's hash, not the gateways' hashes.
-                    hashCode = (hashCode * 59) + this.KubernetesGateways.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.KubernetesGateways)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

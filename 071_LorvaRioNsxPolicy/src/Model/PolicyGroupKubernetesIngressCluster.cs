@@ -172,8 +172,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Namespaces != null)
                 {
-                    // A reference based list hash, so value-equal clusters usually hash apart.
-                    hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

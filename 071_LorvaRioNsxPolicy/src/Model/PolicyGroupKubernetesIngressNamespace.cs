@@ -149,7 +149,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.KubernetesIngresses != null)
-                    hashCode = hashCode * 59 + this.KubernetesIngresses.GetHashCode();
+                    foreach (var item in this.KubernetesIngresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

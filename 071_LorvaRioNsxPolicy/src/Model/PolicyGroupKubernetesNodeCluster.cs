@@ -147,7 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.KubernetesNodes != null)
-                    hashCode = hashCode * 59 + this.KubernetesNodes.GetHashCode();
+                    foreach (var item in this.KubernetesNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -182,7 +182,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     if (this.ExternalId != null)
                         hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                     if (this.KubernetesServices != null)
-                        hashCode = hashCode * 59 + this.KubernetesServices.GetHashCode();
+                        foreach (var item in this.KubernetesServices)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

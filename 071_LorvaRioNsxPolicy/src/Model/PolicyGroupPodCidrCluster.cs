@@ -175,7 +175,8 @@ namespace LorvaRio.Nsx.Policy.Model
                         hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                     // The node list is folded in last.
                     if (this.KubernetesNodes != null)
-                        hashCode = hashCode * 59 + this.KubernetesNodes.GetHashCode();
+                        foreach (var item in this.KubernetesNodes)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -92,9 +92,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The hash uses the list reference, not the filter contents.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Filters != null)
-                    hashCode = hashCode * 59 + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

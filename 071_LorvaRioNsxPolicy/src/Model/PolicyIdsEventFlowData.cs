@@ -483,7 +483,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Gateway != null)
                     hashCode = (hashCode * 59) + this.Gateway.GetHashCode();
                 if (this.GatewayTags != null)
-                    hashCode = (hashCode * 59) + this.GatewayTags.GetHashCode();
+                    foreach (var item in this.GatewayTags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Host != null)
                     hashCode = (hashCode * 59) + this.Host.GetHashCode();
                 if (this.LocalVmIp != null)

@@ -367,7 +367,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.SignatureName != null)
                     hashCode = (hashCode * 59) + this.SignatureName.GetHashCode();
                 if (this.SitesOccurred != null)
-                    hashCode = (hashCode * 59) + this.SitesOccurred.GetHashCode();
+                    foreach (var item in this.SitesOccurred)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A nullable TrafficType with no value contributes 0.
                 hashCode = (hashCode * 59) + this.TrafficType.GetHashCode();
                 return hashCode;

@@ -94,9 +94,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if(this.Results != null) {
-                // This hashes the list reference, not its contents. Two lists that compare equal
-                // by SequenceEqual can still produce different hashes.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -212,8 +212,9 @@ namespace LorvaRio.Nsx.Policy.Model
           int hashCode = base.GetHashCode();
           if (this.BgpRouteLeaking != null)
           {
-              // Uses the list object's own GetHashCode.
-              hashCode = hashCode * 59 + this.BgpRouteLeaking.GetHashCode();
+              // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+              foreach (var item in this.BgpRouteLeaking)
+                  hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           }
           if (this.StaticRouteAdvertisement != null)
           {

@@ -113,9 +113,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if(this.Members != null) {
-                // Like the list-result hash, this uses the list reference, so the contents of
-                // Members do not affect the hash.
-                hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Members)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if(this.Summary != null) {
                 hashCode = (hashCode * 59) + this.Summary.GetHashCode();

@@ -173,9 +173,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
             if (TrafficSummaryPerSession != null)
             {
-                // This uses the list's reference hash, not its contents, so two lists that Equals
-                // finds equal can still hash differently.
-                hashCode = (hashCode * 59) + TrafficSummaryPerSession.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in TrafficSummaryPerSession)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

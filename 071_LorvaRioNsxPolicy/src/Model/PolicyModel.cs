@@ -795,9 +795,9 @@ namespace LorvaRio.Nsx.Policy.Model {
       {
          unchecked // Overflow is okay, just wrap around
          {
-            // The list term uses the List object's own hash, not its contents. Null members are
-            // skipped.
-            int hashCode = base.GetHashCode();if (this.EndpointRules != null) { hashCode = (hashCode * 59) + this.EndpointRules.GetHashCode(); }if (this.SequenceNumber != null) { hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode(); }
+            // The list term combines the hashes of its items in order, matching SequenceEqual in
+            // Equals. Null members are skipped.
+            int hashCode = base.GetHashCode();if (this.EndpointRules != null) { foreach (var item in this.EndpointRules) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); }if (this.SequenceNumber != null) { hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode(); }
             return hashCode;
          }
       }
@@ -1008,8 +1008,8 @@ namespace LorvaRio.Nsx.Policy.Model {
       {
          unchecked // Overflow is okay, just wrap around
          {
-            // The list term uses the List object's hash, not the hashes of its entries.
-            int hashCode = base.GetHashCode();if (this.Results != null) { hashCode = (hashCode * 59) + this.Results.GetHashCode(); }
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+            int hashCode = base.GetHashCode();if (this.Results != null) { foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); }
             return hashCode;
          }
       }
@@ -1249,9 +1249,9 @@ namespace LorvaRio.Nsx.Policy.Model {
       {
          unchecked // Overflow is okay, just wrap around
          {
-            // Both list terms use the List object's hash, not its contents. Null members are
-            // skipped.
-            int hashCode = base.GetHashCode();if (this.Groups != null) { hashCode = (hashCode * 59) + this.Groups.GetHashCode(); }if (this.SequenceNumber != null) { hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode(); }if (this.ServiceProfiles != null) { hashCode = (hashCode * 59) + this.ServiceProfiles.GetHashCode(); }
+            // Both lists combine the hashes of their items in order, matching SequenceEqual in
+            // Equals. Null members are skipped.
+            int hashCode = base.GetHashCode();if (this.Groups != null) { foreach (var item in this.Groups) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); }if (this.SequenceNumber != null) { hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode(); }if (this.ServiceProfiles != null) { foreach (var item in this.ServiceProfiles) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); }
             return hashCode;
          }
       }
@@ -1470,8 +1470,8 @@ namespace LorvaRio.Nsx.Policy.Model {
       {
          unchecked // Overflow is okay, just wrap around
          {
-            // The list term uses the List object's hash, not the hashes of its entries.
-            int hashCode = base.GetHashCode();if (this.Results != null) { hashCode = (hashCode * 59) + this.Results.GetHashCode(); }
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+            int hashCode = base.GetHashCode();if (this.Results != null) { foreach (var item in this.Results) hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); }
             return hashCode;
          }
       }

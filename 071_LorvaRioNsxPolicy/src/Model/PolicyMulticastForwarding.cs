@@ -152,7 +152,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 if (this.McastForwardingPerEdge != null)
-                    hashCode = (hashCode * 59) + this.McastForwardingPerEdge.GetHashCode();
+                    foreach (var item in this.McastForwardingPerEdge)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

@@ -151,7 +151,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 if (this.McastRoutesPerEdge != null)
-                    hashCode = (hashCode * 59) + this.McastRoutesPerEdge.GetHashCode();
+                    foreach (var item in this.McastRoutesPerEdge)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

@@ -160,9 +160,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.RuleStatistics != null)
                 {
-                    // List.GetHashCode is reference-based, so two lists that SequenceEqual can
-                    // still give different hash codes here.
-                    hashCode = hashCode * 59 + this.RuleStatistics.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.RuleStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

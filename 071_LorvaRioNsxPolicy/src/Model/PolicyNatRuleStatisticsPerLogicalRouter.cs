@@ -194,9 +194,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.PerNodeStatistics != null)
                 {
-                    // Hashed by list reference, so equal lists in separate instances may hash
-                    // differently.
-                    hashCode = hashCode * 59 + this.PerNodeStatistics.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RouterPath != null)
                 {

@@ -131,9 +131,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.HostInfraTrafficRes != null)
                 {
-                    // Reference hash of the list; element-equal lists in different instances can
-                    // hash differently.
-                    hashCode = hashCode * 59 + this.HostInfraTrafficRes.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.HostInfraTrafficRes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             return hashCode;
         }

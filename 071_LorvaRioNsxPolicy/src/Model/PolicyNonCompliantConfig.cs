@@ -169,11 +169,13 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.AffectedResources != null)
                 {
-                    hashCode = hashCode * 59 + this.AffectedResources.GetHashCode();
+                    foreach (var item in this.AffectedResources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ComplianceNames != null)
                 {
-                    hashCode = hashCode * 59 + this.ComplianceNames.GetHashCode();
+                    foreach (var item in this.ComplianceNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Description != null)
                 {

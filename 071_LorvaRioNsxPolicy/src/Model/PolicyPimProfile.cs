@@ -197,9 +197,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.RpAddressMulticastRanges != null)
                 {
-                    // Reference-based list hash: equal profiles holding separate but matching
-                    // lists can hash differently.
-                    hashCode = (hashCode * 59) + this.RpAddressMulticastRanges.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.RpAddressMulticastRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             }
             return hashCode;

@@ -530,12 +530,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Starts from the base hash, so the inherited members feed into the result before
                 // this class's own members.
                 int hashCode = base.GetHashCode();
-                // Null reference members are skipped rather than mixed in. For example, with only
-                // Alarms null, the chain moves straight on to IntentReference.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.Alarms != null)
-                    hashCode = hashCode * 59 + this.Alarms.GetHashCode();
+                    foreach (var item in this.Alarms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntentReference != null)
-                    hashCode = hashCode * 59 + this.IntentReference.GetHashCode();
+                    foreach (var item in this.IntentReference)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OperationalStatus != null)
                     hashCode = hashCode * 59 + this.OperationalStatus.GetHashCode();
                 if (this.OperationalStatusError != null)
@@ -548,7 +550,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // were never set.
                 hashCode = hashCode * 59 + this.PublishStatusErrorCode.GetHashCode();
                 if (this.PublishStatusErrorDetails != null)
-                    hashCode = hashCode * 59 + this.PublishStatusErrorDetails.GetHashCode();
+                    foreach (var item in this.PublishStatusErrorDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PublishTime.GetHashCode();
                 if (this.RealizationApi != null)
                     hashCode = hashCode * 59 + this.RealizationApi.GetHashCode();

@@ -136,10 +136,10 @@ namespace LorvaRio.Nsx.Policy.Model
                         hashCode = hashCode * 59 + this.OwnerId.GetHashCode();
                 if (this.Path != null)
                         hashCode = hashCode * 59 + this.Path.GetHashCode();
-                // This hashes the list reference, not its items, so two lists with the same items
-                // usually give different hashes even though Equals returns true for them.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ProjectScope != null)
-                        hashCode = hashCode * 59 + this.ProjectScope.GetHashCode();
+                        foreach (var item in this.ProjectScope)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

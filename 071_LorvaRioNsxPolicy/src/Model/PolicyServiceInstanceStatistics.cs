@@ -133,9 +133,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
-                // Hashes the list reference, not its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.InstanceRuntimeStatistics != null)
-                    hashCode = hashCode * 59 + this.InstanceRuntimeStatistics.GetHashCode();
+                    foreach (var item in this.InstanceRuntimeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceInstanceId != null)
                     hashCode = hashCode * 59 + this.ServiceInstanceId.GetHashCode();
                 return hashCode;

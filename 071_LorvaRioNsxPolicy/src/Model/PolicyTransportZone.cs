@@ -472,7 +472,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Lists contribute their List.GetHashCode value. The hash steps wrap on overflow
                 // in an unchecked context.
                 if (this.AuthorizedVlans != null)
-                    hashCode = hashCode * 59 + this.AuthorizedVlans.GetHashCode();
+                    foreach (var item in this.AuthorizedVlans)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Value-typed members are always folded in, even when unassigned. A nullable
                     // ForwardingMode with no value adds 0.
                     hashCode = hashCode * 59 + this.ForwardingMode.GetHashCode();
@@ -483,10 +484,12 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.OriginId != null)
                     hashCode = hashCode * 59 + this.OriginId.GetHashCode();
                 if (this.TransportZoneProfilePaths != null)
-                    hashCode = hashCode * 59 + this.TransportZoneProfilePaths.GetHashCode();
+                    foreach (var item in this.TransportZoneProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.TzType.GetHashCode();
                 if (this.UplinkTeamingPolicyNames != null)
-                    hashCode = hashCode * 59 + this.UplinkTeamingPolicyNames.GetHashCode();
+                    foreach (var item in this.UplinkTeamingPolicyNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // The result depends on the order of the steps above. Reordering them changes every
             // hash.
             return hashCode;

@@ -286,13 +286,14 @@ namespace LorvaRio.Nsx.Policy.Model
             // Unlike the list fields, OverlayEncap is hashed without a null check. A null nullable
             // gives a hash of 0.
             int hashCode = base.GetHashCode();
-                // Lists add their reference hash, which is not consistent with the content-based
-                // Equals.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (Lags != null)
-                    hashCode = hashCode * 59 + Lags.GetHashCode();
+                    foreach (var item in Lags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + Mtu.GetHashCode();
                 if (NamedTeamings != null)
-                    hashCode = hashCode * 59 + NamedTeamings.GetHashCode();
+                    foreach (var item in NamedTeamings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + OverlayEncap.GetHashCode();
                 if (Teaming != null)
                     hashCode = hashCode * 59 + Teaming.GetHashCode();

@@ -409,7 +409,8 @@ namespace LorvaRio.Nsx.Policy.Model
                hashCode = hashCode * 59 + this.ContextId.GetHashCode();
             hashCode = hashCode * 59 + this.ContextType.GetHashCode();
             if (this.EvpnVlans != null)
-               hashCode = hashCode * 59 + this.EvpnVlans.GetHashCode();
+               foreach (var item in this.EvpnVlans)
+                   hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.HyperbusMode.GetHashCode();
             if (this.Id != null)
                hashCode = hashCode * 59 + this.Id.GetHashCode();

@@ -545,7 +545,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.GreKey.GetHashCode();
                 // The filter list contributes the List's own hash, not the hashes of its elements.
                 if (this.PortMirroringFilters != null)
-                    hashCode = hashCode * 59 + this.PortMirroringFilters.GetHashCode();
+                    foreach (var item in this.PortMirroringFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ProfileType.GetHashCode();
                 hashCode = hashCode * 59 + this.SnapLength.GetHashCode();
                 hashCode = hashCode * 59 + this.TcpIpStack.GetHashCode();

@@ -101,7 +101,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             // The list adds its own GetHashCode, not a hash built from its elements.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -89,7 +89,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 {
                     // Unchecked lets 41 * 59 plus the list hash wrap on overflow; a null list
                     // leaves 41.
-                    hashCode = (hashCode * 59) + this.ClusterIds.GetHashCode();
+                    foreach (var item in this.ClusterIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

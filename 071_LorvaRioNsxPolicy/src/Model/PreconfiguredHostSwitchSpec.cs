@@ -101,7 +101,8 @@ public PreconfiguredHostSwitchSpec() { }
                 // adds only its list reference.
                 int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
-                    hashCode = hashCode * 59 + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -153,9 +153,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 // The list instance's hash is used, so this does not follow the lists' contents.
                 if (this.MatchPrefixList != null)
-                    hashCode = (hashCode * 59) + this.MatchPrefixList.GetHashCode();
+                    foreach (var item in this.MatchPrefixList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ProjectsList != null)
-                    hashCode = (hashCode * 59) + this.ProjectsList.GetHashCode();
+                    foreach (var item in this.ProjectsList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -193,14 +193,15 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List.GetHashCode is reference-based, so two objects that are equal through
-                // SequenceEqual usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (DnsServer != null)
-                    hashCode = hashCode * 59 + DnsServer.GetHashCode();
+                    foreach (var item in DnsServer)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DnsServerLifetime != null)
                     hashCode = hashCode * 59 + DnsServerLifetime.GetHashCode();
                 if (DomainName != null)
-                    hashCode = hashCode * 59 + DomainName.GetHashCode();
+                    foreach (var item in DomainName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DomainNameLifetime != null)
                     hashCode = hashCode * 59 + DomainNameLifetime.GetHashCode();
                 return hashCode;

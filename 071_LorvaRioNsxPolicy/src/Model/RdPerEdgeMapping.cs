@@ -104,10 +104,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list hash is by reference, so two mappings that are equal with separate
-                // lists generally hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (_RdPerEdgeMapping != null)
-                    hashCode = hashCode * 59 + _RdPerEdgeMapping.GetHashCode();
+                    foreach (var item in _RdPerEdgeMapping)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

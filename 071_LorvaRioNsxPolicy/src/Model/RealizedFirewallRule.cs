@@ -243,18 +243,21 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Action.GetHashCode();
             if (this.Destinations != null)
             {
-                // This uses list references rather than their contents.
-                hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Destinations)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.Direction.GetHashCode();
             hashCode = hashCode * 59 + this.Disabled.GetHashCode();
             if (this.Services != null)
             {
-                hashCode = hashCode * 59 + this.Services.GetHashCode();
+                foreach (var item in this.Services)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Sources != null)
             {
-                hashCode = hashCode * 59 + this.Sources.GetHashCode();
+                foreach (var item in this.Sources)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -96,11 +96,12 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // A null Results list leaves the base hash unchanged. A non-null list adds its
-                // reference hash, not a hash of the sections it holds.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
                 {
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

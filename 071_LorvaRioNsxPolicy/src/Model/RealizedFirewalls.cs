@@ -88,8 +88,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this._RealizedFirewalls != null)
             {
-                // This hashes the list reference only.
-                hashCode = hashCode * 59 + this._RealizedFirewalls.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this._RealizedFirewalls)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

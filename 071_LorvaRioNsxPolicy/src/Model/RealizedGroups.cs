@@ -95,11 +95,12 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // A null list leaves the hash unchanged. A non-null list adds its reference hash
-                // rather than a hash of its elements.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this._RealizedGroups != null)
                 {
-                    hashCode = hashCode * 59 + this._RealizedGroups.GetHashCode();
+                    foreach (var item in this._RealizedGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -89,9 +89,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             // MemberCount is always folded in; a long hashes to the XOR of its two halves, so for
             // a count of 3 the step is h * 59 + 3.
             hashCode = hashCode * 59 + MemberCount.GetHashCode();
-            // The VM list adds its reference hash only when the list is present.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (VirtualMachines != null)
-                hashCode = hashCode * 59 + VirtualMachines.GetHashCode();
+                foreach (var item in VirtualMachines)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

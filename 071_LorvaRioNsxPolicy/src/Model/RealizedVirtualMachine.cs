@@ -143,9 +143,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             // Fields are folded in a fixed order, each multiplied by 59, so reordering these steps
             // changes every hash value.
             int hashCode = base.GetHashCode();
-            // ComputeIds adds its reference hash, not a hash of its contents.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (ComputeIds != null)
-                hashCode = hashCode * 59 + ComputeIds.GetHashCode();
+                foreach (var item in ComputeIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Null strings are skipped rather than counted as 0, so different null patterns can
             // produce the same hash.
             if (HostId != null)

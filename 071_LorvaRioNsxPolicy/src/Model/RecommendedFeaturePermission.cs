@@ -167,9 +167,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 // Null fields are skipped, so a null list and an unset list hash the same.
                 if (this.RecommendedPermissions != null)
-                    hashCode = hashCode * 59 + this.RecommendedPermissions.GetHashCode();
+                    foreach (var item in this.RecommendedPermissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SrcFeatures != null)
-                    hashCode = hashCode * 59 + this.SrcFeatures.GetHashCode();
+                    foreach (var item in this.SrcFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TargetFeature != null)
                     hashCode = hashCode * 59 + this.TargetFeature.GetHashCode();
             return hashCode;

@@ -170,9 +170,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.NorthSouth.GetHashCode();
                 if (this.RedirectTo != null)
-                    hashCode = hashCode * 59 + this.RedirectTo.GetHashCode();
+                    foreach (var item in this.RedirectTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

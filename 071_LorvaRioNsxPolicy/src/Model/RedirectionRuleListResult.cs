@@ -108,7 +108,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null list contributes nothing beyond the parent hash.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

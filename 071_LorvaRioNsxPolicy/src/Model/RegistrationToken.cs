@@ -166,7 +166,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // h. Overflow wraps silently.
             int hashCode = 41;
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Token != null)
                     hashCode = hashCode * 59 + this.Token.GetHashCode();
                 if (this.User != null)

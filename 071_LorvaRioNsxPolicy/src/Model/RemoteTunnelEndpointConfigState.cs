@@ -78,7 +78,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The list contributes through its own GetHashCode and is skipped when null. A
                 // null list therefore hashes to the seed, 41.
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -207,9 +207,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.DisplayValue != null)
                     hashCode = hashCode * 59 + this.DisplayValue.GetHashCode();
                 if (this.Icons != null)
-                    hashCode = hashCode * 59 + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -131,7 +131,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 // Null members are skipped. With all three null, the hash stays at the seed, 41.
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Schema != null)
                     hashCode = hashCode * 59 + this.Schema.GetHashCode();
                 if (this.Self != null)

@@ -104,7 +104,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Starts from the base hash rather than 41, so the base members feed into it.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

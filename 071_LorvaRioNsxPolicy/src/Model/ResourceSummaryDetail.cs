@@ -133,7 +133,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The long count always contributes a term.
                 hashCode = hashCode * 59 + this.ResourceCount.GetHashCode();
                 if (this.ResourceList != null)
-                    hashCode = hashCode * 59 + this.ResourceList.GetHashCode();
+                    foreach (var item in this.ResourceList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 return hashCode;

@@ -423,9 +423,11 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // The list's own hash is used, so two lists with the same elements can still hash
                 // differently.
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RolesForPaths != null)
-                    hashCode = (hashCode * 59) + this.RolesForPaths.GetHashCode();
+                    foreach (var item in this.RolesForPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 
 				hashCode = (hashCode * 59) + this.Stale.GetHashCode();
                 

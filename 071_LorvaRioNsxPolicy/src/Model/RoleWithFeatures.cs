@@ -118,7 +118,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             	// Starts from the base hash, and skips null features or a null role.
             	int hashCode = base.GetHashCode();
                 if (this.Features != null)
-                    hashCode = (hashCode * 59) + this.Features.GetHashCode();
+                    foreach (var item in this.Features)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Role != null)
                     hashCode = (hashCode * 59) + this.Role.GetHashCode();
                 return hashCode;

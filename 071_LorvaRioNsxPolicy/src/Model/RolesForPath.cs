@@ -163,7 +163,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.Path != null)
                     hashCode = (hashCode * 59) + this.Path.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -192,8 +192,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Scope != null)
                 {
-                    // Scope hashes by list reference, unlike the content comparison in Equals.
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -130,9 +130,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Routes != null)
                 {
-                    // The list hashes by reference, so equal instances with separate route lists
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.Routes.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Routes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SourceAddress != null)
                 {

@@ -268,7 +268,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv4.GetHashCode();
                     hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv6.GetHashCode();
                 if (this.SpoofGuardDropped != null)
-                    hashCode = (hashCode * 59) + this.SpoofGuardDropped.GetHashCode();
+                    foreach (var item in this.SpoofGuardDropped)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -370,10 +370,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Alarms != null)
                 {
-                    // List<T>.GetHashCode is the reference hash. Two lists that Equals finds equal
-                    // element by element can therefore hash differently, so keep this in mind when
-                    // using these objects as dictionary keys.
-                    hashCode = (hashCode * 59) + this.Alarms.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Alarms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.IntentPath != null)
                 {
@@ -381,14 +380,16 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.LocalEntityPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.LocalEntityPaths.GetHashCode();
+                    foreach (var item in this.LocalEntityPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // NumberOfReferencePath is always mixed in, because a long cannot be null. Null
                 // reference fields are skipped, which leaves the hash unchanged at that step.
                 hashCode = (hashCode * 59) + this.NumberOfReferencePath.GetHashCode();
                 if (this.ReferencedPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.ReferencedPaths.GetHashCode();
+                    foreach (var item in this.ReferencedPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SiteId != null)
                 {

@@ -165,7 +165,8 @@ namespace LorvaRio.Nsx.Policy.Model
                   hashCode = (hashCode * 59) + this.LrPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.ResultCount.GetHashCode();
                 if (this.Results != null)
-                  hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                  foreach (var item in this.Results)
+                      hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -838,14 +838,16 @@ namespace LorvaRio.Nsx.Policy.Model
             // and an AddressBindings hash of 5 give 2 * 59 + 5 = 123.
             int hashCode = base.GetHashCode();
                 if (this.AddressBindings != null)
-                    hashCode = (hashCode * 59) + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // Nullable GetHashCode returns 0 for a null value, so no null check is needed
                     // for enum and bool fields.
                     hashCode = (hashCode * 59) + this.AdminState.GetHashCode();
                 if (this.AdvancedConfig != null)
                     hashCode = (hashCode * 59) + this.AdvancedConfig.GetHashCode();
                 if (this.BridgeProfiles != null)
-                    hashCode = (hashCode * 59) + this.BridgeProfiles.GetHashCode();
+                    foreach (var item in this.BridgeProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ConnectivityPath != null)
                     hashCode = (hashCode * 59) + this.ConnectivityPath.GetHashCode();
                 if (this.DhcpConfigPath != null)
@@ -857,7 +859,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.EvpnTenantConfigPath != null)
                     hashCode = (hashCode * 59) + this.EvpnTenantConfigPath.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = (hashCode * 59) + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FederationConfig != null)
                     hashCode = (hashCode * 59) + this.FederationConfig.GetHashCode();
                 if (this.L2Extension != null)
@@ -867,20 +870,23 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.MacPoolId != null)
                     hashCode = (hashCode * 59) + this.MacPoolId.GetHashCode();
                 if (this.MetadataProxyPaths != null)
-                    hashCode = (hashCode * 59) + this.MetadataProxyPaths.GetHashCode();
+                    foreach (var item in this.MetadataProxyPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OverlayId != null)
                     hashCode = (hashCode * 59) + this.OverlayId.GetHashCode();
                     // No null guard needed: a null ReplicationMode contributes 0.
                     hashCode = (hashCode * 59) + this.ReplicationMode.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZonePath != null)
                     hashCode = (hashCode * 59) + this.TransportZonePath.GetHashCode();
                     // Type is folded in even though it is never serialized, so it affects the hash
                     // of otherwise identical objects.
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.VlanIds != null)
-                    hashCode = (hashCode * 59) + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

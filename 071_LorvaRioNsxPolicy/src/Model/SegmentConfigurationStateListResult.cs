@@ -99,7 +99,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // The list's own object hash is used, not its contents, and a null list adds nothing.
             int hashCode =  base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -234,7 +234,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // The hash starts from the seed 41. Subtypes start from this value.
                 int hashCode = 41;
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.ServerAddress != null)

@@ -135,10 +135,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             // The timestamp always takes part in the hash, even at 0.
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-            // Results adds its reference hash, so separate lists with equal items usually hash
-            // differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.TransportNodeId != null)
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             return hashCode;

@@ -320,16 +320,19 @@ namespace LorvaRio.Nsx.Policy.Model
             // lines changes every hash value.
             int hashCode = base.GetHashCode();
             if (this.AddressBindings != null)
-                hashCode = hashCode * 59 + this.AddressBindings.GetHashCode();
+                foreach (var item in this.AddressBindings)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable's GetHashCode returns 0 when it has no value, so no null check is
                 // needed here. The same holds for InitState below.
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
             if (this.Attachment != null)
                 hashCode = hashCode * 59 + this.Attachment.GetHashCode();
             if (this.ExtraConfigs != null)
-                hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                foreach (var item in this.ExtraConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IgnoredAddressBindings != null)
-                hashCode = hashCode * 59 + this.IgnoredAddressBindings.GetHashCode();
+                foreach (var item in this.IgnoredAddressBindings)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.InitState.GetHashCode();
             if (this.OriginId != null)
                 hashCode = hashCode * 59 + this.OriginId.GetHashCode();

@@ -147,7 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // = 2419, since a null State hashes to 0.
             int hashCode = 41;
             if (this.Attachers != null)
-                hashCode = hashCode * 59 + this.Attachers.GetHashCode();
+                foreach (var item in this.Attachers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Id != null)
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
                 hashCode = hashCode * 59 + this.State.GetHashCode();

@@ -115,7 +115,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // timestamp of 0, the step gives 41*59+0 = 2419.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

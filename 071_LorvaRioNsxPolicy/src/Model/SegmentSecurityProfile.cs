@@ -444,10 +444,10 @@ namespace LorvaRio.Nsx.Policy.Model
             // Example: a base hash h with no BpduFilterAllow and no RateLimits skips those two
             // steps, giving eight rounds of hash * 59 + field hash.
             int hashCode = base.GetHashCode();
-            // Uses the list's reference hash, not its contents, so lists equal under SequenceEqual
-            // can still hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.BpduFilterAllow != null)
-                hashCode = hashCode * 59 + this.BpduFilterAllow.GetHashCode();
+                foreach (var item in this.BpduFilterAllow)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.BpduFilterEnable.GetHashCode();
             hashCode = hashCode * 59 + this.DhcpClientBlockEnabled.GetHashCode();
             hashCode = hashCode * 59 + this.DhcpClientBlockV6Enabled.GetHashCode();

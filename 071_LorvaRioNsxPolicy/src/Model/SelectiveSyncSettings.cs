@@ -117,7 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Enabled always contributes; a null list is skipped.
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.SelectedOrgUnits != null) {
-                hashCode = (hashCode * 59) + this.SelectedOrgUnits.GetHashCode();
+                foreach (var item in this.SelectedOrgUnits)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -143,7 +143,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // IsDefault always contributes; null list and null type are skipped.
             hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
             if (this.ServiceEntries != null) {
-                hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                foreach (var item in this.ServiceEntries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ServiceType != null) {
                 hashCode = (hashCode * 59) + this.ServiceType.GetHashCode();

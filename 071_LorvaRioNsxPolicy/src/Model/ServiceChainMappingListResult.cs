@@ -83,7 +83,8 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
                 // A null Results list leaves the base hash unchanged.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -459,11 +459,14 @@ namespace LorvaRio.Nsx.Policy.Model
             // here is unchecked by default, so large values wrap around instead of throwing.
             int hashCode = base.GetHashCode();
                 if (AttachmentPoint != null)
-                    hashCode = hashCode * 59 + AttachmentPoint.GetHashCode();
+                    foreach (var item in AttachmentPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Functionalities != null)
-                    hashCode = hashCode * 59 + Functionalities.GetHashCode();
+                    foreach (var item in Functionalities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Implementations != null)
-                    hashCode = hashCode * 59 + Implementations.GetHashCode();
+                    foreach (var item in Implementations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null guard is needed here, because GetHashCode on an empty nullable
                     // returns 0 instead of throwing.
                     hashCode = hashCode * 59 + OnFailurePolicy.GetHashCode();
@@ -474,7 +477,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (ServiceManagerId != null)
                     hashCode = hashCode * 59 + ServiceManagerId.GetHashCode();
                 if (Transports != null)
-                    hashCode = hashCode * 59 + Transports.GetHashCode();
+                    foreach (var item in Transports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (VendorId != null)
                     hashCode = hashCode * 59 + VendorId.GetHashCode();
             return hashCode;

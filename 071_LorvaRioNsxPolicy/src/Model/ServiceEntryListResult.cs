@@ -110,7 +110,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null list adds nothing, so an unset list hashes the same as the base object
                 // alone.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -123,7 +123,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null list adds nothing to the hash.
             if (this.FieldSettings != null)
             {
-                hashCode = (hashCode * 59) + this.FieldSettings.GetHashCode();
+                foreach (var item in this.FieldSettings)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             return hashCode;

@@ -138,11 +138,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.ExportedMetricSpec != null)
                     hashCode = hashCode * 59 + this.ExportedMetricSpec.GetHashCode();
-                // List<T>.GetHashCode is reference-based. Two equal lists held in separate
-                // instances give different hashes, which breaks consistency with the SequenceEqual
-                // used in Equals.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.SubMonitors != null)
-                    hashCode = hashCode * 59 + this.SubMonitors.GetHashCode();
+                    foreach (var item in this.SubMonitors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

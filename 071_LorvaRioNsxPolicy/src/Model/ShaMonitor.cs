@@ -272,13 +272,14 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.MonitorId != null)
                     hashCode = (hashCode * 59) + this.MonitorId.GetHashCode();
-                // This uses the list's reference hash rather than its contents, so two lists with
-                // the same items usually hash differently even though Equals treats them as equal.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.PreReqConditions != null)
-                    hashCode = (hashCode * 59) + this.PreReqConditions.GetHashCode();
+                    foreach (var item in this.PreReqConditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.SupportedNodeTypes != null)
-                    hashCode = (hashCode * 59) + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 return hashCode;
         }

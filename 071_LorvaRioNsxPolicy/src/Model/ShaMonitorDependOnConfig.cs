@@ -88,11 +88,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode() {
             unchecked {
                 int hashCode = 41;
-                // This hashes the list reference and not its items, so equal instances usually
-                // hash differently. Do not use this type as a dictionary or set key when relying
-                // on value equality.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ConfigDetails != null)
-                    hashCode = (hashCode * 59) + this.ConfigDetails.GetHashCode();
+                    foreach (var item in this.ConfigDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MonitorType != null)
                     hashCode = (hashCode * 59) + this.MonitorType.GetHashCode();
                 return hashCode;

@@ -168,9 +168,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // The int is always folded in, so revision 0 still adds 0 after multiplying by
                     // 59.
                     hashCode = (hashCode * 59) + this.EffectiveProfileRevision.GetHashCode();
-                // This is a reference hash of the list, not of its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.EffectiveSubMonitorConfigs != null)
-                    hashCode = (hashCode * 59) + this.EffectiveSubMonitorConfigs.GetHashCode();
+                    foreach (var item in this.EffectiveSubMonitorConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

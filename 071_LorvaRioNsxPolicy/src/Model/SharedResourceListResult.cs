@@ -92,10 +92,10 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-            // The hash uses the list reference, not its contents, so equal results in separate
-            // lists usually hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -306,7 +306,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (this.MaximumRtt != null)
                 hashCode = hashCode * 59 + this.MaximumRtt.GetHashCode();
             if (this.SiteConnectionInfo != null)
-                hashCode = hashCode * 59 + this.SiteConnectionInfo.GetHashCode();
+                foreach (var item in this.SiteConnectionInfo)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.SiteNumber.GetHashCode();
             hashCode = hashCode * 59 + this.SiteType.GetHashCode();
             return hashCode;

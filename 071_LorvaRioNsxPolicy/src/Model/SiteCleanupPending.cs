@@ -118,10 +118,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             int hashCode = 41;
             hashCode = hashCode * 59 + this.MarkedForDelete.GetHashCode();
-            // Hashes the list reference, so equal lists held in different instances can give
-            // different hash codes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.PendingSites != null)
-                hashCode = hashCode * 59 + this.PendingSites.GetHashCode();
+                foreach (var item in this.PendingSites)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ResourcePath != null)
                 hashCode = hashCode * 59 + this.ResourcePath.GetHashCode();
             return hashCode;

@@ -175,13 +175,15 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // skipped rather than adding zero, so with every field null the result is 41.
                 int hashCode = 41;
                 if (this.EdgeClusterPaths != null) {
-                    hashCode = (hashCode * 59) + this.EdgeClusterPaths.GetHashCode();
+                    foreach (var item in this.EdgeClusterPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SitePath != null) {
                     hashCode = (hashCode * 59) + this.SitePath.GetHashCode();
                 }
                 if (this.TransportZonePaths != null) {
-                    hashCode = (hashCode * 59) + this.TransportZonePaths.GetHashCode();
+                    foreach (var item in this.TransportZonePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

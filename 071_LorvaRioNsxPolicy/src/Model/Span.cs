@@ -133,9 +133,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Sites != null)
             {
-                // The Sites list hashes by reference, so two equal Span values parsed separately
-                // usually have different hashes.
-                hashCode = (hashCode * 59) + this.Sites.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Sites)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SpanLeader != null)
             {

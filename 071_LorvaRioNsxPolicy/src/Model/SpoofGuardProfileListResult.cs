@@ -109,7 +109,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // List<T>.GetHashCode is per instance, so this part of the hash follows the list
             // object rather than its contents. A null list adds nothing.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -735,7 +735,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // not contents.
             int hashCode = 41;
                 if (this.CpuConfig != null)
-                    hashCode = hashCode * 59 + this.CpuConfig.GetHashCode();
+                    foreach (var item in this.CpuConfig)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                 // A nullable enum without a value hashes to 0, so no null check is needed here.
@@ -743,7 +744,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.HostSwitchName != null)
                     hashCode = hashCode * 59 + this.HostSwitchName.GetHashCode();
                 if (this.HostSwitchProfileIds != null)
-                    hashCode = hashCode * 59 + this.HostSwitchProfileIds.GetHashCode();
+                    foreach (var item in this.HostSwitchProfileIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.HostSwitchType.GetHashCode();
                 if (this.IpAssignmentSpec != null)
                     hashCode = hashCode * 59 + this.IpAssignmentSpec.GetHashCode();
@@ -752,21 +754,28 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.IsMigratePnics != null)
                     hashCode = hashCode * 59 + this.IsMigratePnics.GetHashCode();
                 if (this.Pnics != null)
-                    hashCode = hashCode * 59 + this.Pnics.GetHashCode();
+                    foreach (var item in this.Pnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PnicsUninstallMigration != null)
-                    hashCode = hashCode * 59 + this.PnicsUninstallMigration.GetHashCode();
+                    foreach (var item in this.PnicsUninstallMigration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PortgroupTransportZoneId != null)
                     hashCode = hashCode * 59 + this.PortgroupTransportZoneId.GetHashCode();
                 if (this.TransportNodeProfileSubConfigs != null)
-                    hashCode = hashCode * 59 + this.TransportNodeProfileSubConfigs.GetHashCode();
+                    foreach (var item in this.TransportNodeProfileSubConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZoneEndpoints != null)
-                    hashCode = hashCode * 59 + this.TransportZoneEndpoints.GetHashCode();
+                    foreach (var item in this.TransportZoneEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Uplinks != null)
-                    hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                    foreach (var item in this.Uplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmkInstallMigration != null)
-                    hashCode = hashCode * 59 + this.VmkInstallMigration.GetHashCode();
+                    foreach (var item in this.VmkInstallMigration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmkUninstallMigration != null)
-                    hashCode = hashCode * 59 + this.VmkUninstallMigration.GetHashCode();
+                    foreach (var item in this.VmkUninstallMigration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

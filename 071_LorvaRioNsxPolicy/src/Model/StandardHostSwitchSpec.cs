@@ -118,7 +118,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // the arithmetic wraps on overflow in the default unchecked context.
             int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
-                    hashCode = hashCode * 59 + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -220,9 +220,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
          if (this.Tooltip != null)
          {
-            // This is the list's reference hash, so separate tooltip lists with equal items hash
-            // differently.
-            hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+            foreach (var item in this.Tooltip)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          }
 
          if (this.Total != null)

@@ -181,10 +181,10 @@ namespace LorvaRio.Nsx.Policy.Model{
             int hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two equal specs
-                // holding different list instances can hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.IpMacList != null)
-                    hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                    foreach (var item in this.IpMacList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
             return hashCode;

@@ -178,10 +178,10 @@ namespace LorvaRio.Nsx.Policy.Model{
             int hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // The list contributes its reference hash, so equal contents in separate lists
-                // usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Ipv6List != null)
-                    hashCode = hashCode * 59 + this.Ipv6List.GetHashCode();
+                    foreach (var item in this.Ipv6List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PrefixLength != null)
                     hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
             return hashCode;

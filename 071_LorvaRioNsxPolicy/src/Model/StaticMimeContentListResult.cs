@@ -105,10 +105,10 @@ namespace LorvaRio.Nsx.Policy.Model{
         {
             // Example: base 6 and list hash 1 give 6*59+1 = 355.
             int hashCode = base.GetHashCode();
-                // Reference hash of the list, so equal results in separate lists usually hash
-                // differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -108,9 +108,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
          if (this.Results != null)
          {
-            // This is the list's reference hash, not one built from its items, so two separate
-            // lists with equal items hash differently.
-            hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+            foreach (var item in this.Results)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          }
 
          return hashCode;

@@ -106,9 +106,9 @@ namespace LorvaRio.Nsx.Policy.Model
 
          if (this.Results != null)
          {
-            // This is the list's reference hash, so separate lists with equal items hash
-            // differently.
-            hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+            foreach (var item in this.Results)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          }
 
          return hashCode;

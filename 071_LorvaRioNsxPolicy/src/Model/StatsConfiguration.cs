@@ -238,7 +238,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 // A null list adds nothing, so a null list and a missing step give the same hash.
                 if (this.Sections != null)
-                    hashCode = hashCode * 59 + this.Sections.GetHashCode();
+                    foreach (var item in this.Sections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Stat != null)
                     hashCode = hashCode * 59 + this.Stat.GetHashCode();
                 // No null check is needed here: an empty nullable enum hashes to 0.

@@ -307,7 +307,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DegradedCount.GetHashCode();
                 hashCode = hashCode * 59 + this.DownCount.GetHashCode();
                 if (this.DownPnics != null)
-                    hashCode = hashCode * 59 + this.DownPnics.GetHashCode();
+                    foreach (var item in this.DownPnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.LastStatusChangedTime.GetHashCode();
                 // A null Status hashes to 0, so it still shifts the running value by one
                 // multiplication step.

@@ -89,7 +89,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Inherited fields contribute first. Name is folded in only when present.
                 int hashCode = base.GetHashCode();
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    foreach (var item in this.Name)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -99,7 +99,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Inherited fields contribute first, and Values is added only when not null.
                 int hashCode = base.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -122,10 +122,10 @@ public class SubClusterConfig : System.IEquatable<SubClusterConfig>, IValidatabl
         // Overflow in the multiply-and-add is allowed to wrap rather than throw.
         unchecked {
             int hashCode = 41;
-            // This hashes the list reference, not its items, so two lists that compare equal item
-            // by item can still give different hash codes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.HostSwitchConfigSources != null)
-                hashCode = hashCode * 59 + this.HostSwitchConfigSources.GetHashCode();
+                foreach (var item in this.HostSwitchConfigSources)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SubClusterId != null)
                 hashCode = hashCode * 59 + this.SubClusterId.GetHashCode();
             return hashCode;

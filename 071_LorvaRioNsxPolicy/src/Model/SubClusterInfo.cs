@@ -132,7 +132,8 @@ public bool ShouldSerializeSubClusterType() {
         unchecked {
             int hashCode = 41;
             if (this.DiscoveredNodeIds != null)
-                hashCode = hashCode * 59 + this.DiscoveredNodeIds.GetHashCode();
+                foreach (var item in this.DiscoveredNodeIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             // The type is always mixed into the hash, even when it was never set.
             hashCode = hashCode * 59 + this.SubClusterType.GetHashCode();

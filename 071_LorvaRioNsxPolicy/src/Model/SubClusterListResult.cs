@@ -92,9 +92,10 @@ public class SubClusterListResult : ListResult, System.IEquatable<SubClusterList
         unchecked {
             // Starts from the base hash, so that fields of ListResult count toward it.
             int hashCode = base.GetHashCode();
-            // Hashes the list reference, not its contents.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }    

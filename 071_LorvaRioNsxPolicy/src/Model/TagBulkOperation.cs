@@ -168,9 +168,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Starts from the base hash so that PolicyConfigResource fields contribute.
                 var hashCode = base.GetHashCode();
                 if (this.ApplyTo != null)
-                    hashCode = hashCode * 59 + this.ApplyTo.GetHashCode();
+                    foreach (var item in this.ApplyTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoveFrom != null)
-                    hashCode = hashCode * 59 + this.RemoveFrom.GetHashCode();
+                    foreach (var item in this.RemoveFrom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tag != null)
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();
                 return hashCode;

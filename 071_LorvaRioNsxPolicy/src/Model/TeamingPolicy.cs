@@ -200,14 +200,15 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Lists hash by reference while Equals compares contents, so two equal policies
-                // holding different list instances usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.ActiveList != null)
-                    hashCode = (hashCode * 59) + this.ActiveList.GetHashCode();
+                    foreach (var item in this.ActiveList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Policy.GetHashCode();
                 hashCode = (hashCode * 59) + this.RollingOrder.GetHashCode();
                 if (this.StandbyList != null)
-                    hashCode = (hashCode * 59) + this.StandbyList.GetHashCode();
+                    foreach (var item in this.StandbyList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

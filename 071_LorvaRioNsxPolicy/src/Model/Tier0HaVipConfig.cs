@@ -160,12 +160,13 @@ namespace LorvaRio.Nsx.Policy.Model {
             // 2420.
             hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             if (this.ExternalInterfacePaths != null) {
-                // Uses the list reference, not its contents, so lists with equal items can still
-                // hash differently.
-                hashCode = hashCode * 59 + this.ExternalInterfacePaths.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.ExternalInterfacePaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.VipSubnets != null) {
-                hashCode = hashCode * 59 + this.VipSubnets.GetHashCode();
+                foreach (var item in this.VipSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

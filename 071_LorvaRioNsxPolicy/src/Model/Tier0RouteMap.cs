@@ -118,7 +118,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Chains from the resource hash so inherited fields take part.
                 int hashCode = base.GetHashCode();
                 if (this.Entries != null)
-                    hashCode = hashCode * 59 + this.Entries.GetHashCode();
+                    foreach (var item in this.Entries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -163,7 +163,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BgpEnabled.GetHashCode();
                     hashCode = hashCode * 59 + this.OspfEnabled.GetHashCode();
                 if (this.RedistributionRules != null)
-                    hashCode = hashCode * 59 + this.RedistributionRules.GetHashCode();
+                    foreach (var item in this.RedistributionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

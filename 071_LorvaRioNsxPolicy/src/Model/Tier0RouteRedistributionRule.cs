@@ -358,13 +358,15 @@ namespace LorvaRio.Nsx.Policy.Model
         // only Name set the result is 41 * 59 + Name.GetHashCode() = 2419 + Name.GetHashCode().
         int hashCode = 41;
         if (this.Destinations != null)
-          hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+          foreach (var item in this.Destinations)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.Name != null)
           hashCode = hashCode * 59 + this.Name.GetHashCode();
           if (this.RouteMapPath != null)
           hashCode = hashCode * 59 + this.RouteMapPath.GetHashCode();
           if (this.RouteRedistributionTypes != null)
-          hashCode = hashCode * 59 + this.RouteRedistributionTypes.GetHashCode();
+          foreach (var item in this.RouteRedistributionTypes)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

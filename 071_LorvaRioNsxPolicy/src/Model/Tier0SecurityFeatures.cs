@@ -109,7 +109,8 @@ namespace LorvaRio.Nsx.Policy.Model
         // Seeded from the base hash, with Features folded in only when it is non-null.
         int hashCode = base.GetHashCode();
         if (this.Features != null)
-          hashCode = hashCode * 59 + this.Features.GetHashCode();
+          foreach (var item in this.Features)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

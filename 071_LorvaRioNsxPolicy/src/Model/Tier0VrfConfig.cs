@@ -247,11 +247,13 @@ namespace LorvaRio.Nsx.Policy.Model
         // null.
         hashCode = hashCode * 59 + this.EvpnTransitVni.GetHashCode();
         if (this.RdPerEdgePool != null)
-          hashCode = hashCode * 59 + this.RdPerEdgePool.GetHashCode();
+          foreach (var item in this.RdPerEdgePool)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.RouteDistinguisher != null)
           hashCode = hashCode * 59 + this.RouteDistinguisher.GetHashCode();
           if (this.RouteTargets != null)
-          hashCode = hashCode * 59 + this.RouteTargets.GetHashCode();
+          foreach (var item in this.RouteTargets)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.Tier0Path != null)
           hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();
         return hashCode;

@@ -301,11 +301,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
 
-                    // The list hash comes from List.GetHashCode, which is per reference. Two
-                    // instances with equal sequences are Equal but usually hash differently, so
-                    // they do not group together in hashed collections.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Ipv6Status != null)
-                        hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                        foreach (var item in this.Ipv6Status)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Tier1State != null)
                     hashCode = hashCode * 59 + this.Tier1State.GetHashCode();

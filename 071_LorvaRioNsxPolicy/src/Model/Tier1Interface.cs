@@ -340,10 +340,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // and the int are mixed in even when null or unset; a null nullable hashes to 0.
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
-                    // Per-reference list hash: Equal instances with separate but equal lists
-                    // usually hash differently.
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                     if (this.Ipv6ProfilePaths != null)
-                        hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                        foreach (var item in this.Ipv6ProfilePaths)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();

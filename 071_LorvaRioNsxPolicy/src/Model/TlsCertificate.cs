@@ -271,9 +271,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Nullable enums without a value hash to 0, so they need no null check.
                 hashCode = hashCode * 59 + this.Category.GetHashCode();
-                // List hashing uses the list's reference hash, not its contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.HasPrivateKey.GetHashCode();
                 if (this.PemEncoded != null)
                     hashCode = hashCode * 59 + this.PemEncoded.GetHashCode();

@@ -266,11 +266,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CrlType.GetHashCode();
                 if (this.Details != null)
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
-                // Lists contribute their reference hash, not a hash of their contents.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.DetailsRevokedByIssuerAndSerialNumber != null)
-                    hashCode = hashCode * 59 + this.DetailsRevokedByIssuerAndSerialNumber.GetHashCode();
+                    foreach (var item in this.DetailsRevokedByIssuerAndSerialNumber)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DetailsRevokedBySubjectAndPublicKeyHash != null)
-                    hashCode = hashCode * 59 + this.DetailsRevokedBySubjectAndPublicKeyHash.GetHashCode();
+                    foreach (var item in this.DetailsRevokedBySubjectAndPublicKeyHash)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OneCrl != null)
                     hashCode = hashCode * 59 + this.OneCrl.GetHashCode();
                 if (this.PemEncoded != null)

@@ -86,10 +86,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked
             {
                 int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is per reference, so two lists with equal elements usually
-                // hash differently even though Equals calls them equal.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

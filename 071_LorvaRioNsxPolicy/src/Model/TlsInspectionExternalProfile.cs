@@ -803,10 +803,11 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // A null list is skipped rather than hashed. The lists are hashed by reference, so
-                // two profiles with equal but separate lists can hash differently.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.ClientCipherSuite != null)
-                    hashCode = hashCode * 59 + this.ClientCipherSuite.GetHashCode();
+                    foreach (var item in this.ClientCipherSuite)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable enum with no value hashes to 0, so no null check is needed here,
                 // unlike the reference-typed fields.
                 hashCode = hashCode * 59 + this.ClientMaxTlsVersion.GetHashCode();
@@ -822,7 +823,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ProxyUntrustedCaCert != null)
                     hashCode = hashCode * 59 + this.ProxyUntrustedCaCert.GetHashCode();
                 if (this.ServerCipherSuite != null)
-                    hashCode = hashCode * 59 + this.ServerCipherSuite.GetHashCode();
+                    foreach (var item in this.ServerCipherSuite)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ServerMaxTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.ServerMinTlsVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.TlsConfigSetting.GetHashCode();

@@ -225,9 +225,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             // 41*59 = 2419 combined with its hash.
             int hashCode = 41;
             if (this.Analysis != null) {
-                // This uses the reference hash of the list, not its contents. So two instances
-                // that Equals calls equal, holding different list objects, can hash differently.
-                hashCode = (hashCode * 59) + this.Analysis.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Analysis)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Counters != null) {
                 hashCode = (hashCode * 59) + this.Counters.GetHashCode();
@@ -239,7 +239,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.LogicalCounters.GetHashCode();
             }
             if (this.Observations != null) {
-                hashCode = (hashCode * 59) + this.Observations.GetHashCode();
+                foreach (var item in this.Observations)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PacketId != null) {
                 hashCode = (hashCode * 59) + this.PacketId.GetHashCode();

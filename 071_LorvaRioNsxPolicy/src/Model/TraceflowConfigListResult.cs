@@ -100,9 +100,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             
             
-            // Uses the list object's own hash code, not the hashes of its items.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       
             return hashCode;
         }

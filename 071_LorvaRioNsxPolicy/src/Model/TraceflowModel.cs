@@ -394,10 +394,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             
             
-            // Null reference members are skipped rather than contributing 0. That avoids calling
-            // GetHashCode on null.
+            // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+            // in order, matching SequenceEqual in Equals.
             if (this.Analysis != null)
-                hashCode = hashCode * 59 + this.Analysis.GetHashCode();
+                foreach (var item in this.Analysis)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             if (this.Counters != null)
                 hashCode = hashCode * 59 + this.Counters.GetHashCode();

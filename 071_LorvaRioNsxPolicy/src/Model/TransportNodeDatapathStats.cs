@@ -132,7 +132,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // every field null, the result is just 41.
             int hashCode = 41;
                 if (this.DatapathCounterResults != null)
-                    hashCode = hashCode * 59 + this.DatapathCounterResults.GetHashCode();
+                    foreach (var item in this.DatapathCounterResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();

@@ -98,7 +98,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // result.
             int hashCode = base.GetHashCode();
                     if (this.EnforcedStatusPerTransportNode != null)
-                    hashCode = hashCode * 59 + this.EnforcedStatusPerTransportNode.GetHashCode();
+                    foreach (var item in this.EnforcedStatusPerTransportNode)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -340,18 +340,18 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DeploymentProgressState.GetHashCode();
                 if (this.HardwareVersion != null)
                     hashCode = hashCode * 59 + this.HardwareVersion.GetHashCode();
-                // Hashes the list reference, not its contents. Two objects that Equals reports
-                // equal through SequenceEqual can therefore get different hash codes when they
-                // hold separate list instances.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.HostSwitchStates != null)
-                    hashCode = hashCode * 59 + this.HostSwitchStates.GetHashCode();
+                    foreach (var item in this.HostSwitchStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The nullable enum is hashed without a null check. A null Nullable<T> returns 0
                 // from GetHashCode, so an unset value still multiplies the running hash by 59.
                 hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
                 if (this.NodeDeploymentState != null)
                     hashCode = hashCode * 59 + this.NodeDeploymentState.GetHashCode();
                 if (this.PendingUserActions != null)
-                    hashCode = hashCode * 59 + this.PendingUserActions.GetHashCode();
+                    foreach (var item in this.PendingUserActions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteTunnelEndpointState != null)
                     hashCode = hashCode * 59 + this.RemoteTunnelEndpointState.GetHashCode();
                 if (this.TransportNodeId != null)

@@ -98,10 +98,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Not inside an unchecked block, so under checked arithmetic the multiplication
                 // can throw OverflowException.
                 int hashCode = base.GetHashCode();
-                // Uses the list's reference hash rather than its contents, so equal pages with
-                // separate list instances usually hash differently.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             
         }

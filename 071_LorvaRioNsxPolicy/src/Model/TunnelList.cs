@@ -85,7 +85,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
                 if (this.Tunnels != null)
-                    hashCode = hashCode * 59 + this.Tunnels.GetHashCode();
+                    foreach (var item in this.Tunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -128,7 +128,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Hops != null)
                 {
-                    hashCode = (hashCode * 59) + this.Hops.GetHashCode();
+                    foreach (var item in this.Hops)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.InMaintenanceMode.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsActive.GetHashCode();

@@ -111,11 +111,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Roles != null)
                 {
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RolesForPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.RolesForPaths.GetHashCode();
+                    foreach (var item in this.RolesForPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.UserName != null)
                 {

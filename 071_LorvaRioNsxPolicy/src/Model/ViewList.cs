@@ -95,9 +95,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (Views != null)
             {
-                // This hashes the list's reference, so lists that SequenceEqual treats as equal
-                // can still hash differently.
-                hashCode = hashCode * 59 + Views.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Views)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

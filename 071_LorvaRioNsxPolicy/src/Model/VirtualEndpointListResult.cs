@@ -105,9 +105,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // This hashes the list's reference, which is not consistent with the SequenceEqual
-                // used in Equals.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -473,9 +473,9 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (ComputeIds != null)
             {
-                    // This hashes the list's reference, so lists that SequenceEqual treats as
-                    // equal can still hash differently.
-                    hashCode = hashCode * 59 + ComputeIds.GetHashCode();
+                    // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                    foreach (var item in ComputeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (ExternalId != null)
             {

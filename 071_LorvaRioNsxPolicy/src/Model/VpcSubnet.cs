@@ -284,10 +284,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             
             if (this.IpAddresses != null)
             {
-                // This uses the list's reference hash, not its contents. Two lists that Equals
-                // treats as equal can hash differently, so this type is unreliable as a dictionary
-                // key.
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             
             hashCode = hashCode * 59 + this.Ipv4SubnetSize.GetHashCode();

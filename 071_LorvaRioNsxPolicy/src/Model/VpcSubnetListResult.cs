@@ -101,9 +101,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             
             if (this.Results != null)
             {
-                // This is the reference hash of the list, so equal contents in different list
-                // instances usually give different hash codes.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             
             return hashCode;

@@ -147,7 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
         hashCode = hashCode * 59 + this.EnableVtepGroups.GetHashCode();
         if (this.L2VniConfigs != null)
         {
-          hashCode = hashCode * 59 + this.L2VniConfigs.GetHashCode();
+          foreach (var item in this.L2VniConfigs)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         return hashCode;
       }

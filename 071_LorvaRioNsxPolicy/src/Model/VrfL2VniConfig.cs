@@ -187,7 +187,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.RouteTargets != null)
         {
-          hashCode = hashCode * 59 + this.RouteTargets.GetHashCode();
+          foreach (var item in this.RouteTargets)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         return hashCode;
       }

@@ -208,11 +208,13 @@ namespace LorvaRio.Nsx.Policy.Model
         hashCode = hashCode * 59 + this.AddressFamily.GetHashCode();
         if (this.ExportRouteTargets != null)
         {
-          hashCode = hashCode * 59 + this.ExportRouteTargets.GetHashCode();
+          foreach (var item in this.ExportRouteTargets)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (this.ImportRouteTargets != null)
         {
-          hashCode = hashCode * 59 + this.ImportRouteTargets.GetHashCode();
+          foreach (var item in this.ImportRouteTargets)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         return hashCode;
       }

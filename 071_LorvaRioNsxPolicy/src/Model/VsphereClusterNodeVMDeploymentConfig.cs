@@ -608,14 +608,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 // 0 still change the sequence of multiplications differently.
                 if (this.ComputeId != null)
                     hashCode = (hashCode * 59) + this.ComputeId.GetHashCode();
-                // List hashes here come from the list object itself, not from its elements.
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = (hashCode * 59) + this.DefaultGatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultGatewayAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultIpv6GatewayAddresses != null)
-                    hashCode = (hashCode * 59) + this.DefaultIpv6GatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultIpv6GatewayAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DiskProvisioning.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.EnableSsh.GetHashCode();
                 if (this.FolderId != null)
                     hashCode = (hashCode * 59) + this.FolderId.GetHashCode();
@@ -626,13 +629,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ManagementNetworkId != null)
                     hashCode = (hashCode * 59) + this.ManagementNetworkId.GetHashCode();
                 if (this.ManagementPortIpv6Subnets != null)
-                    hashCode = (hashCode * 59) + this.ManagementPortIpv6Subnets.GetHashCode();
+                    foreach (var item in this.ManagementPortIpv6Subnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementPortSubnets != null)
-                    hashCode = (hashCode * 59) + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SearchDomains != null)
-                    hashCode = (hashCode * 59) + this.SearchDomains.GetHashCode();
+                    foreach (var item in this.SearchDomains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageId != null)
                     hashCode = (hashCode * 59) + this.StorageId.GetHashCode();
                 if (this.VcId != null)

@@ -144,7 +144,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 if (this.DaysOfWeek != null)
-                    hashCode = (hashCode * 59) + this.DaysOfWeek.GetHashCode();
+                    foreach (var item in this.DaysOfWeek)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HourOfDay != null)
                     hashCode = (hashCode * 59) + this.HourOfDay.GetHashCode();
                 if (this.MinuteOfDay != null)

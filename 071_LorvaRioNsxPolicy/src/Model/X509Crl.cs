@@ -118,10 +118,10 @@ namespace LorvaRio.Nsx.Policy.Model
         override public int GetHashCode()
         {
             int hashCode = 41;
-            // This uses the list's reference hash, not a hash of its contents. Two instances that
-            // are equal under SequenceEqual but hold different list objects can hash differently.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (this.CrlEntries != null)
-                hashCode = hashCode * 59 + this.CrlEntries.GetHashCode();
+                foreach (var item in this.CrlEntries)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Issuer != null)
                 hashCode = hashCode * 59 + this.Issuer.GetHashCode();
             if (this.NextUpdate != null)

@@ -607,10 +607,10 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             var hashCode = base.GetHashCode();
 
-            // This hashes the list reference rather than its contents. Two instances that are
-            // equal element by element can therefore give different hashes.
+            // Combines the hashes of the items in order, matching SequenceEqual in Equals.
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -321,9 +321,11 @@ namespace LorvaRio.Nsx.Policy.Model
                     // runs. A nullable enum that is null hashes as 0.
                     hashCode = (hashCode * 59) + this.ServerAuth.GetHashCode();
                 if (this.ServerAuthCaPaths != null)
-                    hashCode = (hashCode * 59) + this.ServerAuthCaPaths.GetHashCode();
+                    foreach (var item in this.ServerAuthCaPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerAuthCrlPaths != null)
-                    hashCode = (hashCode * 59) + this.ServerAuthCrlPaths.GetHashCode();
+                    foreach (var item in this.ServerAuthCrlPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SslProfilePath != null)
                     hashCode = (hashCode * 59) + this.SslProfilePath.GetHashCode();
                 return hashCode;
@@ -648,7 +650,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // hash, not a content hash.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
