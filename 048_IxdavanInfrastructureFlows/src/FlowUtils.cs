@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
+using System.Threading;
 using Ixdavan.Infrastructure.Flows.Abstractions;
 using Ixdavan.Infrastructure.Flows.Abstractions.Storage;
+using Microsoft.Win32.SafeHandles;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 
 namespace Ixdavan.Infrastructure.Flows
 {
@@ -46,8 +49,9 @@ namespace Ixdavan.Infrastructure.Flows
             }
 
             // Type names are written into the JSON and read back, so an input declared as object
-            // or a base type comes back as its concrete type.
-            return JsonConvert.DeserializeObject<T>(stateInputSerialized, new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.All });
+            // or a base type comes back as its concrete type. Only the program's own types, value
+            // types, strings, and generic collections and arrays of them are bound.
+            return JsonConvert.DeserializeObject<T>(stateInputSerialized, new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.All, SerializationBinder = new StateInputBinder() });
         }
 
         public static string StateInputToString(object stateInput)
@@ -89,6 +93,36 @@ namespace Ixdavan.Infrastructure.Flows
             // Delete after execution removes the stored id.
             flow.FlowStorageEntry = flowStorageEntry;
             flow.CurrentState = matchedState;
+        }
+
+        private class StateInputBinder : DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = base.BindToType(assemblyName, typeName);
+                if (!IsStateInputType(type))
+                {
+                    throw new JsonSerializationException($"Type {type} is not allowed in a flow state input");
+                }
+
+                return type;
+            }
+
+            private static bool IsStateInputType(Type type)
+            {
+                if (type.IsArray)
+                {
+                    return IsStateInputType(type.GetElementType());
+                }
+
+                // A CancellationToken is written with its wait handle, so those two types are read
+                // back as well.
+                string assembly = type.Assembly.GetName().Name;
+                bool allowed = assembly.StartsWith("Ixdavan.", StringComparison.Ordinal)
+                    || type.Assembly == typeof(object).Assembly && (type.IsValueType || type == typeof(string) || type == typeof(ManualResetEvent) || type == typeof(SafeWaitHandle))
+                    || assembly.StartsWith("System.", StringComparison.Ordinal) && type.Namespace == "System.Collections.Generic";
+                return allowed && type.GetGenericArguments().All(IsStateInputType);
+            }
         }
     }
 }
