@@ -42,6 +42,10 @@ namespace EvteTo.Hv {
     /// </summary>
     public String StorageAccelerator_IsSupportedByServerDefinition(
         ServerDefinition serverDefinition) {
+      if (serverDefinition.ServerSpec.Password != null) {
+        // Encrypt the sensitive data
+        serverDefinition.ServerSpec.Password.Utf8String = this.Client.EncryptSensitiveData(serverDefinition.ServerSpec.Password.Utf8String);
+      }
       String ret_;
       try {
         ViewApi.StorageAccelerator_IsSupportedByServerDefinitionRequestType req_ = new ViewApi.StorageAccelerator_IsSupportedByServerDefinitionRequestType();
