@@ -46,6 +46,10 @@ namespace EvteTo.Hv {
       ///<exception cref="ViewFault" />
       ///<exception cref="ServerFaultFault" />
       public string SpaceReclamation_IsSupportedByServerDefinition(EvteTo.Hv.ServerDefinition serverDefinition)  {
+      if (serverDefinition.ServerSpec.Password != null) {
+       // Encrypt the sensitive data
+       serverDefinition.ServerSpec.Password.Utf8String = this.Client.EncryptSensitiveData(serverDefinition.ServerSpec.Password.Utf8String);
+      }
       string result;
       try {
        EvteTo.Hv.ViewApi.SpaceReclamation_IsSupportedByServerDefinitionRequestType requestType = new EvteTo.Hv.ViewApi.SpaceReclamation_IsSupportedByServerDefinitionRequestType();
