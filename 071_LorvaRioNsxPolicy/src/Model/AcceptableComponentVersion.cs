@@ -142,6 +142,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // A plain enum compare. The Equals branch is only reached when == is already false,
             // and then it is false too.
             return base.Equals(input) &&

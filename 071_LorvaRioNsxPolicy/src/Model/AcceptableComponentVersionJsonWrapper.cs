@@ -18,8 +18,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Throws on both get and set. Base Equals, GetHashCode or serialization would hit this if
-        /// they were not overridden below.
+        /// Throws on both get and set. Base GetHashCode or serialization would hit this if they
+        /// were not overridden below.
         /// </summary>
         public override AcceptableComponentVersion.ComponentTypeEnum ComponentType 
         {

@@ -139,6 +139,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // String equality is ordinal and case-sensitive. A null FeatureName only equals null.
             return 
@@ -191,7 +193,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// State is virtual in the base, so this override throws even when called through an
-        /// AggregatedFeatureState reference. Base methods that read State, such as base Equals or
+        /// AggregatedFeatureState reference. Base methods that read State, such as base
         /// GetHashCode, would throw for a wrapper.
         /// </summary>
         public override StateEnum State

@@ -94,6 +94,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ApplicationConnectivityStrategy input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares every property, including the read-only rule ID, so two objects that differ
             // only in the server-assigned ID are not equal.

@@ -370,6 +370,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is re-evaluated before each field; since && short-circuits, the result
             // is the same as one call at the start.
@@ -497,8 +499,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             get
             {
-                // Status is virtual in the base, so even a base-typed Equals or GetHashCode that
-                // reads it will throw on this wrapper.
+                // Status is virtual in the base, so even a base-typed GetHashCode that reads it
+                // will throw on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

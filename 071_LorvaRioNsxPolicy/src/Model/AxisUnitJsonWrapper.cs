@@ -18,8 +18,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Because Unit is virtual, Equals, GetHashCode and ToJson inherited from AxisUnit would
-        /// throw on a wrapper. That is why this class replaces all three.
+        /// Because Unit is virtual, GetHashCode and ToJson inherited from AxisUnit would throw
+        /// on a wrapper. That is why this class replaces them and Equals.
         /// </summary>
         public override AxisUnit.UnitEnum? Unit
         {

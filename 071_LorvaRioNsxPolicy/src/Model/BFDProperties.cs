@@ -306,6 +306,10 @@ using LorvaRio.Nsx.Policy.Model;
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Response-only fields still take part in comparison, so two objects with the same
             // BfdEncap but different reported State are unequal.
             return 

@@ -48,8 +48,8 @@ using LorvaRio.Nsx.Policy.Model;
         }
 
         /// <summary>
-        /// Because it is overridden, base-class Equals and GetHashCode would throw if they ran on a
-        /// wrapper; the overrides below keep them from running.
+        /// Because it is overridden, base-class GetHashCode would throw if it ran on a wrapper; the
+        /// override below keeps it from running.
         /// </summary>
         public override System.Nullable<BFDProperties.StateEnum> State 
         { 

@@ -23,8 +23,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Since this override throws, the inherited ToJson, Equals and GetHashCode would throw
-        /// too, which is why they are redefined here.
+        /// Since this override throws, the inherited ToJson and GetHashCode would throw too,
+        /// which is why they are redefined here.
         /// </summary>
         public override BackupOperationHistory.OverallBackupStatusEnum? OverallBackupStatus
         {

@@ -156,6 +156,10 @@ using LorvaRio.Nsx.Policy.Model;
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Even though nothing is serialized, all three fields are compared, so families with
             // different counts are unequal.
             return 

@@ -29,7 +29,7 @@ using LorvaRio.Nsx.Policy.Model;
         }
         /// <summary>
         /// An override, so reading Type throws even through a BgpAddressFamily-typed reference;
-        /// base Equals and GetHashCode must therefore never run on a wrapper.
+        /// base GetHashCode must therefore never run on a wrapper.
         /// </summary>
         public override System.Nullable<BgpAddressFamily.TypeEnum> Type 
         { 

@@ -141,6 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Nullable enums compare by value with ==, so two nulls are equal. The Equals fallback
             // can only run when the == test already failed, and it cannot throw on null because
             // Nullable.Equals handles the null case.

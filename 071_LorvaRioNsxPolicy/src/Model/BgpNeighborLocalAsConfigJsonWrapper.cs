@@ -93,7 +93,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         public override BgpNeighborLocalAsConfig.AsPathModifierTypeEnum? AsPathModifierType{
             // This is an override, so access through a base BgpNeighborLocalAsConfig reference
-            // throws as well. Base Equals and GetHashCode would throw if called on this instance.
+            // throws as well. Base GetHashCode would throw if called on this instance.
             get{
                 throw new NotSupportedException("This object is only used to wrap Json string. "
                             +"Non of the properties are used in anyway");

@@ -140,6 +140,10 @@ public class Layout : IEquatable<Layout>, IValidatableObject
         {
         return false;
         }
+        if (input is IJsonWrapper || this is IJsonWrapper)
+        {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
         // Flags play no part in equality. An unset property and one set explicitly to null compare
         // equal, even though their JSON differs.
         return 
@@ -194,8 +198,8 @@ public class LayoutJsonWrapper : Layout, IJsonWrapper
     private readonly string _jsonString;
 
     /// <summary>
-    /// The override throws on both get and set. Base code such as Layout.Equals or GetHashCode
-    /// throws if it reaches this instance through the base type.
+    /// The override throws on both get and set. Base code such as Layout.GetHashCode throws if
+    /// it reaches this instance through the base type.
     /// </summary>
     public override TypeEnum? Type
     { 

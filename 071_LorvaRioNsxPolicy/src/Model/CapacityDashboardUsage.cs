@@ -293,6 +293,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Set flags play no part in equality. An unset 0 equals an explicit 0.
             return 

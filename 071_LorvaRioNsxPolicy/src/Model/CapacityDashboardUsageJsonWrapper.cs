@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly String _jsonString;
         /// <summary>
         /// Because Severity is virtual, even base-typed code that reads it on this wrapper throws.
-        /// That includes the base Equals and GetHashCode.
+        /// That includes the base GetHashCode.
         /// </summary>
         public override SeverityEnum Severity
         {

@@ -22,8 +22,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// Because Status is overridden, even code holding the base type throws when it reads
-        /// Status on a wrapper. The base Equals and GetHashCode would throw too, which is why both
-        /// are replaced below.
+        /// Status on a wrapper. The base GetHashCode would throw too, which is why it is replaced
+        /// below.
         /// </summary>
         public override StatusEnum Status { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -22,7 +22,7 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// This override makes even base-typed access to NotAllowedActions throw, including the
-        /// base Equals and GetHashCode, so the wrapper replaces both.
+        /// base GetHashCode, so the wrapper replaces it.
         /// </summary>
         public override List<NotAllowedActionsEnum> NotAllowedActions { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -24,8 +24,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override Condition.KeyEnum Key
         {
             // These overrides throw, so reading or setting Key through any reference, even one
-            // typed as Condition, fails; this includes the hash and typed equality in the base
-            // class.
+            // typed as Condition, fails; this includes the hash in the base class.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -44,8 +43,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// Valid values: - IPSet - VirtualMachine - LogicalPort - LogicalSwitch - Segment - SegmentPort - Pod - Service - Namespace - TransportNode - KubernetesCluster - KubernetesNamespace - KubernetesIngress - KubernetesGateway - KubernetesService - KubernetesNode - VpcSubnetPort 
         public override Condition.MemberTypeEnum MemberType
         {
-            // An override, so base Condition.Equals and GetHashCode would also throw here when
-            // they reach MemberType.
+            // An override, so base Condition.GetHashCode would also throw here when it reaches
+            // MemberType.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

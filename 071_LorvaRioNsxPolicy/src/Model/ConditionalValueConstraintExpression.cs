@@ -189,6 +189,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Operator is a non-nullable enum, so the second test is redundant with the first;
             // both are kept in the same shape as the other members.
             return
@@ -269,7 +273,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Operator is virtual, so this override also throws when reached through a base-class
-        /// reference, including from base ToJson or Equals.
+        /// reference, including from base ToJson.
         /// </summary>
         public override OperatorEnum Operator {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -332,8 +336,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality runs in one direction only: a base instance comparing itself to a wrapper
-            // reads the wrapper's Operator override and throws NotSupportedException.
+            // A base instance comparing itself to a wrapper compares the JSON text the same way.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
         }
 

@@ -131,6 +131,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Nullable enum equality: two nulls are equal, and a null Status never equals a set
             // one.
             return
@@ -223,8 +227,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding the virtual Status makes base ToJson and Equals throw when they reach a
-        /// wrapper through a base reference.
+        /// Overriding the virtual Status makes base ToJson throw when it reaches a wrapper
+        /// through a base reference.
         /// </summary>
         public override StatusEnum? Status {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

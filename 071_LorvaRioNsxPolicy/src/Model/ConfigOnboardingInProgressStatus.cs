@@ -126,6 +126,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Stage compares as a nullable enum, where null equals only null; the step counters
             // compare numerically.
             return
@@ -240,8 +244,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This override throws through base references too, so base Equals or ToJson applied to
-        /// this wrapper throws NotSupportedException.
+        /// This override throws through base references too, so base ToJson applied to this
+        /// wrapper throws NotSupportedException.
         /// </summary>
         public override StageEnum? Stage {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

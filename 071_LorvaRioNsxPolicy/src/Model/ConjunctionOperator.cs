@@ -97,6 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Both sides of the OR compare the same enum value; the second is redundant for an
             // enum but harmless.
             return base.Equals(input) && 
@@ -184,7 +188,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Here the property is overridden, so even base-typed access throws; base Equals or
+        /// Here the property is overridden, so even base-typed access throws; base
         /// GetHashCode must never be reached on a wrapper.
         /// </summary>
         public override ConjunctionOperatorEnum _ConjunctionOperator { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -83,6 +83,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // "==" on Nullable<T> already covers null against null; the Equals branch adds nothing
             // beyond it.
             return 
@@ -171,8 +175,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Overridden to throw, so the base Equals or GetHashCode, which read Connectivity, would
-        /// throw if called on a wrapper.
+        /// Overridden to throw, so the base GetHashCode, which reads Connectivity, would throw if
+        /// called on a wrapper.
         /// </summary>
         public override ConnectivityEnum? Connectivity { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public override string ToJson() { return _jsonString; }

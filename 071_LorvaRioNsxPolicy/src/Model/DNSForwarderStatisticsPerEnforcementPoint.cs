@@ -97,6 +97,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The path compare is ordinal and case-sensitive, unlike the wrappers'
             // case-insensitive JSON match.
             return 

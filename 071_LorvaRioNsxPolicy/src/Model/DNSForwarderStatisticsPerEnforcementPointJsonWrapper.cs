@@ -28,7 +28,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override DNSForwarderStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType
         {
             // Overrides the virtual parent property, so the exception is thrown even through a
-            // base-typed reference, including by the base class's own Equals and GetHashCode.
+            // base-typed reference, including by the base class's own GetHashCode.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -28,7 +28,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override DNSForwarderStatusPerEnforcementPoint.ResourceTypeEnum ResourceType
         {
             // Because ResourceType is overridden, it throws even through a base reference,
-            // including inside the base Equals and GetHashCode.
+            // including inside the base GetHashCode.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -178,6 +178,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Node names and the error message are compared with ordinal, case-sensitive string
             // Equals. A null matches only another null.
             if (
@@ -253,7 +255,7 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
         /// <summary>
         /// Because this overrides the virtual property, it also throws when reached through a base
-        /// reference, including when the base GetHashCode or Equals reads it.
+        /// reference, including when the base GetHashCode reads it.
         /// </summary>
         public override ServiceStatusEnum ServiceStatus
         {

@@ -111,6 +111,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Nullable comparison treats two nulls as equal; the Equals call only runs when == is
             // false, and then it returns false.
             return

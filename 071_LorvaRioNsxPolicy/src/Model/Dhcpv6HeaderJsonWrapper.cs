@@ -19,8 +19,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Overrides the virtual property, so reading MsgType throws even through a Dhcpv6Header
-        /// reference; Dhcpv6Header.GetHashCode and Equals would throw too, which is why this type
-        /// overrides both.
+        /// reference; Dhcpv6Header.GetHashCode would throw too, which is why this type overrides
+        /// it.
         /// </summary>
         public override MsgTypeEnum? MsgType
         {

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
         readonly string _jsonString;
         /// <summary>
         /// This one is an override, not a "new" member, so it throws even through a DirectoryDomain
-        /// reference. The base Equals, GetHashCode and serialization all read ResourceType.
+        /// reference. The base GetHashCode and serialization read ResourceType.
         /// </summary>
         public override ResourceTypeEnum ResourceType
         {

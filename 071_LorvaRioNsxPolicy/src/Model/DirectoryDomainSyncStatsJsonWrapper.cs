@@ -16,7 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// The enum properties are virtual in the base class, so these are real overrides: they
-        /// throw even through a DirectoryDomainSyncStats reference, including from base Equals and
+        /// throw even through a DirectoryDomainSyncStats reference, including from base
         /// GetHashCode.
         /// </summary>
         public override CurrentStateEnum? CurrentState

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// The override throws, so any code reaching ScopeType through the base type fails,
-        /// including the base Equals and GetHashCode. That is why both are overridden here.
+        /// including the base GetHashCode. That is why it is overridden here.
         /// </summary>
         public override LorvaRio.Nsx.Policy.Model.DiscoveredResourceScope.ScopeTypeEnum? ScopeType
         {

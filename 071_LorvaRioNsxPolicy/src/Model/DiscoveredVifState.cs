@@ -221,6 +221,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares all five fields with null-tolerant string and nullable-enum equality. The
             // comparison is ordinal, and it ignores the set flags.

@@ -122,8 +122,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // A model compared with a wrapper goes through the model's Equals, which reads State
-            // and throws. This method is reached only when the wrapper is on the left.
+            // A model compared with a wrapper goes through the model's Equals, which compares
+            // the JSON text the same way. This method is reached only when the wrapper is on the
+            // left.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
         }
 

@@ -128,6 +128,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Status is a nullable enum, so == already treats two nulls as equal; the Equals
             // branch adds nothing and is safe on null.
             return 

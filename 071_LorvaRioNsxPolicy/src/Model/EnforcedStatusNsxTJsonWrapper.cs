@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Status is virtual, so this override throws even through a base reference, including
-        /// inside the base Equals and GetHashCode.
+        /// inside the base GetHashCode.
         /// </summary>
         public override StatusEnum? Status
         {

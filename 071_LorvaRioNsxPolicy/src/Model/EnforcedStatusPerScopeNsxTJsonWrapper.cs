@@ -14,8 +14,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Virtual override, so any base-class code reading ResourceType, Equals and GetHashCode
-        /// included, throws on a wrapper.
+        /// Virtual override, so any base-class code reading ResourceType, GetHashCode included,
+        /// throws on a wrapper.
         /// </summary>
         public override ResourceTypeEnum ResourceType
         {

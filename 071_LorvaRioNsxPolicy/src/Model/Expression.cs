@@ -146,6 +146,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Base fields are compared first. ResourceType is compared by enum value, even when it
             // was never assigned.
             return base.Equals(input) &&

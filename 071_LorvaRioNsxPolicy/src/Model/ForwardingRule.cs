@@ -139,6 +139,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // BaseRule fields must match first. Comparing nullable enums treats two nulls as equal
             // and null against a value as unequal.
@@ -211,9 +213,9 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <value>Defines Action Types for gateway forwarding rules 1)ROUTE_TO_UNDERLAY - Route to underlay(Uplink). This only applied for overlay packets going to underlay network. 2)ROUTE_TO_OVERLAY- Route to overlay (Downlink). This only applied for underlay packets going to overlay network. 3)ROUTE_FROM_UNDERLAY- Route from underlay(Lif- Uplink). This only applied for traffic coming from underlay network. 4)ROUTE_FROM_OVERLAY- Route from overlay(Lif- downlink). This only applied for traffic coming from overlay network. 4)NAT_FROM_UNDERLAY- Source NAT on traffic coming from underlay network. 4)NAT_TO_UNDERLAY- Destination NAT on traffic going to underlay network. NAT_FROM_UNDERLAY and NAT_TO_UNDERLAY are always applied as a nested NAT rules. Other actions can be applied as flat rules.</value>
         public override ActionEnum? Action {
             // This is an override, not new, so it throws even through a ForwardingRule-typed
-            // reference. ForwardingRule.Equals(ForwardingRule) called that way reads Action and
-            // throws once the base fields match. The setter never stores, so ShouldSerializeAction
-            // stays false and Json.NET does not read Action.
+            // reference. ForwardingRule.Equals(ForwardingRule) called that way compares a wrapper
+            // by its JSON text. The setter never stores, so ShouldSerializeAction stays false and
+            // Json.NET does not read Action.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -199,6 +199,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
 
             // The base fields must match before any field of this class is checked. The same
             // base.Equals call is repeated before each field group, so it runs up to three times.
@@ -285,8 +289,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Also an override, so base-typed access throws. This includes IdsRule.GetHashCode and
-        /// IdsRule.Equals if they are ever reached on a wrapper.
+        /// Also an override, so base-typed access throws. This includes IdsRule.GetHashCode if
+        /// it is ever reached on a wrapper.
         /// </summary>
         public override IdsRule.OversubscriptionEnum? Oversubscription
         {

@@ -406,6 +406,8 @@ DOWN = 2
             // would throw.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For long fields, == already decides equality, so the Equals after it adds nothing.
             // For string fields, == compares ordinally. The null guard before the Equals call
@@ -571,7 +573,7 @@ public class IPSecVpnTunnelTrafficStatisticsJsonWrapper : IPSecVpnTunnelTrafficS
 
         /// <summary>
         /// This is the only property the wrapper overrides. Any read or write through either type
-        /// throws, including the reads in the base Equals and GetHashCode.
+        /// throws, including the reads in the base GetHashCode.
         /// </summary>
         public override TunnelStatusEnum? TunnelStatus
         {

@@ -314,6 +314,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Compares property values and ignores the set flags. An unset Size and one set to 0
             // are therefore equal, though they serialize differently.
             return

@@ -25,7 +25,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override PlacementEnum? Placement
         {
             // Placement and SizeUnit are overridden to throw, so even base-typed access fails.
-            // This includes Icon.Equals and Icon.GetHashCode when they run on this wrapper.
+            // This includes Icon.GetHashCode when it runs on this wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

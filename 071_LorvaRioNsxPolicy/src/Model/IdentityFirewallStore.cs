@@ -212,6 +212,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare item by item in order, and a null list never equals an empty one. The
             // read-only EventLogServers also takes part, although it is never serialized.
             return base.Equals(input) &&

@@ -25,7 +25,7 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         public override IdentityFirewallStore.ResourceTypeEnum ResourceType
         {
-            // Overridden to throw, so base code that reads ResourceType, such as base Equals or
+            // Overridden to throw, so base code that reads ResourceType, such as base
             // GetHashCode, throws when run on this wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

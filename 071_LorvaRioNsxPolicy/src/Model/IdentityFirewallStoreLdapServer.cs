@@ -338,6 +338,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null input is never equal, even when every field of this instance is null.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each string pair counts as equal when both are null or when the values match
             // exactly, with case sensitivity. Port and the nullable Protocol are compared by

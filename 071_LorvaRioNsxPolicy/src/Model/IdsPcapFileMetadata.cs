@@ -271,6 +271,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Compares every field, read-only ones included, so two results for the same file with
             // different status or timestamps are not equal. The repeated base.Equals calls all
             // return the same value.
@@ -389,7 +391,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Because this is an override, the throw also happens through an IdsPcapFileMetadata
-        /// reference. That includes base ToString, Equals and GetHashCode, if they read Status.
+        /// reference. That includes base ToString and GetHashCode, if they read Status.
         /// </summary>
         public override StatusEnum? Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public new string AvailableUntil { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

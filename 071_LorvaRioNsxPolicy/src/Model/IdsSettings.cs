@@ -141,6 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(IdsSettings input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The repeated base.Equals calls give the same result each time. Every bool is
             // compared by value, and two null Oversubscription values count as equal.
             return base.Equals(input) && 

@@ -27,7 +27,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Only this property is an override, so it throws even through an IdsSettings reference,
-        /// including inside the base Equals and GetHashCode and during base serialization.
+        /// including inside the base GetHashCode and during base serialization.
         /// </summary>
         public override OversubscriptionEnum? Oversubscription
         {

@@ -266,6 +266,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Equality compares the stored values, never the set flags. An unset bool and one
             // explicitly set to false compare equal, even though only one of them serializes.
             return 
@@ -365,7 +367,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// The overrides throw NotSupportedException on both get and set. Any base code that reads
-        /// IpAddressType or Visibility, such as Equals or serialization, fails on a wrapper.
+        /// IpAddressType or Visibility, such as serialization, fails on a wrapper.
         /// </summary>
         public override IpAddressTypeEnum? IpAddressType
         { 

@@ -417,6 +417,8 @@ DOWN = 2
             // Null never equals an instance. Returning early avoids a dereference of input below.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every field must match. Strings compare ordinally and case-sensitively, and two
             // nulls count as equal through ==. The long checks need only ==.

@@ -129,6 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Equality rests on the discriminator alone. Two specs of the same resource type
             // compare equal here, whatever other data they hold.
             return true && 

@@ -16,7 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Overrides the virtual base property, so it throws even when reached through an
-        /// Ipv6AssignmentSpec reference. That includes base Equals and GetHashCode.
+        /// Ipv6AssignmentSpec reference. That includes base GetHashCode.
         /// </summary>
         public override Ipv6AssignmentSpec.ResourceTypeEnum ResourceType
         {

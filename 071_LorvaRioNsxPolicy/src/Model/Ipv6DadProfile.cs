@@ -139,6 +139,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Each of the three fields must match, along with the inherited fields checked by
             // base.Equals. Nullable comparison treats two nulls as equal.
             return base.Equals(input) && 

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// DadMode is virtual, so this override throws even through an Ipv6DadProfile reference,
-        /// including in base Equals and GetHashCode.
+        /// including in base GetHashCode.
         /// </summary>
         public override Ipv6DadProfile.DadModeEnum? DadMode
         {

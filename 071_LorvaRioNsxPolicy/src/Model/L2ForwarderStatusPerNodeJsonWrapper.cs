@@ -21,7 +21,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         /// <summary>
         /// Unlike the hiding properties, this override also throws when reached through a base
-        /// reference, including when the base's own Equals or GetHashCode reads it.
+        /// reference, including when the base's own GetHashCode reads it.
         /// </summary>
         public override HighAvailabilityStatusEnum? HighAvailabilityStatus
         {

@@ -129,6 +129,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return 
                 (
                     this.LocalEndpointAddress == input.LocalEndpointAddress ||
@@ -184,9 +188,9 @@ namespace LorvaRio.Nsx.Policy.Model
     public class L2VPNTunnelEncapsulationJsonWrapper : L2VPNTunnelEncapsulation, IJsonWrapper, System.IEquatable<L2VPNTunnelEncapsulation> {
         private readonly string _jsonString;
         /// <summary>
-        /// Only Protocol is virtual, so this one truly overrides, and the base Equals and
-        /// GetHashCode would throw through it; this class replaces both, avoiding that path. The
-        /// other two properties only hide the base members.
+        /// Only Protocol is virtual, so this one truly overrides, and the base GetHashCode would
+        /// throw through it; this class replaces it, avoiding that path. The other two
+        /// properties only hide the base members.
         /// </summary>
         public override L2VPNTunnelEncapsulation.ProtocolEnum? Protocol { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public string LocalEndpointAddress { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -591,6 +591,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument returns false before any field is read.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Two instances are equal only when the base fields match and every field here
             // matches. Lists must hold the same items in the same order, so [GROUP14, GROUP2]
             // differs from [GROUP2, GROUP14]. Two null lists match each other, but a null list

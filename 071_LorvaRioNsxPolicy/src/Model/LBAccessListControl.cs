@@ -166,6 +166,10 @@ public class LBAccessListControl : IEquatable<LBAccessListControl>, IValidatable
         {
         return false;
         }
+        if (input is IJsonWrapper || this is IJsonWrapper)
+        {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
         // Unset Action and Enabled compare by their default values, and flags are ignored.
         return 
             (
@@ -219,7 +223,7 @@ public class LBAccessListControlJsonWrapper : LBAccessListControl, IJsonWrapper
     private readonly string _jsonString;
 
     /// <summary>
-    /// Overridden, so base Equals and GetHashCode throw when they run on a wrapper instance.
+    /// Overridden, so base GetHashCode throws when it runs on a wrapper instance.
     /// </summary>
     public override ActionEnum Action
     { 

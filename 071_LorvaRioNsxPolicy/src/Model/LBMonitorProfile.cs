@@ -155,6 +155,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The second comparison repeats the first for an enum; both sides compare the stored
             // value, set or not.
             return base.Equals(input) && 

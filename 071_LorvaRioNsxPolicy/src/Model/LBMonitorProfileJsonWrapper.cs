@@ -36,7 +36,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override LBMonitorProfile.ResourceTypeEnum ResourceType
         {
             // Overrides the virtual property, so code holding an LBMonitorProfile reference also
-            // throws, including base Equals and GetHashCode.
+            // throws, including base GetHashCode.
             get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

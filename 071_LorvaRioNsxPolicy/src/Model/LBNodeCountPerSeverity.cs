@@ -113,6 +113,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Compares values only. The == test already covers every case, so the Equals fallback
             // never changes the result. Two null Severity values count as equal.
             return 

@@ -15,8 +15,8 @@ namespace LorvaRio.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Severity is virtual, so this override also makes the base-class Equals and GetHashCode
-        /// throw if they reach a wrapper through a base reference.
+        /// Severity is virtual, so this override also makes the base-class GetHashCode throw if
+        /// it reaches a wrapper through a base reference.
         /// </summary>
         public override SeverityEnum? Severity
         {

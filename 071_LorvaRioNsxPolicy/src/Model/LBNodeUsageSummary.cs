@@ -218,6 +218,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals is called before each field. The repeated calls give the same result
             // every time, so only the first one decides anything.
             return base.Equals(input) && 

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// This override throws even when the base class reads Severity. Calling the base Equals or
+        /// This override throws even when the base class reads Severity. Calling the base
         /// GetHashCode on a wrapper therefore throws.
         /// </summary>
         public override SeverityEnum? Severity

@@ -147,6 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Base equality is checked before each field. Members must match element by element in
             // order, and any null list other than both being null makes the result false. Status
@@ -216,7 +218,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Status is virtual, so this override throws even through an LBPoolStatus reference,
-        /// including when the base Equals or GetHashCode reads it.
+        /// including when the base GetHashCode reads it.
         /// </summary>
         public override StatusEnum? Status 
         {

@@ -232,6 +232,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Both lists are compared element by element in order, using each element's own
             // Equals. Reordered actions or conditions make the rules unequal. A null list equals
@@ -308,8 +310,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides of virtual properties throw even through an LBRule reference. The base Equals
-        /// and GetHashCode would throw on a wrapper.
+        /// Overrides of virtual properties throw even through an LBRule reference. The base
+        /// GetHashCode would throw on a wrapper.
         /// </summary>
         public override MatchStrategyEnum? MatchStrategy 
         {

@@ -186,6 +186,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Only Type is compared. Two actions of the same type are equal here whatever fields a
             // subclass adds, unless that subclass does its own comparison.
@@ -230,7 +232,7 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding the virtual Type makes every read throw. That includes the base Equals and
+        /// Overriding the virtual Type makes every read throw. That includes the base
         /// GetHashCode, and serializing a wrapper through the normal converter path.
         /// </summary>
         public override TypeEnum Type 

@@ -318,6 +318,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // List properties are equal if they are the same reference, or if both are non-null
             // and SequenceEqual holds, which checks element order and element Equals. Scalar
@@ -468,8 +470,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public override ServiceStatusEnum? ServiceStatus
         {
             // ServiceStatus is overridden, not hidden, so this getter throws even when called
-            // through an LBServiceStatus reference. The base Equals and GetHashCode read this
-            // property, so they would throw on a wrapper if they were reached.
+            // through an LBServiceStatus reference. The base GetHashCode reads this property,
+            // so it would throw on a wrapper if it were reached.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             // Setting the value also throws. A deserializer that tries to fill a wrapper instance
             // fails here.

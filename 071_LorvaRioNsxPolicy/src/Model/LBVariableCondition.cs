@@ -239,6 +239,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // The base comparison is repeated before each field; it is the same call each time, so
             // the result matches calling it once.
@@ -325,8 +327,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         
         /// <summary>
         /// The override throws on both get and set, so anything reading MatchType through the base
-        /// type fails on a wrapper, including the inherited field-by-field Equals and GetHashCode
-        /// paths.
+        /// type fails on a wrapper, including the inherited GetHashCode path.
         /// </summary>
         public override MatchTypeEnum? MatchType {
             get {

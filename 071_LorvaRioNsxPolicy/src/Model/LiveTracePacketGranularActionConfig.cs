@@ -202,8 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper passed here is cast to this type and compared field by field, and its
-            // overridden TraceType throws NotSupportedException.
+            // A wrapper passed here is cast to this type and compared by its JSON text, since
+            // its overridden TraceType throws NotSupportedException.
             return this.Equals(input as LiveTracePacketGranularActionConfig);
         }
 
@@ -216,6 +216,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Reference equality handles two nulls; when only this side is null the comparison is
             // false.
             return 
@@ -299,8 +301,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// TraceType is overridden, so base-class code that reads it, such as Equals, throws on a
-        /// wrapper.
+        /// TraceType is overridden, so base-class code that reads it, such as GetHashCode, throws
+        /// on a wrapper.
         /// </summary>
         public override TraceTypeEnum TraceType
         {

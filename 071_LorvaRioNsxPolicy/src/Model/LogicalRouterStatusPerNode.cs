@@ -314,6 +314,8 @@ namespace LorvaRio.Nsx.Policy.Model
 	            // one explicitly given its default compare equal while producing different JSON.
 	            if (input == null)
 	                return false;
+	            if (input is IJsonWrapper || this is IJsonWrapper)
+	                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 	            // String fields count as equal when both are null or when they are ordinal-equal;
 	            // enum, bool and nullable fields go through value equality.
 	            return 

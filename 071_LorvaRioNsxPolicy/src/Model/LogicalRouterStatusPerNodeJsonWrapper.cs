@@ -31,7 +31,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// The enum properties are overridden, so any access on the wrapper, including the base
-        /// class's own Equals or serialization through these members, throws.
+        /// class's own serialization through these members, throws.
         /// </summary>
         public override LogicalRouterStatusPerNode.HighAvailabilityStatusEnum HighAvailabilityStatus
         {

@@ -229,6 +229,8 @@ namespace LorvaRio.Nsx.Policy.Model
 	        {
 	            if (input == null)
 	                return false;
+	            if (input is IJsonWrapper || this is IJsonWrapper)
+	                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 	            // Set flags are ignored, so an event that was never filled equals one explicitly
 	            // given the same default values.
 	            return 

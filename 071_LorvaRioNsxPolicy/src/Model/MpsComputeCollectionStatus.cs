@@ -180,6 +180,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Null is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // Lists are equal when both are null or the same reference, or when both are non-null
             // and SequenceEqual holds. That check depends on order and uses each element's Equals.

@@ -34,7 +34,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Because this one is an override, it throws even when reached through a base-class
-        /// reference. That includes the base Equals and GetHashCode, which this class replaces.
+        /// reference. That includes the base GetHashCode, which this class replaces.
         /// </summary>
         public override Nullable<ComputeCollectionDeploymentStatusEnum> ComputeCollectionDeploymentStatus { 
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

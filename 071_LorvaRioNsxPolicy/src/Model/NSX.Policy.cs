@@ -1182,6 +1182,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(InterfaceIPv6DADStatus input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // EdgePaths must match in order. The Status clause compares the nullable enums, so two
             // absent statuses are equal.
             return 
@@ -1237,8 +1239,7 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// This override throws on both get and set. Any code that reads Status through a base
-        /// reference, such as the base Equals or GetHashCode, throws NotSupportedException on this
-        /// wrapper.
+        /// reference, such as the base GetHashCode, throws NotSupportedException on this wrapper.
         /// </summary>
         public override StatusEnum? Status{
             get {

@@ -227,6 +227,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Type, index and flag compare by value; Transports compares element by element in
             // order, so [L2BRIDGE, NSH] differs from [NSH, L2BRIDGE].

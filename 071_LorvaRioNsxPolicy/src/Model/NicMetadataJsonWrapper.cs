@@ -15,8 +15,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding means base Equals, GetHashCode and the serializer would throw here; this
-        /// wrapper therefore replaces all three.
+        /// Overriding means base GetHashCode and the serializer would throw here; this wrapper
+        /// therefore replaces both.
         /// </summary>
         public override InterfaceTypeEnum InterfaceType
         {

@@ -115,6 +115,9 @@ namespace LorvaRio.Nsx.Policy.Model
          if (input == null) {
             return false;
          }
+         if (input is IJsonWrapper || this is IJsonWrapper) {
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         }
          // Compares the base part first, then ExtraMessage, Status and Timestamp. Nullable Equals
          // treats two null Status values as equal.
          return

@@ -18,7 +18,7 @@ namespace LorvaRio.Nsx.Policy.Model
         
        /// <summary>
        /// Status is an override, not 'new'. It therefore throws even when reached through an
-       /// NsxTDNSForwarderStatus reference, including from the base Equals and GetHashCode.
+       /// NsxTDNSForwarderStatus reference, including from the base GetHashCode.
        /// </summary>
        public override NsxTDNSForwarderStatus.StatusEnum? Status {
           get {

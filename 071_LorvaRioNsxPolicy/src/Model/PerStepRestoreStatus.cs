@@ -127,6 +127,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Description uses ordinal, case-sensitive string equality. Value compares as a
             // nullable enum, so null equals null, and null is unequal to any state.
@@ -188,8 +190,8 @@ namespace LorvaRio.Nsx.Policy.Model
             get
             {
                 // Unlike the "new" members, this overrides the virtual Value. It throws even when
-                // reached through a PerStepRestoreStatus reference, including from the base Equals
-                // and GetHashCode if they are called on this type through base code.
+                // reached through a PerStepRestoreStatus reference, including from the base
+                // GetHashCode if it is called on this type through base code.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

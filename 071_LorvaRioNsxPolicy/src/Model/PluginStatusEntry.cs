@@ -172,6 +172,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(PluginStatusEntry input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each field matches when both are null or when both are equal by ordinal string
             // comparison; Status is a nullable enum, so null matches only null.

@@ -27,7 +27,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <value>Status of a single plugin</value>
         public override StatusEnum?  Status  { 
             // Status is virtual in the base, so this override throws even through a
-            // PluginStatusEntry reference, including when the base ToJson or Equals is reached.
+            // PluginStatusEntry reference, including when the base ToJson is reached.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -68,7 +68,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
         /// <summary>
         /// Hides the base typed Equals; a call through a PluginStatusEntry reference runs the
-        /// field-by-field comparison instead, which throws on Status.
+        /// base comparison instead, which compares a wrapper by its JSON text too.
         /// </summary>
         public new bool Equals(PluginStatusEntry input) {
             if (input == null)

@@ -138,6 +138,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(PmaasCompatibilityCheckResult input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals appears twice; the second call only repeats the first, and both must
             // hold together with the two fields of this type.

@@ -26,7 +26,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <value>PMaaS compatibility status of the site</value>
         public override PmaasCompatibleEnum?  PmaasCompatible  { 
             // Overrides the virtual base property, so it throws through any reference type,
-            // including from the base Equals, GetHashCode or serializer.
+            // including from the base GetHashCode or serializer.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

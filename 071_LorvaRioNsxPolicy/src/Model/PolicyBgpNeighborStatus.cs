@@ -455,6 +455,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Compares every field in declaration order, including read-only ones that ToJson
             // never emits. So two instances can be unequal while having identical JSON.
             return 

@@ -224,6 +224,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals is repeated before each field, which gives the same result as calling it
             // once. The zone path list is compared in order, and a null list never equals an empty
             // one.

@@ -262,6 +262,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element in order, so [MONDAY, FRIDAY] differs from [FRIDAY,
             // MONDAY]. A null list equals only another null, never an empty list. The "set" flags
             // play no part.

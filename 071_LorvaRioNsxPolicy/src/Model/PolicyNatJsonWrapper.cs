@@ -21,7 +21,7 @@ namespace LorvaRio.Nsx.Policy.Model
     public override NatTypeEnum? NatType
     {
       // This override throws even when NatType is read through a PolicyNat reference. That
-      // includes ToJson or Equals on the base class.
+      // includes ToJson on the base class.
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -32,7 +32,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override PolicySubAttributes.DatatypeEnum Datatype
         {
             // This member overrides the base property, so it throws even through a
-            // PolicySubAttributes reference, including inside base Equals and GetHashCode.
+            // PolicySubAttributes reference, including inside base GetHashCode.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

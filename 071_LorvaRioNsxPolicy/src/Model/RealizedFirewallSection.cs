@@ -137,6 +137,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each property group starts with the same base check, so the inherited fields decide
             // first. RuleCount and SectionType are value types and cannot be null. A null
@@ -209,8 +211,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
             /// <summary>
             /// This override replaces the base property everywhere, even when the object is used
-            /// through the base type. Any serializer or Equals call that reads SectionType on this
-            /// wrapper will throw.
+            /// through the base type. Any serializer call that reads SectionType on this wrapper
+            /// will throw.
             /// </summary>
             public override SectionTypeEnum? SectionType
             {

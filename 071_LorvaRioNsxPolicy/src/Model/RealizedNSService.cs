@@ -66,6 +66,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(RealizedNSService input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Base fields are compared first; a null ServiceType matches only another null,
             // because nullable equality treats two nulls as equal.
             return base.Equals((RealizedService)input) &&
@@ -120,8 +122,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <value>Channel of  the service. Only NSServiceGroup resource has this field set.</value>
         public override ServiceTypeEnum? ServiceType {
-            // Because this override is virtual, base Equals and GetHashCode would also throw here;
-            // the wrapper therefore replaces both.
+            // Because this override is virtual, base GetHashCode would also throw here; the
+            // wrapper therefore replaces it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -81,6 +81,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(RealizedService input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The flag is not compared, so an unset value equals an explicitly set 0.
             return base.Equals((PolicyRealizedResource)input) &&
                 (ResourceType == input.ResourceType || ResourceType.Equals(input.ResourceType));
@@ -118,8 +120,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     }
 
     /// <summary>
-    /// Wraps raw service JSON. ResourceType is overridden, so inherited Equals and GetHashCode
-    /// would throw; both are replaced below.
+    /// Wraps raw service JSON. ResourceType is overridden, so inherited GetHashCode would
+    /// throw; it is replaced below.
     /// </summary>
     public class RealizedServiceJsonWrapper : RealizedService, IJsonWrapper {
         private readonly string _jsonString;

@@ -122,6 +122,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(RealizedVirtualMachine input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The strings use ordinal Equals, so they are case-sensitive; a null string matches
             // only another null; ComputeIds must match in order, and null differs from empty; a
             // null PowerState matches only another null.
@@ -200,8 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public class RealizedVirtualMachineJsonWrapper : RealizedVirtualMachine, IJsonWrapper {
         private readonly string _jsonString;
         public override PowerStateEnum? PowerState {
-            // Because of this override, base Equals and GetHashCode would throw; the wrapper
-            // therefore replaces both.
+            // Because of this override, base GetHashCode would throw; the wrapper therefore
+            // replaces it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -157,6 +157,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
 
             // Only Action and Status are compared. The serialization flags are ignored, so an
             // unset field and an explicit 0 compare equal.
@@ -217,9 +221,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public override SearchReconcileStatus.ActionEnum Action { 
             get
             {
-                // Because the override throws, calling the base class's ToJson or Equals on this
-                // wrapper would fail. The wrapper's own ToJson and Equals do not touch this
-                // property.
+                // Because the override throws, calling the base class's ToJson on this wrapper
+                // would fail. The wrapper's own ToJson and Equals do not touch this property.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -692,6 +692,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each field is equal when both values are identical, including both null, or
             // element-wise equal for lists in order. One null against an empty list is unequal.

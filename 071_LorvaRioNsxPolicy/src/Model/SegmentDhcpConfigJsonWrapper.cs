@@ -31,8 +31,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override ResourceTypeEnum ResourceType {
             get {
                 // This property overrides rather than hides, so reading ResourceType throws even
-                // through a SegmentDhcpConfig reference. The base Equals and GetHashCode read it
-                // too.
+                // through a SegmentDhcpConfig reference. The base GetHashCode reads it too.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

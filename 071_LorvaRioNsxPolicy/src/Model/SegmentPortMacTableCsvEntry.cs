@@ -140,6 +140,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // MacAddress comparison is ordinal and case-sensitive, so the same address written in
             // upper case and in lower case compares unequal.
             return 
@@ -192,7 +194,7 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
         /// <summary>
         /// Overrides the virtual property, so unlike the hidden members, MacType throws even when
-        /// reached through a base-class reference, including by the base Equals or GetHashCode.
+        /// reached through a base-class reference, including by the base GetHashCode.
         /// </summary>
         public override MacTypeEnum MacType
         {

@@ -128,6 +128,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // This type has no base, so equality covers just these two fields.
             return 
                 (
@@ -173,8 +175,8 @@ namespace LorvaRio.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Throws through every reference type, so base Equals or GetHashCode run on the wrapper
-        /// fail here.
+        /// Throws through every reference type, so base GetHashCode run on the wrapper fails
+        /// here.
         /// </summary>
         public override MacTypeEnum MacType
         {

@@ -126,6 +126,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // An enum is a value type, so this compares the two values directly.
             return base.Equals(input) && 
@@ -176,8 +178,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         public override ResourceTypeEnum ResourceType 
         {
-        // This throws through any reference, including the base class's own Equals and
-        // GetHashCode, because those read ResourceType.
+        // This throws through any reference, including the base class's own
+        // GetHashCode, because it reads ResourceType.
         get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

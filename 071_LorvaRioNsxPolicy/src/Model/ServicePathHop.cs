@@ -211,8 +211,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A ServicePathHopJsonWrapper passed in here casts to ServicePathHop, so this compares
-            // fields; its overridden Action getter throws when read.
+            // A ServicePathHopJsonWrapper passed in here casts to ServicePathHop and is compared by
+            // its JSON text, since its overridden Action getter throws when read.
             return this.Equals(input as ServicePathHop);
         }
     
@@ -225,6 +225,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
     
             // The == test on the nullable Action already covers two nulls, and Equals on a null
             // Nullable returns false rather than throwing. Strings fall back to Equals only after

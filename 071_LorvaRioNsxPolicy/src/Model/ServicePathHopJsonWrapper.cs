@@ -16,7 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
        
         /// <summary>
         /// Only Action is virtual-overridden, so it also throws when reached through a
-        /// ServicePathHop reference, including the base Equals and GetHashCode.
+        /// ServicePathHop reference, including the base GetHashCode.
         /// </summary>
         public override ActionEnum? Action
         {

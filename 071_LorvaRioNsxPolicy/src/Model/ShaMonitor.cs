@@ -222,6 +222,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // dereferencing input below.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The base comparison must pass first. A null list only matches another null list, so
             // a null list and an empty list compare unequal. Lists are compared in order, so
@@ -315,7 +317,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         /// <summary>
         /// Every typed accessor throws, because the wrapper carries JSON text only. Code that reads
-        /// its fields, including the base Equals or a serializer, fails with NotSupportedException.
+        /// its fields, including a serializer, fails with NotSupportedException.
         /// </summary>
         public override List<PreReqConditionsEnum> PreReqConditions {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 

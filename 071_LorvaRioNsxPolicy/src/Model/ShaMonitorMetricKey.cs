@@ -94,6 +94,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // For nullable enums, == already handles null on either side, so the second check adds
             // no new case.
             return 

@@ -10,8 +10,8 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ShaMonitorMetricKeyJsonWrapper : ShaMonitorMetricKey, IJsonWrapper  {
         private readonly string _jsonString;
         /// <summary>
-        /// This overrides the virtual Destination, so base Equals, GetHashCode and serializer reads
-        /// throw on a wrapper.
+        /// This overrides the virtual Destination, so base GetHashCode and serializer reads throw
+        /// on a wrapper.
         /// </summary>
         public override ShaMonitorMetricKey.DestinationEnum? Destination {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -248,6 +248,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(Site input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before every term; this changes nothing in the result,
             // because && stops at the first false.

@@ -18,7 +18,7 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// This override replaces the virtual property, so any read of SiteType, even through a
-        /// Site reference, throws, including the base Equals and GetHashCode.
+        /// Site reference, throws, including the base GetHashCode.
         /// </summary>
         public override SiteTypeEnum? SiteType{
             get {

@@ -93,6 +93,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The second test repeats the first for an enum value; equality depends only on
             // ResourceType.
             return 
@@ -141,7 +145,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Unlike the hiding wrappers, this overrides, so even a Source reference to the wrapper
-        /// throws, including in the base Equals and GetHashCode.
+        /// throws, including in the base GetHashCode.
         /// </summary>
         public override Source.ResourceTypeEnum ResourceType
         {

@@ -280,6 +280,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is repeated before each field; only the first call decides anything, and
             // the repeats change no result because the conjunction stops at the first false.
             return base.Equals(input) &&

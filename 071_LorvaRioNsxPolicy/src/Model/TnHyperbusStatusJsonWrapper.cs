@@ -31,8 +31,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <remarks>Not supported in wrapper instances.</remarks>
         /// <value>Current status of hyperbus on transport node</value>
         public override HyperbusStatusEnum HyperbusStatus { 
-            // This override throws even through a TnHyperbusStatus reference, so base Equals and
-            // GetHashCode fail on a wrapper.
+            // This override throws even through a TnHyperbusStatus reference, so base
+            // GetHashCode fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
          }

@@ -175,6 +175,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists are compared element by element with SequenceEqual. Because SequenceEqual is
             // order-sensitive, the same items in a different order are not equal.
             return

@@ -26,8 +26,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </value>
         public override DirectionEnum? Direction {
             // Direction is overridden, so reading it through a TraceResult reference also throws.
-            // Any base-class code that reads it, such as base Equals or GetHashCode, would throw
-            // on a wrapper.
+            // Any base-class code that reads it, such as base GetHashCode, would throw on a
+            // wrapper.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -490,6 +490,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For nullable enums, == already handles nulls, so the Equals branch after it changes
             // no result. Two nulls count as equal. The set flags are not compared, so an unset

@@ -25,7 +25,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override AgentStatusEnum? AgentStatus
         {
             // The override means even code typed as TransportNodeStatusReport hits this throw.
-            // That includes the base Equals and GetHashCode, which read these properties.
+            // That includes the base GetHashCode, which reads these properties.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

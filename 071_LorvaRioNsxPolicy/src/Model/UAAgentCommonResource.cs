@@ -245,6 +245,9 @@ namespace LorvaRio.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
+      if (input is IJsonWrapper || this is IJsonWrapper) {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      }
       // base.Equals is evaluated once per field; && stops at the first false, so a base mismatch
       // returns false before any field is compared.
       return
@@ -334,7 +337,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     public override UAAgentCommonResource.AdminActionEnum AdminAction
     {
       // The overrides throw, so any code that reads the typed view of a wrapper, including the
-      // base Equals or the serializer, fails with NotSupportedException.
+      // serializer, fails with NotSupportedException.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

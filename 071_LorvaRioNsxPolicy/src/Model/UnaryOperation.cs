@@ -111,6 +111,9 @@ namespace LorvaRio.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
+      if (input is IJsonWrapper || this is IJsonWrapper) {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      }
       // Operand equality uses ResourceFieldPointer.Equals when it is non-null; two null operands
       // count as equal.
       return 
@@ -163,7 +166,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     public override UnaryOperation.OperatorEnum Operator
     {
       // Overridden, so reading Operator through any reference to the wrapper throws, including
-      // from the base Equals and GetHashCode.
+      // from the base GetHashCode.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -379,6 +379,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The base fields are compared first. Each later check runs only while everything
             // before it matched, and the order here differs from the order of declaration.
             bool flag = base.Equals(input);
@@ -533,8 +537,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// PowerState and Type are virtual, so these overrides throw even when called through a
-        /// VirtualMachine reference. Field-by-field Equals, GetHashCode or serialization that reach
-        /// them would throw as well.
+        /// VirtualMachine reference. GetHashCode or serialization that reach them would throw as
+        /// well.
         /// </summary>
         public override VirtualMachine.PowerStateEnum PowerState { 
             get	{

@@ -95,6 +95,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(VirtualNetworkInterfaceRuntimeInfo input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For the string and the nullable enum, == already treats null on both sides as equal,
             // so the Equals branch only matters once == has already failed.

@@ -158,6 +158,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares all nine counters by value, including the output-only ones. Whether
             // ForgedTransmitRxDrops was set is not compared, so unset and an explicit 0 are equal.

@@ -1397,6 +1397,8 @@ namespace LorvaRio.Nsx.Policy.Model
         Equals(PacketData input)
         {
             if (input == null) return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Value-type fields compare by value. For the nullable TransportType, two nulls are
             // equal and a null never equals a set value.
@@ -1487,8 +1489,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// ResourceType and TransportType are virtual in PacketData, so these real overrides throw
-        /// even when accessed through a base reference. That includes the base Equals and
-        /// GetHashCode, and any serializer that reads them.
+        /// even when accessed through a base reference. That includes the base GetHashCode, and
+        /// any serializer that reads them.
         /// </summary>
         public override ResourceTypeEnum
         ResourceType
