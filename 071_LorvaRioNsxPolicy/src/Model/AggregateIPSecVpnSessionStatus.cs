@@ -96,10 +96,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Base members seed the hash, so two instances differing only in base data usually
                 // hash differently.
                 int hashCode = base.GetHashCode();
-                // Folds in the list's own hash code rather than a per-item hash.
+                // Folds in a per-item hash rather than the list's own hash code.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
-                // Example: base 10 with the list hashing to 2 gives 10 * 59 + 2 = 592.
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                // Example: base 10 with one item hashing to 2 gives 10 * 59 + 2 = 592.
                 return hashCode;
             }
         }

@@ -77,11 +77,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts from the base hash so IntentPath takes part. The list term uses the list's
-            // reference hash, not its contents.
+            // Starts from the base hash so IntentPath takes part. The list term uses its items'
+            // hashes, not the list's reference.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

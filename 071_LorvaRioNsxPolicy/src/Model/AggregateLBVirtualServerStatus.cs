@@ -76,11 +76,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts from the base hash; the list adds its reference hash, so equal lists in
-            // different instances can hash differently.
+            // Starts from the base hash; the list adds its items' hashes, so equal lists in
+            // different instances hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

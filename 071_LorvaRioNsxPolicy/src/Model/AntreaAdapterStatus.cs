@@ -127,10 +127,11 @@ namespace LorvaRio.Nsx.Policy.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				// The hash starts at 41 and each field multiplies by 59 before adding. The list
-				// hash is a reference hash, so two equal lists can still hash differently.
+				// hash combines its items' hashes, so two equal lists hash alike.
 				int hashCode = 41;
 				if (this.Conditions != null)
-					hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+					foreach (var item in this.Conditions)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Status is hashed even when null, because a null nullable enum gives a hash of
 				// zero. A null Conditions list adds no term at all.
 				hashCode = hashCode * 59 + this.Status.GetHashCode();

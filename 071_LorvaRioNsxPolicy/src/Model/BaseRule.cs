@@ -386,8 +386,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool ShouldSerializeRuleId() => false;
 
         /// <summary>
-        /// The list reference is kept as given. Equality compares its elements, but the hash uses
-        /// the list reference.
+        /// The list reference is kept as given. Equality compares its elements, and so does the
+        /// hash.
         /// </summary>
         private List<string> _Scope;
 
@@ -787,9 +787,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.DestinationGroups != null)
             {
-                // List hashes use the reference, not the contents. Two rules that are equal by
-                // SequenceEqual can therefore hash differently.
-                hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                // List hashes use the contents, not the reference. Two rules that are equal by
+                // SequenceEqual therefore hash alike.
+                foreach (var item in this.DestinationGroups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // Value-type fields are always mixed in, even when their flag was never set.
             hashCode = (hashCode * 59) + this.DestinationsExcluded.GetHashCode();
@@ -804,12 +805,14 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.Profiles != null)
             {
-                hashCode = (hashCode * 59) + this.Profiles.GetHashCode();
+                foreach (var item in this.Profiles)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.RuleId.GetHashCode();
             if (this.Scope != null)
             {
-                hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                foreach (var item in this.Scope)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null SequenceNumber is skipped rather than mixed in as zero.
             if (this.SequenceNumber != null)
@@ -818,15 +821,18 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.ServiceEntries != null)
             {
-                hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                foreach (var item in this.ServiceEntries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Services != null)
             {
-                hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                foreach (var item in this.Services)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SourceGroups != null)
             {
-                hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                foreach (var item in this.SourceGroups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.SourcesExcluded.GetHashCode();
             if (this.Tag != null)

@@ -138,11 +138,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode()
         {
                 // Starts at 41 and multiplies by 59 for each non-null field. For EdgeNodeRoutes
-                // the list's reference hash is used, so content-equal instances usually hash
-                // differently.
+                // the items' hashes are used, so content-equal instances hash alike.
                 int hashCode = 41;
                 if (this.EdgeNodeRoutes != null)
-                hashCode = hashCode * 59 + this.EdgeNodeRoutes.GetHashCode();
+                foreach (var item in this.EdgeNodeRoutes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EnforcementPointPath != null)
                 hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.NeighborPath != null)

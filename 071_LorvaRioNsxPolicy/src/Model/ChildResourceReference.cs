@@ -135,11 +135,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash uses List reference identity, so equal lists with different instances
-            // usually hash differently.
+            // The list hash uses the items' hashes, so equal lists with different instances hash
+            // alike.
             int hashCode = base.GetHashCode();
             if (this.Children != null)
-                hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                foreach (var item in this.Children)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.TargetType != null)
                 hashCode = (hashCode * 59) + this.TargetType.GetHashCode();
             return hashCode;

@@ -90,11 +90,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results adds the list reference's hash, not its items' hashes, so two lists with
-            // equal items can still hash apart.
+            // Results adds its items' hashes, not the list reference's hash, so two lists with
+            // equal items hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

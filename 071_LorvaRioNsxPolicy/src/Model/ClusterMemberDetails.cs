@@ -146,7 +146,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-          // Overflow wraps silently. The list adds its reference hash, not its contents.
+          // Overflow wraps silently. The list adds its items' hashes, not its reference
+          // hash.
           unchecked 
           {
             int hashCode = 41;
@@ -158,7 +159,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClusterName.GetHashCode();
 
                 if (this.Namespaces != null)
-                    hashCode = hashCode * 59 + this.Namespaces.GetHashCode();
+                    foreach (var item in this.Namespaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
           }

@@ -111,10 +111,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             unchecked // Overflow is fine, just wrap
             {
-                // This uses the list's own GetHashCode, not a hash of its elements, so two lists
-                // that Equals finds equal can still hash differently.
+                // This uses a hash of its elements, not the list's own GetHashCode, so two lists
+                // that Equals finds equal hash alike.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -513,25 +513,28 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the list reference rather than its contents, while Equals compares
-                // contents. Equal objects holding separate but identical lists can therefore hash
-                // differently.
+                // Hashes the list contents, as Equals compares contents. Equal objects holding
+                // separate but identical lists therefore hash alike.
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.DestinationGroups != null)
-                    hashCode = hashCode * 59 + this.DestinationGroups.GetHashCode();
+                    foreach (var item in this.DestinationGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Direction.GetHashCode();
                 hashCode = hashCode * 59 + this.Disabled.GetHashCode();
                 hashCode = hashCode * 59 + this.Logged.GetHashCode();
                 if (this.Notes != null)
                     hashCode = hashCode * 59 + this.Notes.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceGroups != null)
-                    hashCode = hashCode * 59 + this.SourceGroups.GetHashCode();
+                    foreach (var item in this.SourceGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tag != null)
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();
                 return hashCode;

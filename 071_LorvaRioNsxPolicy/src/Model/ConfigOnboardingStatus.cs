@@ -281,14 +281,15 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.SiteId != null)
                     hashCode = hashCode * 59 + this.SiteId.GetHashCode();
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // List hashes come from the list instances, so two lists Equals calls equal can
-                // give different hash codes; such objects should not be used as dictionary keys by
-                // content.
+                // List hashes come from the list items, so two lists Equals calls equal give the
+                // same hash code.
                 if (this.SupportedFeatures != null)
-                    hashCode = hashCode * 59 + this.SupportedFeatures.GetHashCode();
+                    foreach (var item in this.SupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 if (this.UnsupportedFeatures != null)
-                    hashCode = hashCode * 59 + this.UnsupportedFeatures.GetHashCode();
+                    foreach (var item in this.UnsupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

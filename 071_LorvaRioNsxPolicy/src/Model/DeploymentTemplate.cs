@@ -133,11 +133,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list's reference hash, not its contents, so two lists equal by
-            // SequenceEqual can give different hash codes.
+            // Uses the list's contents, not its reference hash, so two lists equal by
+            // SequenceEqual give the same hash code.
             int hashCode = 41;
             if (this.Attributes != null)
-                hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                foreach (var item in this.Attributes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             return hashCode;

@@ -103,11 +103,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its reference hash, so equal content in different list instances
-            // usually hashes differently.
+            // The list adds its items' hashes, so equal content in different list instances
+            // hashes alike.
             int hashCode = 41;
             if (this.Versions != null)
-                hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                foreach (var item in this.Versions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

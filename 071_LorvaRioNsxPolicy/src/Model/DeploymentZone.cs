@@ -102,10 +102,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Mixes the base hash with the list's reference hash, not its items.
+            // Mixes the base hash with the list's items, not its reference hash.
             int hashCode = base.GetHashCode();
             if (this.EnforcementPoints != null)
-                hashCode = hashCode * 59 + this.EnforcementPoints.GetHashCode();
+                foreach (var item in this.EnforcementPoints)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

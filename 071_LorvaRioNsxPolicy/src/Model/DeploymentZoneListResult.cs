@@ -100,10 +100,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Base hash combined with the reference hash of the Results list.
+            // Base hash combined with the hashes of the Results items.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -175,15 +175,17 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list terms use reference hashes, so two lists that are equal by SequenceEqual
-            // can still give different hash codes.
+            // The list terms use item hashes, so two lists that are equal by SequenceEqual give
+            // the same hash code.
             int hashCode = base.GetHashCode();
                 if (DhcpServerId != null)
                     hashCode = hashCode * 59 + DhcpServerId.GetHashCode();
                 if (Ipv6Leases != null)
-                    hashCode = hashCode * 59 + Ipv6Leases.GetHashCode();
+                    foreach (var item in Ipv6Leases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Leases != null)
-                    hashCode = hashCode * 59 + Leases.GetHashCode();
+                    foreach (var item in Leases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Timestamp is a long and is always mixed into the hash, even when it is 0 or
                     // unset.
                     hashCode = hashCode * 59 + Timestamp.GetHashCode();

@@ -93,9 +93,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list hash ignores contents, so equal lists may hash differently.
+                // The list hash follows contents, so equal lists hash alike.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

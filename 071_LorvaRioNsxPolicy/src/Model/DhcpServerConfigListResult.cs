@@ -95,11 +95,11 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // This hashes the list reference, not its items. Two lists that SequenceEqual each
-                // other can give different hash codes, so hashed lookups may not find an equal
-                // instance.
+                // This hashes the list items, not its reference. Two lists that SequenceEqual each
+                // other give the same hash code, so hashed lookups find an equal instance.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

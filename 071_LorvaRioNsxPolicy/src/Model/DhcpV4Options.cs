@@ -125,13 +125,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Others adds the list's reference hash, so two equal lists with different instances
-            // can hash differently even though Equals says they match.
+            // Others adds its items' hashes, so two equal lists with different instances hash
+            // alike, as Equals says they match.
             int hashCode = 41;
             if (this.Option121 != null)
                 hashCode = hashCode * 59 + this.Option121.GetHashCode();
             if (this.Others != null)
-                hashCode = hashCode * 59 + this.Others.GetHashCode();
+                foreach (var item in this.Others)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -355,12 +355,14 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
-                // These lists add their reference hashes, so equal parts with separate list
-                // instances may hash differently.
+                // These lists add their items' hashes, so equal parts with separate list
+                // instances hash alike.
                 if (this.RenderConfiguration != null)
-                    hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -233,7 +233,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.ComponentType != null)
                     hashCode = hashCode * 59 + this.ComponentType.GetHashCode();
                 if (this.CurrentVersionNodeSummary != null)
-                    hashCode = hashCode * 59 + this.CurrentVersionNodeSummary.GetHashCode();
+                    foreach (var item in this.CurrentVersionNodeSummary)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Details != null)
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
                 hashCode = hashCode * 59 + this.PercentComplete.GetHashCode();

@@ -115,13 +115,14 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Tags adds the list's reference hash, not its contents. Two lists that are Equals can
-        // therefore hash differently, which matters if these are used as dictionary keys.
+        // Tags adds its items' hashes, not the list's reference hash. Two lists that are
+        // Equals therefore hash alike, which matters if these are used as dictionary keys.
         int hashCode = 41;
         if (this.MemberType != null)
           hashCode = hashCode * 59 + this.MemberType.GetHashCode();
         if (this.Tags != null)
-          hashCode = hashCode * 59 + this.Tags.GetHashCode();
+          foreach (var item in this.Tags)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

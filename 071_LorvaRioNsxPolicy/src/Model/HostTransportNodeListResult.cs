@@ -91,9 +91,10 @@ namespace LorvaRio.Nsx.Policy.Model
             var hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // The list's own GetHashCode is used here, which is reference-based for List, so
-                // two instances that are Equal by SequenceEqual can still hash differently.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // The items' hashes are used here, not the list's reference-based GetHashCode,
+                // so two instances that are Equal by SequenceEqual hash alike.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -260,12 +260,13 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its reference hash and not its contents, so two services that compare
-            // equal can still hash differently when they hold separate but equal lists.
+            // The list adds its contents and not its reference hash, so two services that compare
+            // equal hash alike when they hold separate but equal lists.
             int hashCode = base.GetHashCode();
                 if (this.BypassRules != null)
                 {
-                    hashCode = (hashCode * 59) + this.BypassRules.GetHashCode();
+                    foreach (var item in this.BypassRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 hashCode = (hashCode * 59) + this.HaSync.GetHashCode();

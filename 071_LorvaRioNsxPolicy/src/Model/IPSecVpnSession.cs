@@ -476,7 +476,7 @@ namespace LorvaRio.Nsx.Policy.Model
         [DataMember(Name = "site_overrides", EmitDefaultValue = true)]
         public virtual System.Collections.Generic.List<SiteOverride> SiteOverrides
         {
-            // SiteOverrides is compared in order with SequenceEqual but hashed by reference, as
+            // SiteOverrides is compared in order with SequenceEqual and hashed by its items, as
             // with the other list properties.
             get {return this._SiteOverrides;}
             set
@@ -718,7 +718,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.SiteOverrides != null)
                 {
-                    hashCode = (hashCode * 59) + this.SiteOverrides.GetHashCode();
+                    foreach (var item in this.SiteOverrides)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TcpMssClamping != null)
                 {

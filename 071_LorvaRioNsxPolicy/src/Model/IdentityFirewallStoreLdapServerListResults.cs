@@ -129,11 +129,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Adds the list's own hash code, not a hash built from its items. Two lists with equal
-            // items in separate list instances therefore hash differently.
+            // Adds a hash built from its items, not the list's own hash code. Two lists with equal
+            // items in separate list instances therefore hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // A null list leaves only the base hash.
             return hashCode;

@@ -126,11 +126,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list's reference hash. Lists with equal contents held in separate instances
-            // hash differently.
+            // Uses the list's item hashes. Lists with equal contents held in separate instances
+            // hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // A null list leaves only the base hash.
             return hashCode;

@@ -136,10 +136,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list's reference hash, not a hash of the groups.
+            // Uses a hash of the groups, not the list's reference hash.
             int hashCode = base.GetHashCode();
             if (this.IdentityGroups != null)
-                hashCode = hashCode * 59 + this.IdentityGroups.GetHashCode();
+                foreach (var item in this.IdentityGroups)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // A null list leaves only the base hash.
             return hashCode;

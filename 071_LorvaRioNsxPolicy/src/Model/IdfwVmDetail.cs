@@ -175,16 +175,18 @@
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = 41;
-        // A null member is skipped, not mixed in as zero. Lists use their reference hash, so two
-        // lists that are equal element by element can still give different hash codes.
+        // A null member is skipped, not mixed in as zero. Lists use their items' hashes, so two
+        // lists that are equal element by element give the same hash code.
         if (this.LastLoginUserSession != null)
           hashCode = hashCode * 59 + this.LastLoginUserSession.GetHashCode();
         if (this.UserSessions != null)
-          hashCode = hashCode * 59 + this.UserSessions.GetHashCode();
+          foreach (var item in this.UserSessions)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.VmExtId != null)
           hashCode = hashCode * 59 + this.VmExtId.GetHashCode();
         if (this.VmIpAddresses != null)
-          hashCode = hashCode * 59 + this.VmIpAddresses.GetHashCode();
+          foreach (var item in this.VmIpAddresses)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -177,8 +177,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// List hashes come from List.GetHashCode, which is reference based, so two profiles that
-        /// are Equals by content can still hash differently when they hold distinct list instances.
+        /// List hashes come from the items, so two profiles that are Equals by content hash alike
+        /// even when they hold distinct list instances.
         /// </summary>
         public override int GetHashCode()
         {
@@ -188,15 +188,19 @@ namespace LorvaRio.Nsx.Policy.Model
                 // multiplying by 59 wrap around instead of throwing.
                 int hashCode = base.GetHashCode();
                 if (Criteria != null)
-                    hashCode = hashCode * 59 + Criteria.GetHashCode();
+                    foreach (var item in Criteria)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (OverriddenSignatures != null)
-                    hashCode = hashCode * 59 + OverriddenSignatures.GetHashCode();
+                    foreach (var item in OverriddenSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (PcapConfig != null)
                     hashCode = hashCode * 59 + PcapConfig.GetHashCode();
                 if (ProfileSeverity != null)
-                    hashCode = hashCode * 59 + ProfileSeverity.GetHashCode();
+                    foreach (var item in ProfileSeverity)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Severities != null)
-                    hashCode = hashCode * 59 + Severities.GetHashCode();
+                    foreach (var item in Severities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -101,11 +101,12 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked
             {
                 // FilterName always counts because it is a value type; FilterValue counts only
-                // when non-null and, being a List, hashes by reference.
+                // when non-null and, being a List, hashes by its items.
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + FilterName.GetHashCode();
                 if (FilterValue != null)
-                    hashCode = hashCode * 59 + FilterValue.GetHashCode();
+                    foreach (var item in FilterValue)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

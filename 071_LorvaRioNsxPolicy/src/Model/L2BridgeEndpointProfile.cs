@@ -197,12 +197,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's reference hash is used, not its contents, so two lists equal under
-            // SequenceEqual usually hash differently. This object should not be used as a
-            // dictionary key when relying on that equality.
+            // The list's contents are hashed, not its reference, so two lists equal under
+            // SequenceEqual hash alike.
             int hashCode = base.GetHashCode();
                 if (this.EdgePaths != null)
-                    hashCode = hashCode * 59 + this.EdgePaths.GetHashCode();
+                    foreach (var item in this.EdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable.GetHashCode returns 0 when empty, so no null check is needed before
                     // folding it in.
                     hashCode = hashCode * 59 + this.FailoverMode.GetHashCode();

@@ -95,10 +95,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list reference hash is used, so equal contents do not give equal hashes.
+            // The list items' hashes are used, so equal contents give equal hashes.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -166,8 +166,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Start from 41 and multiply by 59 at each step; null members are skipped. The list adds
-        /// its reference hash, not a content hash, so two equal instances with distinct but equal
-        /// lists can hash differently.
+        /// a content hash, not its reference hash, so two equal instances with distinct but equal
+        /// lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -176,7 +176,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.L2vpnPath != null)
                 hashCode = (hashCode * 59) + this.L2vpnPath.GetHashCode();
             if (this.L2vpnPaths != null)
-                hashCode = (hashCode * 59) + this.L2vpnPaths.GetHashCode();
+                foreach (var item in this.L2vpnPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.LocalEgress != null)
                 hashCode = (hashCode * 59) + this.LocalEgress.GetHashCode();
 

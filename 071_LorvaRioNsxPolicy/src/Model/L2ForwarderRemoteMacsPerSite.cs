@@ -150,21 +150,24 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The lists add their reference hash, not a content hash, so equal objects holding
-        /// distinct lists can hash differently.
+        /// The lists add a content hash, not their reference hash, so equal objects holding
+        /// distinct lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
 
             int hashCode = 41;
             if (this.RemoteActiveIps != null)
-                hashCode = (hashCode * 59) + this.RemoteActiveIps.GetHashCode();
+                foreach (var item in this.RemoteActiveIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.RemoteMacAddresses != null)
-                hashCode = (hashCode * 59) + this.RemoteMacAddresses.GetHashCode();
+                foreach (var item in this.RemoteMacAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.RemoteSite != null)
                 hashCode = (hashCode * 59) + this.RemoteSite.GetHashCode();
             if (this.RemoteStandbyIps != null)
-                hashCode = (hashCode * 59) + this.RemoteStandbyIps.GetHashCode();
+                foreach (var item in this.RemoteStandbyIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.RtepGroupId.GetHashCode();
             return hashCode;

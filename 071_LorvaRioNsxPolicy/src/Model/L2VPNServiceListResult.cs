@@ -98,12 +98,13 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list reference hash, so lists with equal contents can hash differently.
+            // Uses the list items' hashes, so lists with equal contents hash alike.
             var hashCode = base.GetHashCode();
                 // A null list leaves the base hash unchanged. Overflow here follows the build's
                 // checked setting, since there is no unchecked block.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

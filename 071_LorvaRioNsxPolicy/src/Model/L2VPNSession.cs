@@ -140,7 +140,7 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// Unchecked so that multiplying by 59 wraps on overflow instead of throwing. Lists add
-        /// their reference hash, so two equal lists with different instances can hash differently.
+        /// their items' hashes, so two equal lists with different instances hash alike.
         /// </summary>
         public override int GetHashCode() {
             unchecked {
@@ -150,7 +150,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + TcpMssClamping.GetHashCode();
                 }
                 if (TransportTunnels != null) {
-                    hashCode = (hashCode * 59) + TransportTunnels.GetHashCode();
+                    foreach (var item in TransportTunnels)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (TunnelEncapsulation != null) {
                     hashCode = (hashCode * 59) + TunnelEncapsulation.GetHashCode();

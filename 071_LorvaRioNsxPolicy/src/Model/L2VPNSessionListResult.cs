@@ -63,13 +63,14 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// The list adds its reference hash, not a hash of its contents.
+        /// The list adds a hash of its contents, not its reference hash.
         /// </summary>
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (Results != null) {
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -80,13 +80,14 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Starts at 41 and skips null fields; the MAC list adds its reference hash.
+        /// Starts at 41 and skips null fields; the MAC list adds its items' hashes.
         /// </summary>
         public override int GetHashCode() {
             unchecked {
                 int hashCode = 41;
                 if (RemoteMacAddresses != null) {
-                    hashCode = (hashCode * 59) + RemoteMacAddresses.GetHashCode();
+                    foreach (var item in RemoteMacAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (SegmentPath != null) {
                     hashCode = (hashCode * 59) + SegmentPath.GetHashCode();

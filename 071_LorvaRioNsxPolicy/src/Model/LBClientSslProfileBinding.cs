@@ -333,8 +333,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Unset lists and strings add nothing to the hash, so null and the skipped term hash
-            // alike. Lists hash by reference, so two instances that Equals accepts can still hash
-            // differently.
+            // alike. Lists hash by their items, so two instances that Equals accepts hash alike.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -344,11 +343,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ClientAuth.GetHashCode();
                 if (this.ClientAuthCaPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.ClientAuthCaPaths.GetHashCode();
+                    foreach (var item in this.ClientAuthCaPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ClientAuthCrlPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.ClientAuthCrlPaths.GetHashCode();
+                    foreach (var item in this.ClientAuthCrlPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DefaultCertificatePath != null)
                 {
@@ -356,7 +357,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.SniCertificatePaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.SniCertificatePaths.GetHashCode();
+                    foreach (var item in this.SniCertificatePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SslProfilePath != null)
                 {

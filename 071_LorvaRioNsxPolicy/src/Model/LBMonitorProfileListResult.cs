@@ -105,12 +105,13 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Int hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // The list's own GetHashCode is reference-based, so list results equal by
-            // SequenceEqual can hash differently.
+            // The list is hashed by its items, so list results equal by SequenceEqual
+            // hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -201,11 +201,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each step is hash * 59 + field hash. The list hash is by reference, so equal lists
-            // with different instances usually hash differently.
+            // Each step is hash * 59 + field hash. The list hash is by items, so equal lists
+            // with different instances hash alike.
             int hashCode = 41;
             if (this.InstanceDetails != null)
-                hashCode = hashCode * 59 + this.InstanceDetails.GetHashCode();
+                foreach (var item in this.InstanceDetails)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.InstanceNumber.GetHashCode();
             // A null Status gives a hash of 0, so no null check is needed.
             hashCode = hashCode * 59 + this.Status.GetHashCode();

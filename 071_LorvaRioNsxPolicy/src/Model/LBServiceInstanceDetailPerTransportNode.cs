@@ -139,11 +139,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds a reference hash, so lists that are equal by content may still hash
-            // differently.
+            // The list adds its items' hashes, so lists that are equal by content hash alike.
             int hashCode = 41;
             if (this.InstanceDetailPerStatus != null)
-                hashCode = hashCode * 59 + this.InstanceDetailPerStatus.GetHashCode();
+                foreach (var item in this.InstanceDetailPerStatus)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.TransportNodeId != null)
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             return hashCode;

@@ -100,11 +100,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash. The list adds a reference hash, so lists equal by content
-            // can hash differently.
+            // Starts from the base hash. The list adds its items' hashes, so lists equal by
+            // content hash alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -181,17 +181,20 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Adds to the base hash with the same *59 step; lists add reference hashes.
+            // Adds to the base hash with the same *59 step; lists add their items'
+            // hashes.
             int hashCode = base.GetHashCode();
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.Pools != null)
-                hashCode = hashCode * 59 + this.Pools.GetHashCode();
+                foreach (var item in this.Pools)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ServicePath != null)
                 hashCode = hashCode * 59 + this.ServicePath.GetHashCode();
             if (this.Statistics != null)
                 hashCode = hashCode * 59 + this.Statistics.GetHashCode();
             if (this.VirtualServers != null)
-                hashCode = hashCode * 59 + this.VirtualServers.GetHashCode();
+                foreach (var item in this.VirtualServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

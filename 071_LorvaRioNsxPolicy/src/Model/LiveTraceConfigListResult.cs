@@ -90,11 +90,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash comes from List.GetHashCode, which is per reference. Two lists with
-            // the same items usually hash differently, even though Equals treats them as equal.
+            // The list hash comes from its items. Two lists with the same items hash alike, as
+            // Equals treats them as equal.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -427,17 +427,20 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BfdProfilePath.GetHashCode();
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
-                // List.GetHashCode is reference based, so two lists that SequenceEqual calls equal
-                // can hash differently.
+                // Lists are hashed by their items, so two lists that SequenceEqual calls equal
+                // hash alike.
                 if (this.HaVipConfigs != null)
-                    hashCode = hashCode * 59 + this.HaVipConfigs.GetHashCode();
+                    foreach (var item in this.HaVipConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteRedistributionConfig != null)
                     hashCode = hashCode * 59 + this.RouteRedistributionConfig.GetHashCode();
-                // Like the other lists, this hashes by reference, not by the enum values in it.
+                // Like the other lists, this hashes by the enum values in it, not by reference.
                 if (this.RouteRedistributionTypes != null)
-                    hashCode = hashCode * 59 + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -189,7 +189,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (ErrorMessage != null)
                     hashCode = (hashCode * 59) + ErrorMessage.GetHashCode();
                 if (Params != null)
-                    hashCode = (hashCode * 59) + Params.GetHashCode();
+                    foreach (var item in Params)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -310,18 +310,21 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.TnComponentHealthStatusList != null)
                 {
-                    // Lists hash by reference here while Equals compares their elements. Two equal
-                    // objects holding separate but identical lists can therefore get different
-                    // hash codes.
-                    hashCode = (hashCode * 59) + this.TnComponentHealthStatusList.GetHashCode();
+                    // Lists hash by their elements here, as Equals compares them. Two equal
+                    // objects holding separate but identical lists therefore get the same hash
+                    // code.
+                    foreach (var item in this.TnComponentHealthStatusList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TnConfigurationIssue != null)
                 {
-                    hashCode = (hashCode * 59) + this.TnConfigurationIssue.GetHashCode();
+                    foreach (var item in this.TnConfigurationIssue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TnDeploymentIssues != null)
                 {
-                    hashCode = (hashCode * 59) + this.TnDeploymentIssues.GetHashCode();
+                    foreach (var item in this.TnDeploymentIssues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     // This needs no null check because GetHashCode on an empty nullable returns 0
                     // instead of throwing.

@@ -188,7 +188,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash uses the same 41/59 wrapping scheme as the other models. The list
-            // contributes only its reference hash.
+            // contributes its items' hashes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -202,7 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.OutgoingInterfaces != null)
                 {
-                    hashCode = (hashCode * 59) + this.OutgoingInterfaces.GetHashCode();
+                    foreach (var item in this.OutgoingInterfaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Source != null)
                 {

@@ -277,9 +277,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.DelayOnReboot.GetHashCode();
         hashCode = hashCode * 59 + this.Enabled.GetHashCode();
         if (this.PreReqConditions != null)
-          hashCode = hashCode * 59 + this.PreReqConditions.GetHashCode();
+          foreach (var item in this.PreReqConditions)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.SupportedNodeTypes != null)
-          hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+          foreach (var item in this.SupportedNodeTypes)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
         return hashCode;
       }

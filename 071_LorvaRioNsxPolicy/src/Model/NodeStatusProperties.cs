@@ -606,24 +606,27 @@ namespace LorvaRio.Nsx.Policy.Model
                 // absent contribution give the same result.
                 if (this.CpuUsage != null)
                     hashCode = (hashCode * 59) + this.CpuUsage.GetHashCode();
-                // List hashes come from the list instance, not from its elements. Two lists that
-                // are equal item by item, which Equals accepts, can still produce different hash
-                // codes.
+                // List hashes come from the elements, not from the list instance. Two lists that
+                // are equal item by item, which Equals accepts, produce the same hash code.
                 if (this.DfwHeapMemoryUsage != null)
-                    hashCode = (hashCode * 59) + this.DfwHeapMemoryUsage.GetHashCode();
+                    foreach (var item in this.DfwHeapMemoryUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.DiskSpaceTotal.GetHashCode();
                     hashCode = (hashCode * 59) + this.DiskSpaceUsed.GetHashCode();
                     hashCode = (hashCode * 59) + this.DpdkCpuCores.GetHashCode();
                 if (this.Dpus != null)
-                    hashCode = (hashCode * 59) + this.Dpus.GetHashCode();
+                    foreach (var item in this.Dpus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgeMemUsage != null)
                     hashCode = (hashCode * 59) + this.EdgeMemUsage.GetHashCode();
                 if (this.FileSystems != null)
-                    hashCode = (hashCode * 59) + this.FileSystems.GetHashCode();
+                    foreach (var item in this.FileSystems)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Hostname != null)
                     hashCode = (hashCode * 59) + this.Hostname.GetHashCode();
                 if (this.LoadAverage != null)
-                    hashCode = (hashCode * 59) + this.LoadAverage.GetHashCode();
+                    foreach (var item in this.LoadAverage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.MemCache.GetHashCode();
                     hashCode = (hashCode * 59) + this.MemTotal.GetHashCode();
                     hashCode = (hashCode * 59) + this.MemUsed.GetHashCode();

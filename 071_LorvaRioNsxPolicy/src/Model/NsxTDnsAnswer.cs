@@ -271,16 +271,18 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Starts from the base hash and folds in each non-null field with a multiplier of 59.
-            // The answer lists contribute their reference hash, not a hash of their elements.
+            // The answer lists contribute a hash of their elements, not their reference hash.
             int hashCode = base.GetHashCode(); // Store hashcode from base class
             if (this.AuthoritativeAnswers != null)
-                hashCode = hashCode * 59 + this.AuthoritativeAnswers.GetHashCode();
+                foreach (var item in this.AuthoritativeAnswers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.DnsServer != null)
                 hashCode = hashCode * 59 + this.DnsServer.GetHashCode();
             if (this.EdgeNodeId != null)
                 hashCode = hashCode * 59 + this.EdgeNodeId.GetHashCode();
             if (this.NonAuthoritativeAnswers != null)
-                hashCode = hashCode * 59 + this.NonAuthoritativeAnswers.GetHashCode();
+                foreach (var item in this.NonAuthoritativeAnswers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RawAnswer != null)
                 hashCode = hashCode * 59 + this.RawAnswer.GetHashCode();
             return hashCode;

@@ -213,15 +213,17 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List fields hash by reference, so two equal lists held in separate instances usually
-            // give different hash codes.
+            // List fields hash by their items, so two equal lists held in separate instances give
+            // the same hash code.
             int hashCode = base.GetHashCode();
                 if (this.DefaultConfig != null)
                     hashCode = hashCode * 59 + this.DefaultConfig.GetHashCode();
                 if (this.Parameters != null)
-                    hashCode = hashCode * 59 + this.Parameters.GetHashCode();
+                    foreach (var item in this.Parameters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupportedNodeTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this._Version != null)
                     hashCode = hashCode * 59 + this._Version.GetHashCode();
             return hashCode;

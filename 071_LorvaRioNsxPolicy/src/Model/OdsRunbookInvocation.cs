@@ -203,11 +203,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash uses the list reference, not its contents, so two instances that Equals treats
-            // as equal through SequenceEqual can still hash differently.
+            // Hash uses the list contents, not its reference, so two instances that Equals treats
+            // as equal through SequenceEqual hash alike.
             int hashCode = base.GetHashCode();
             if (this.Arguments != null)
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
                 if (this.RunbookName != null)
                     hashCode = hashCode * 59 + this.RunbookName.GetHashCode();

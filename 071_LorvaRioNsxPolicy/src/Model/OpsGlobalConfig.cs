@@ -237,18 +237,20 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash instead of 41. The lists contribute their reference hash,
-            // so two lists with equal contents that Equals accepts can still hash differently.
+            // Starts from the base hash instead of 41. The lists contribute their items' hashes,
+            // so two lists with equal contents that Equals accepts hash alike.
             int hashCode = base.GetHashCode();
                 if (this.InBandNetworkTelementry != null)
                     hashCode = hashCode * 59 + this.InBandNetworkTelementry.GetHashCode();
                 hashCode = hashCode * 59 + this.IsInherited.GetHashCode();
                 if (this.OperationCollectors != null)
-                    hashCode = hashCode * 59 + this.OperationCollectors.GetHashCode();
+                    foreach (var item in this.OperationCollectors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OperationFeatureDisabled != null)
                     hashCode = hashCode * 59 + this.OperationFeatureDisabled.GetHashCode();
                 if (this.SiteInfos != null)
-                    hashCode = hashCode * 59 + this.SiteInfos.GetHashCode();
+                    foreach (var item in this.SiteInfos)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }

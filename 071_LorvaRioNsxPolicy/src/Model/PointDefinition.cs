@@ -111,7 +111,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
     
         /// <summary>
-        /// Tooltips compare by sequence in Equals, but hash by list reference.
+        /// Tooltips compare by sequence in Equals, and hash by their items.
         /// </summary>
         private List<Tooltip> _Tooltip;
         private bool _flagTooltip;
@@ -275,7 +275,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.XValue != null)
                     hashCode = hashCode * 59 + this.XValue.GetHashCode();
                 if (this.YValue != null)

@@ -78,11 +78,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public override int GetHashCode() {
       unchecked
       {
-        // List.GetHashCode is by reference, so lists with the same items hash differently although
-        // Equals treats them as equal.
+        // The list is hashed by its items, so lists with the same items hash alike, as Equals
+        // treats them as equal.
         int hashCode = base.GetHashCode();
         if (Results != null)
-          hashCode = hashCode * 59 + Results.GetHashCode();
+          foreach (var item in Results)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -79,10 +79,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public override int GetHashCode() {
       unchecked
       {
-        // List.GetHashCode is by reference, so equal contents need not give equal hashes.
+        // The list is hashed by its items, so equal contents give equal hashes.
         int hashCode = base.GetHashCode();
         if (Results != null)
-          hashCode = hashCode * 59 + Results.GetHashCode();
+          foreach (var item in Results)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

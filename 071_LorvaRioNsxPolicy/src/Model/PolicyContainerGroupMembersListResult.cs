@@ -101,11 +101,12 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Builds on the ListResult hash. The list adds its reference-based hash when it is
+                // Builds on the ListResult hash. The list adds its items' hashes when it is
                 // non-null.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

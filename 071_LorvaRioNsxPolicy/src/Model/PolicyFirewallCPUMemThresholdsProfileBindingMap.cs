@@ -139,16 +139,17 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List hashes come from List.GetHashCode, which reflects the reference, not the
-            // contents. Content-equal instances can therefore hash differently. Null members are
-            // skipped rather than mixed in.
+            // List hashes come from the contents, not the reference. Content-equal instances
+            // therefore hash alike. Null members are skipped rather than mixed in.
             int hashCode = base.GetHashCode();
                 if (this.AppliedTo != null)
-                    hashCode = hashCode * 59 + this.AppliedTo.GetHashCode();
+                    foreach (var item in this.AppliedTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SequenceNumber != null)
                     hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 if (this.TransportNodes != null)
-                    hashCode = hashCode * 59 + this.TransportNodes.GetHashCode();
+                    foreach (var item in this.TransportNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -98,11 +98,12 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is 41 when Clusters is null, otherwise 2419 plus the list's reference
-                // hash, wrapping on overflow.
+                // The hash is 41 when Clusters is null, otherwise each item's hash is folded in
+                // with factor 59, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

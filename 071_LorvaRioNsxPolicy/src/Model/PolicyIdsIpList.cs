@@ -92,8 +92,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The list's own hash is reference-based, so two equal lists with separate instances hash
-        /// differently; this breaks the hash contract for value-equal objects.
+        /// The list's hash is item-based, so two equal lists with separate instances hash alike,
+        /// as the hash contract requires for value-equal objects.
         /// </summary>
         public override int GetHashCode()
         {
@@ -102,7 +102,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Suitable nullity checks etc, of course :)
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -91,8 +91,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Uses the list reference's hash, so two results holding equal summaries in separate lists
-        /// hash differently.
+        /// Uses the list items' hashes, so two results holding equal summaries in separate lists
+        /// hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -101,7 +101,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Suitable nullity checks etc, of course :)
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

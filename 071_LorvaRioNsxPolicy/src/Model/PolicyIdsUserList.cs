@@ -89,8 +89,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Hashes the list reference, not its contents, so equal lists in separate instances give
-        /// different hashes.
+        /// Hashes the list contents, not its reference, so equal lists in separate instances give
+        /// the same hash.
         /// </summary>
         public override int GetHashCode()
         {
@@ -99,7 +99,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Suitable nullity checks etc, of course :)
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -108,8 +108,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Worked start: (41 * 59) + Count's hash, then the list reference's hash if present; the
-        /// list is hashed by reference, not content.
+        /// Worked start: (41 * 59) + Count's hash, then each item's hash if present; the list is
+        /// hashed by content, not reference.
         /// </summary>
         public override int GetHashCode()
         {
@@ -119,7 +119,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Suitable nullity checks etc, of course :)
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.UserList != null)
-                    hashCode = hashCode * 59 + this.UserList.GetHashCode();
+                    foreach (var item in this.UserList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -88,8 +88,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The list is hashed by reference, so value-equal lists in separate instances hash
-        /// differently.
+        /// The list is hashed by its items, so value-equal lists in separate instances hash
+        /// alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -98,7 +98,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Suitable nullity checks etc, of course :)
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Starts from 41 * 59 = 2419 plus Count's hash, then mixes in the list reference's hash.
+        /// Starts from 41 * 59 = 2419 plus Count's hash, then mixes in each item's hash.
         /// </summary>
         public override int GetHashCode()
         {
@@ -114,7 +114,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Suitable nullity checks etc, of course :)
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.VmList != null)
-                    hashCode = hashCode * 59 + this.VmList.GetHashCode();
+                    foreach (var item in this.VmList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

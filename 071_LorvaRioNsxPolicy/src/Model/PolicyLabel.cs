@@ -117,12 +117,13 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Starts from the base hash. Refs adds its list reference hash, so two equal lists
-				// held in separate instances can hash differently.
+				// Starts from the base hash. Refs adds its items' hashes, so two equal lists held
+				// in separate instances hash alike.
 				int hashCode = base.GetHashCode();
 				// Refs (List<string>) hash code
 				if (this.Refs != null)
-					hashCode = (hashCode * 59) + this.Refs.GetHashCode();
+					foreach (var item in this.Refs)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				// Type (string) hash code
 				if (this.Type != null)
 					hashCode = (hashCode * 59) + this.Type.GetHashCode();

@@ -86,12 +86,13 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Results adds its list reference hash, so equal lists held in different instances
-				// can produce different hash codes.
+				// Results adds its items' hashes, so equal lists held in different instances
+				// produce the same hash code.
 				int hashCode = base.GetHashCode();
 				// Results (List<PolicyLabel>) hash code
 				if (this.Results != null)
-					hashCode = (hashCode * 59) + this.Results.GetHashCode();
+					foreach (var item in this.Results)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				return hashCode;
 			}
 		}

@@ -88,11 +88,12 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash starts from the base hash and folds in Results at a multiplier of 59. It
-            // uses the list's reference hash, so two lists with equal contents can hash
-            // differently even though Equals compares them item by item.
+            // uses the items' hashes, so two lists with equal contents hash alike, as Equals
+            // compares them item by item.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -155,13 +155,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list uses its reference hash, so two objects that are equal can hash differently
-            // when they hold distinct but equal lists. Timestamp is always included.
+            // The list uses its items' hashes, so two objects that are equal hash alike when they
+            // hold distinct but equal lists. Timestamp is always included.
             int hashCode = 41;
             if (MetadataProxyPath != null)
                 hashCode = hashCode * 59 + this.MetadataProxyPath.GetHashCode();
             if (Statistics != null)
-                hashCode = hashCode * 59 + this.Statistics.GetHashCode();
+                foreach (var item in this.Statistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             return hashCode;
         }

@@ -159,14 +159,15 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // ProxyStatus always contributes to the hash. The list contributes its reference hash,
-            // so instances that compare equal may still hash differently.
+            // ProxyStatus always contributes to the hash. The list contributes its items' hashes,
+            // so instances that compare equal hash alike.
             int hashCode = 41;
             if (ErrorMessage != null)
                 hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
             hashCode = hashCode * 59 + this.ProxyStatus.GetHashCode();
             if (TransportNodes != null)
-                hashCode = hashCode * 59 + this.TransportNodes.GetHashCode();
+                foreach (var item in this.TransportNodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -153,9 +153,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
                 {
-                    // List<T>.GetHashCode is reference-based, so two lists that SequenceEqual may
-                    // still give different hashes.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // The list is hashed by its items, so two lists that SequenceEqual give the
+                    // same hash.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Tier0Path != null)
                 {

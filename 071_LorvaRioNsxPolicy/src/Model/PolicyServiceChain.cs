@@ -297,17 +297,20 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash. Each list adds its reference hash, not a hash of its
-                // contents, so two chains that are equal under Equals but hold separate list
-                // instances can hash differently.
+                // Starts from the base hash. Each list adds a hash of its contents, not its
+                // reference hash, so two chains that are equal under Equals but hold separate
+                // list instances hash alike.
                 int hashCode = base.GetHashCode();
                 // A null FailurePolicy hashes as 0, so it still multiplies the running hash by 59.
                 hashCode = hashCode * 59 + this.FailurePolicy.GetHashCode();if (this.ForwardPathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ForwardPathServiceProfiles.GetHashCode();
+                    foreach (var item in this.ForwardPathServiceProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PathSelectionPolicy.GetHashCode();if (this.ReversePathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ReversePathServiceProfiles.GetHashCode();
+                    foreach (var item in this.ReversePathServiceProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceSegmentPath != null)
-                    hashCode = hashCode * 59 + this.ServiceSegmentPath.GetHashCode();
+                    foreach (var item in this.ServiceSegmentPath)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -99,11 +99,12 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results adds only the list's reference hash, so equal results held in separate
-                // lists can hash differently.
+                // Results adds its items' hashes, so equal results held in separate lists hash
+                // alike.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

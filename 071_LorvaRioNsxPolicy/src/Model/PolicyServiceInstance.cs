@@ -687,11 +687,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The Attributes hash comes from the list reference, not its elements, so two equal
-            // instances with separate but equal lists can still hash differently.
+            // The Attributes hash comes from the list elements, not its reference, so two equal
+            // instances with separate but equal lists hash alike.
             int hashCode = base.GetHashCode();
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
                 if (this.ContextId != null)

@@ -99,11 +99,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Adds the list's reference hash, not its contents. Two lists that compare equal by
-            // SequenceEqual can give different hash codes.
+            // Adds the list's contents, not its reference hash. Two lists that compare equal by
+            // SequenceEqual give the same hash code.
             int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
     

@@ -165,11 +165,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // ContextProfiles adds its reference hash, so configs with equal lists can hash
-            // differently.
+            // ContextProfiles adds its items' hashes, so configs with equal lists hash
+            // alike.
             int hashCode = base.GetHashCode();
                 if (ContextProfiles != null)
-                    hashCode = hashCode * 59 + ContextProfiles.GetHashCode();
+                    foreach (var item in ContextProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + Enabled.GetHashCode();
                 hashCode = hashCode * 59 + UpdateFrequency.GetHashCode();
                 return hashCode;

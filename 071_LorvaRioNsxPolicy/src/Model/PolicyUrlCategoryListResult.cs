@@ -96,11 +96,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list reference's hash, so it is not consistent with the content-based
+            // Uses the list items' hashes, so it is consistent with the content-based
             // Equals.
             int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
     

@@ -149,20 +149,22 @@ public PreconfiguredHostSwitch() { }
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash adds list references rather than list contents. Two instances that Equals
-            // reports as equal, holding different list objects with the same items, will usually
-            // get different hash codes.
+            // The hash adds list contents rather than list references. Two instances that Equals
+            // reports as equal, holding different list objects with the same items, get the same
+            // hash code.
             unchecked // Overflow is fine, just wrap
             {
                 // Null fields are skipped rather than mixed in, so an instance with every field
                 // null hashes to 41.
                 int hashCode = 41;
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                 if (this.TransportZoneEndpoints != null)
-                    hashCode = hashCode * 59 + this.TransportZoneEndpoints.GetHashCode();
+                    foreach (var item in this.TransportZoneEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

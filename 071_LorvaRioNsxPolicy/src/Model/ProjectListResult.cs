@@ -110,10 +110,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-                // This uses the list instance's hash, so equal contents in different lists give
-                // different hashes.
+                // This uses the list items' hashes, so equal contents in different lists give
+                // the same hash.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -150,18 +150,20 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the list references and not their contents, so two objects that Equals
-            // treats as equal can still produce different hash codes.
+            // This hashes the list contents and not their references, so two objects that Equals
+            // treats as equal produce the same hash code.
             int hashCode = base.GetHashCode();
             if (this.Actions != null)
             {
                 // The multiplier 59 mixes each field into the running value; int overflow wraps
                 // silently because the code is unchecked by default.
-                hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                foreach (var item in this.Actions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Events != null)
             {
-                hashCode = hashCode * 59 + this.Events.GetHashCode();
+                foreach (var item in this.Events)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -72,13 +72,14 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the list reference hash rather than its contents, so two groups that are equal
-            // by SequenceEqual can still hash differently.
+            // Uses the list contents rather than its reference hash, so two groups that are equal
+            // by SequenceEqual hash alike.
             int hashCode = base.GetHashCode();
             // A null Evaluations leaves the base hash unchanged, so it hashes the same as having
             // no list at all.
             if (Evaluations != null)
-                hashCode = hashCode * 59 + Evaluations.GetHashCode();
+                foreach (var item in Evaluations)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

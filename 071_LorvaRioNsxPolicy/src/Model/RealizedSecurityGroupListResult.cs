@@ -68,12 +68,13 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list adds its reference hash, not a hash of its contents, so equal pages may
-            // hash differently.
+            // The list adds a hash of its contents, not its reference hash, so equal pages
+            // hash alike.
             int hashCode = base.GetHashCode();
             // A null Results leaves the base hash unchanged.
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -68,12 +68,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list adds only its reference hash, so contents that compare equal may hash
-            // differently.
+            // The list adds its items' hashes, so contents that compare equal hash alike.
             int hashCode = base.GetHashCode();
             // A null list leaves the base hash unchanged.
             if (_RealizedServices != null)
-                hashCode = hashCode * 59 + _RealizedServices.GetHashCode();
+                foreach (var item in _RealizedServices)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

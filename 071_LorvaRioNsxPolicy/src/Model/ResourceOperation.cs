@@ -160,10 +160,11 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the Source hash; the list adds its reference hash, not its contents.
+                // Starts from the Source hash; the list adds its contents, not its reference hash.
                 int hashCode = base.GetHashCode();
                 if (this.OperationTypes != null)
-                    hashCode = hashCode * 59 + this.OperationTypes.GetHashCode();
+                    foreach (var item in this.OperationTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourcePointer != null)
                     hashCode = hashCode * 59 + this.ResourcePointer.GetHashCode();
                 return hashCode;

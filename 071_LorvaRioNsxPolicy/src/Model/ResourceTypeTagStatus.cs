@@ -104,11 +104,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list hash is reference-based, so two lists that SequenceEqual treats as equal
-            // usually hash differently, and Dictionary or HashSet lookups can miss.
+            // The list hash is item-based, so two lists that SequenceEqual treats as equal hash
+            // alike, and Dictionary or HashSet lookups find them.
             int hashCode = 41;
             if (this.ResourceTagStatus != null)
-                hashCode = hashCode * 59 + this.ResourceTagStatus.GetHashCode();
+                foreach (var item in this.ResourceTagStatus)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ResourceType != null)
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
             return hashCode;

@@ -76,11 +76,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts from the base hash; the list part is reference-based, so equal lists usually
-            // hash differently.
+            // Starts from the base hash; the list part is item-based, so equal lists hash alike.
             int hashCode = base.GetHashCode();
             if (this.Projects != null)
-                hashCode = hashCode * 59 + this.Projects.GetHashCode();
+                foreach (var item in this.Projects)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         

@@ -90,11 +90,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-            	// Mixes the list reference hash into the base hash, and skips it when the list is
+            	// Mixes the list items' hashes into the base hash, and skips it when the list is
             	// null.
             	int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -87,11 +87,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-            	// Null results leave the base hash unchanged. Otherwise the list reference hash is
-            	// folded in with factor 59.
+            	// Null results leave the base hash unchanged. Otherwise each item's hash is folded
+            	// in with factor 59.
             	int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -104,11 +104,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list reference rather than its items, so two lists equal by SequenceEqual
-            // usually hash differently.
+            // Hashes the list items rather than its reference, so two lists equal by SequenceEqual
+            // hash alike.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -368,16 +368,18 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Starts from the base hash, then mixes in each field with factor 59, with overflow
-            // allowed to wrap. The lists add their reference hash, not a hash of their contents.
+            // allowed to wrap. The lists add a hash of their contents, not their reference hash.
             int hashCode = base.GetHashCode();
                 if (this.ApplicationConnectivityStrategy != null)
-                  hashCode = (hashCode * 59) + this.ApplicationConnectivityStrategy.GetHashCode();
+                  foreach (var item in this.ApplicationConnectivityStrategy)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.ConnectivityPreference.GetHashCode();
                 hashCode = (hashCode * 59) + this.ConnectivityStrategy.GetHashCode();
                 hashCode = (hashCode * 59) + this.DefaultRuleId.GetHashCode();
                 hashCode = (hashCode * 59) + this.LoggingEnabled.GetHashCode();
                 if (this.Rules != null)
-                  hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                  foreach (var item in this.Rules)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -102,11 +102,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results adds its list reference hash, so two lists with the same contents usually
-            // hash differently.
+            // Results adds its items' hashes, so two lists with the same contents hash alike.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                  hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                  foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

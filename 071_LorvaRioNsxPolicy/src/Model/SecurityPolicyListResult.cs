@@ -103,10 +103,11 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Base hash combined with the list reference hash.
+            // Base hash combined with the list items' hashes.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                  hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                  foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -208,16 +208,19 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Builds on the base hash. Each list is mixed in by its reference hash, not its
-                // contents.
+                // Builds on the base hash. Each list is mixed in by its contents, not its
+                // reference hash.
                 int hashCode = base.GetHashCode();
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ExcludedRanges != null)
-                    hashCode = hashCode * 59 + this.ExcludedRanges.GetHashCode();
+                    foreach (var item in this.ExcludedRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PreferredTime.GetHashCode();
                 if (this.SntpServers != null)
-                    hashCode = hashCode * 59 + this.SntpServers.GetHashCode();
+                    foreach (var item in this.SntpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -101,11 +101,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results contributes its reference hash, so two lists with equal items usually hash
-            // differently even though Equals treats them as equal.
+            // Results contributes its items' hashes, so two lists with equal items hash alike,
+            // as Equals treats them as equal.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -145,14 +145,15 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results adds its reference hash, not a hash of its items, so two instances that are
-            // equal by value can still hash differently when they hold distinct list objects.
+            // Results adds a hash of its items, not its reference hash, so two instances that are
+            // equal by value hash alike when they hold distinct list objects.
             int hashCode = base.GetHashCode();
                 // Each field folds in as hash * 59 + field hash; a null reference field is skipped
                 // rather than contributing zero.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                     hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
             return hashCode;

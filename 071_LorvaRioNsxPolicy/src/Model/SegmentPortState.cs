@@ -217,19 +217,23 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List fields add their reference hashes, so two states that are equal by value with
-            // distinct list objects usually hash differently.
+            // List fields add their items' hashes, so two states that are equal by value with
+            // distinct list objects hash alike.
             int hashCode = 41;
                 if (this.Attachment != null)
                     hashCode = (hashCode * 59) + this.Attachment.GetHashCode();
                 if (this.DiscoveredBindings != null)
-                    hashCode = (hashCode * 59) + this.DiscoveredBindings.GetHashCode();
+                    foreach (var item in this.DiscoveredBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DuplicateBindings != null)
-                    hashCode = (hashCode * 59) + this.DuplicateBindings.GetHashCode();
+                    foreach (var item in this.DuplicateBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RealizedBindings != null)
-                    hashCode = (hashCode * 59) + this.RealizedBindings.GetHashCode();
+                    foreach (var item in this.RealizedBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeIds != null)
-                    hashCode = (hashCode * 59) + this.TransportNodeIds.GetHashCode();
+                    foreach (var item in this.TransportNodeIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -150,19 +150,20 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// Lists add their reference hash, not a hash of their items. Two instances that Equals
-        /// calls equal can therefore hash differently, and using them as dictionary keys will not
-        /// find a match.
+        /// Lists add a hash of their items, not their reference hash. Two instances that Equals
+        /// calls equal therefore hash alike, and using them as dictionary keys finds a match.
         /// </summary>
         public override int GetHashCode() {
             // With every field null the result stays 41.
             int hashCode = 41;
                 if (this.CollectedFrom != null)
-                    hashCode = hashCode * 59 + this.CollectedFrom.GetHashCode();
+                    foreach (var item in this.CollectedFrom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.MetricKeyPerDestination != null)
-                    hashCode = hashCode * 59 + this.MetricKeyPerDestination.GetHashCode();
+                    foreach (var item in this.MetricKeyPerDestination)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

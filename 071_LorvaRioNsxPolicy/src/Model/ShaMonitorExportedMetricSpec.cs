@@ -88,13 +88,14 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// The Details list adds its reference hash, so equal content in different list instances
-        /// hashes differently.
+        /// The Details list adds its items' hashes, so equal content in different list instances
+        /// hashes alike.
         /// </summary>
         public override int GetHashCode() {
             int hashCode = 41;
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Summary != null)
                     hashCode = hashCode * 59 + this.Summary.GetHashCode();
             return hashCode;

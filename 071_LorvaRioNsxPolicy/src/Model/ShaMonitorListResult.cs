@@ -75,11 +75,12 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         
         public override int GetHashCode() {
-            // The hash starts from the base hash, and the list adds its reference hash rather than
-            // its contents.
+            // The hash starts from the base hash, and the list adds its contents rather than its
+            // reference hash.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -196,21 +196,25 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         
         public override int GetHashCode() {
-            // Lists add reference hashes, so equal profiles with distinct list instances usually
-            // hash differently.
+            // Lists add their items' hashes, so equal profiles with distinct list instances hash
+            // alike.
             int hashCode = base.GetHashCode();
                 if (this.AppliedToGroupPaths != null)
-                    hashCode = hashCode * 59 + this.AppliedToGroupPaths.GetHashCode();
+                    foreach (var item in this.AppliedToGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Configs != null)
                     hashCode = hashCode * 59 + this.Configs.GetHashCode();
                 if (this.DependOnMonitorConfigs != null)
-                    hashCode = hashCode * 59 + this.DependOnMonitorConfigs.GetHashCode();
+                    foreach (var item in this.DependOnMonitorConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ImpactMonitors != null)
-                    hashCode = hashCode * 59 + this.ImpactMonitors.GetHashCode();
+                    foreach (var item in this.ImpactMonitors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Added even when false, so IsDefault always changes the hash.
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 if (this.SubMonitorConfigs != null)
-                    hashCode = hashCode * 59 + this.SubMonitorConfigs.GetHashCode();
+                    foreach (var item in this.SubMonitorConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

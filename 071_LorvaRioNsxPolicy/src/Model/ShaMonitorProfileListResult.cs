@@ -72,11 +72,12 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         
         public override int GetHashCode() {
-            // The list adds its reference hash, so equal contents in separate lists can give
-            // different hashes.
+            // The list adds its items' hashes, so equal contents in separate lists give the
+            // same hash.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

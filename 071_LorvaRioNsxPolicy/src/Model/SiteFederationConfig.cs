@@ -139,11 +139,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41, factor 59; a null member adds nothing. RtepIps adds its reference hash, not
-            // its content.
+            // Seed 41, factor 59; a null member adds nothing. RtepIps adds its content, not its
+            // reference hash.
             int hashCode = 41;
             if (this.RtepIps != null)
-                hashCode = hashCode * 59 + this.RtepIps.GetHashCode();
+                foreach (var item in this.RtepIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SiteId != null)
                 hashCode = hashCode * 59 + this.SiteId.GetHashCode();
             hashCode = hashCode * 59 + this.SiteIndex.GetHashCode();

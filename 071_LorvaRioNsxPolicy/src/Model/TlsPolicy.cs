@@ -111,11 +111,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Mixes in the list's reference hash and not its contents, so two equal policies
-                // holding different list instances can still hash differently.
+                // Mixes in the list's contents and not its reference hash, so two equal policies
+                // holding different list instances hash alike.
                 int hashCode = base.GetHashCode();
                 if (Rules != null)
-                    hashCode = hashCode * 59 + Rules.GetHashCode();
+                    foreach (var item in Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

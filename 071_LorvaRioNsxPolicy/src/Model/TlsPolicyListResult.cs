@@ -101,11 +101,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes by list reference, so equal pages backed by separate lists may hash
-                // differently.
+                // Hashes by list items, so equal pages backed by separate lists hash alike.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -249,18 +249,20 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Both lists are hashed by reference, so equal profiles with separate list
-                // instances may hash differently.
+                // Both lists are hashed by their items, so equal profiles with separate
+                // list instances hash alike.
                 int hashCode = base.GetHashCode();
                 if (Attention != null)
                     hashCode = hashCode * 59 + Attention.GetHashCode();
                 if (Crls != null)
-                    hashCode = hashCode * 59 + Crls.GetHashCode();
+                    foreach (var item in Crls)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Value members are always folded in, even when unset.
                     hashCode = hashCode * 59 + IdleConnectionTimeout.GetHashCode();
                     hashCode = hashCode * 59 + ResourceType.GetHashCode();
                 if (TrustedCaBundles != null)
-                    hashCode = hashCode * 59 + TrustedCaBundles.GetHashCode();
+                    foreach (var item in TrustedCaBundles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

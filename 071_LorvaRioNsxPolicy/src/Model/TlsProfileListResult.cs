@@ -87,10 +87,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the list by reference and not by its contents.
+                // Hashes the list by its contents and not by reference.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -102,11 +102,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list's reference hash is used, so equal pages backed by different lists may
-                // hash differently.
+                // The list items' hashes are used, so equal pages backed by different lists hash
+                // alike.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -76,15 +76,16 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Uses the list's own GetHashCode, which is by reference. Two instances that are equal by
-        /// SequenceEqual can still hash differently.
+        /// Uses the items' hashes, not the list's own GetHashCode, which is by reference. Two
+        /// instances that are equal by SequenceEqual hash alike.
         /// </summary>
         public override int GetHashCode() {
             unchecked
             {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  return hashCode;
             }
         }

@@ -97,11 +97,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List<T>.GetHashCode is reference-based. Lists that are equal by SequenceEqual can
-            // therefore still produce different hash codes.
+            // The list is hashed by its items. Lists that are equal by SequenceEqual therefore
+            // produce the same hash code.
             int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

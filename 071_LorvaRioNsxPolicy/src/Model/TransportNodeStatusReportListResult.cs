@@ -96,11 +96,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List<T>.GetHashCode is based on reference identity, so lists that are equal by
-            // content can hash differently.
+            // The list is hashed by its items, so lists that are equal by content hash
+            // alike.
             int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -92,8 +92,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The list contributes its reference hash, not its contents. Two endpoints that are Equal
-        /// but hold different list instances can therefore hash differently.
+        /// The list contributes its contents, not its reference hash. Two endpoints that are Equal
+        /// but hold different list instances therefore hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -103,7 +103,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.TransportZoneId != null)
                     hashCode = hashCode * 59 + this.TransportZoneId.GetHashCode();
                 if (this.TransportZoneProfileIds != null)
-                    hashCode = hashCode * 59 + this.TransportZoneProfileIds.GetHashCode();
+                    foreach (var item in this.TransportZoneProfileIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

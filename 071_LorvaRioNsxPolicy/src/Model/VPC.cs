@@ -523,9 +523,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Lists are mixed in by List.GetHashCode, which is reference based, so two Vpc
-                // objects with equal lists in separate instances can be Equals yet hash
-                // differently.
+                // Lists are mixed in by their items' hashes, so two Vpc objects with equal
+                // lists in separate instances that are Equals hash alike.
                 int hashCode = base.GetHashCode();
                 // Each step multiplies by 59 and adds, so a change in field order changes the
                 // hash; null reference fields are skipped rather than mixed in as zero.
@@ -535,22 +534,26 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.DhcpConfig != null)
                     hashCode = (hashCode * 59) + this.DhcpConfig.GetHashCode();
                 if (this.ExternalIpv4Blocks != null)
-                    hashCode = (hashCode * 59) + this.ExternalIpv4Blocks.GetHashCode();
+                    foreach (var item in this.ExternalIpv4Blocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // An enum hashes by its underlying number, so IPV4 (1) always contributes the same
                 // value.
                 hashCode = (hashCode * 59) + this.IpAddressType.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LoadBalancerVpcEndpoint != null)
                     hashCode = (hashCode * 59) + this.LoadBalancerVpcEndpoint.GetHashCode();
                 if (this.PrivateIpv4Blocks != null)
-                    hashCode = (hashCode * 59) + this.PrivateIpv4Blocks.GetHashCode();
+                    foreach (var item in this.PrivateIpv4Blocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceGateway != null)
                     hashCode = (hashCode * 59) + this.ServiceGateway.GetHashCode();
                 if (this.ShortId != null)
                     hashCode = (hashCode * 59) + this.ShortId.GetHashCode();
                 if (this.SiteInfos != null)
-                    hashCode = (hashCode * 59) + this.SiteInfos.GetHashCode();
+                    foreach (var item in this.SiteInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SubnetProfiles != null)
                     hashCode = (hashCode * 59) + this.SubnetProfiles.GetHashCode();
                 return hashCode;

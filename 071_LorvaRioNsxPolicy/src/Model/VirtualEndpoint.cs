@@ -112,9 +112,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (ServiceNames != null)
             {
-                // This hashes the list's reference rather than its contents, so value-equal lists
-                // can hash differently.
-                hashCode = hashCode * 59 + ServiceNames.GetHashCode();
+                // This hashes the list's contents rather than its reference, so value-equal lists
+                // hash alike.
+                foreach (var item in ServiceNames)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }
