@@ -252,6 +252,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every member is compared, including ones ToJson leaves out. A null list and an empty
             // list differ; lists are compared in order.
@@ -323,23 +325,27 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List members are hashed by reference, so lists with equal contents can hash
-            // differently even when Equals returns true.
+            // List members are hashed by content, so lists with equal contents hash alike
+            // when Equals returns true.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.AllowedActions != null)
-                    hashCode = hashCode * 59 + this.AllowedActions.GetHashCode();
+                    foreach (var item in this.AllowedActions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BackupTimestamp != null)
                     hashCode = hashCode * 59 + this.BackupTimestamp.GetHashCode();
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Instructions != null)
-                    hashCode = hashCode * 59 + this.Instructions.GetHashCode();
+                    foreach (var item in this.Instructions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NotAllowedActions != null)
-                    hashCode = hashCode * 59 + this.NotAllowedActions.GetHashCode();
+                    foreach (var item in this.NotAllowedActions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RestoreEndTime != null)
                     hashCode = hashCode * 59 + this.RestoreEndTime.GetHashCode();
                 if (this.RestoreStartTime != null)

@@ -243,6 +243,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(TransportNodeCollectionState input) { // exclude from documentation
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Two null strings or a null State on both sides count as equal through the == branch.
             // AggregateProgressPercentage is a long, so it is always compared.
@@ -298,7 +300,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.StateDetail != null)
                     hashCode = hashCode * 59 + this.StateDetail.GetHashCode();
                     if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.VlcmTransitionError != null)
                     hashCode = hashCode * 59 + this.VlcmTransitionError.GetHashCode();
@@ -337,8 +340,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <exclude/>
         public override StateEnum? State {
             // State is virtual, so this override throws even when the wrapper is reached through a
-            // TransportNodeCollectionState reference. The base ToJson, Equals and GetHashCode
-            // would therefore throw, which is why the wrapper replaces all three.
+            // TransportNodeCollectionState reference. The base ToJson and GetHashCode would
+            // therefore throw, which is why the wrapper replaces them.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }
