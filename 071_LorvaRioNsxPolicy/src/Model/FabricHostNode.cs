@@ -358,6 +358,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // A string pair matches when both are null or both hold the same characters; a list
             // pair matches when both are null or both hold equal items in the same order.

@@ -37,8 +37,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <value>Type of host operating system</value>
         override public FabricHostNode.OsTypeEnum OsType { 
-            // Since this is an override, base code such as the base ToJson or Equals that reads
-            // OsType would throw as well.
+            // Since this is an override, base code such as the base ToJson that reads OsType would
+            // throw as well.
             get { throw new NotSupportedException(
                    "This object is only used to wrap Json string. Non of the properties are used in anyway");  }  
             set { throw new NotSupportedException(

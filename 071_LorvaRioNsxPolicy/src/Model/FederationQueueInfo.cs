@@ -179,6 +179,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         public bool Equals(FederationQueueInfo input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The set-flags are ignored, so an instance with nothing assigned equals one where
             // every field was assigned its default.

@@ -182,6 +182,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element with SequenceEqual, so order matters; two null
             // lists count as equal, but a null and an empty list do not.
             return

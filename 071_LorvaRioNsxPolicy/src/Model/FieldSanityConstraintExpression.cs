@@ -117,6 +117,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The duplicated base.Equals call has no effect beyond the first. Checks compares in
             // order, so the same checks in a different order are unequal.
             return base.Equals(input) && 

@@ -169,6 +169,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // EdgePaths is compared element by element in order, so the same paths in a different
             // order are unequal. A null list and an empty list are also unequal.
@@ -239,8 +241,7 @@ namespace LorvaRio.Nsx.Policy.Model
         override public System.Nullable<L2BridgeEndpointProfile.FailoverModeEnum> FailoverMode
         {
             // These are overrides, unlike the other wrapper properties, so any access throws even
-            // through a base reference. That includes the base Equals and GetHashCode if they are
-            // reached.
+            // through a base reference. That includes the base GetHashCode if it is reached.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -125,6 +125,9 @@ namespace LorvaRio.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
+      if (input is IJsonWrapper || this is IJsonWrapper) {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      }
       return 
         (
           this.CaseSensitive == input.CaseSensitive ||

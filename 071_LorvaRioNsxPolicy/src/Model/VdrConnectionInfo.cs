@@ -96,6 +96,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(VdrConnectionInfo input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The flags are not compared: an unset property and one explicitly set to null count
             // as equal, even though their JSON differs.

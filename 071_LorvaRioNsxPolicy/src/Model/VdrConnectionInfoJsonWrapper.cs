@@ -8,7 +8,7 @@ namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>
     /// Holds a VdrConnectionInfo as raw JSON text. The typed properties throw, so the base ToJson
-    /// and the base Equals cannot be used on an instance of this type.
+    /// cannot be used on an instance of this type.
     /// </summary>
     public class VdrConnectionInfoJsonWrapper: VdrConnectionInfo, IJsonWrapper {
         readonly string _jsonString;

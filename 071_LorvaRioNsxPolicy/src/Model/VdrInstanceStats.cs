@@ -158,6 +158,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(VdrInstanceStats input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For each long, == and Equals give the same result, so each pair is a plain value
             // comparison. The set-flags are ignored, so an unset counter equals one set to 0.

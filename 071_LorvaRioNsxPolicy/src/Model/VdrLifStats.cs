@@ -155,6 +155,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(VdrLifStats input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Null-safe for each property: two nulls are equal, and a non-null value delegates to
             // its Equals. Set-flags play no part.

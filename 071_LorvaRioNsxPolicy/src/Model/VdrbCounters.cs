@@ -467,6 +467,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Comparison with null is always false and never throws.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each field is compared with == and then with Equals. For long values both tests give
             // the same answer, so the result is a plain field-by-field equality check across all

@@ -24,8 +24,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }       
         /// <summary>
         /// Each counter override throws on both get and set, so code that walks the base properties
-        /// fails on the first one it touches. That includes the base ToJson serializer and the base
-        /// Equals.
+        /// fails on the first one it touches. That includes the base ToJson serializer.
         /// </summary>
         override public long ArpHoldPktDrops
         {
