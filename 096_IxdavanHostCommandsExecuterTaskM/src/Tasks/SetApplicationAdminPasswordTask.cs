@@ -26,7 +26,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info("Setting keycloak credentials");
 
             int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetApplicationAdminPasswordScript,
-                [m_applicationAdminPassword.Password], m_timeout, cleanupDescription: (entry) =>
+                [m_applicationAdminPassword.Password ?? ""], m_timeout, cleanupDescription: (entry) =>
                 {
                     return entry.Replace(m_applicationAdminPassword.Password, "*****");
                 });

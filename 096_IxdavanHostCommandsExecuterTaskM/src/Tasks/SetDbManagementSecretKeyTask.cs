@@ -30,7 +30,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info("Setting Db Management secret key");
 
             int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetDbManagementSecretScript,
-                [m_dbManagementConfig.SecretKey], m_timeout, cleanupDescription: (entry) =>
+                [m_dbManagementConfig.SecretKey ?? ""], m_timeout, cleanupDescription: (entry) =>
                 {
                     return entry.Replace(m_dbManagementConfig.SecretKey, "*****");
                 });

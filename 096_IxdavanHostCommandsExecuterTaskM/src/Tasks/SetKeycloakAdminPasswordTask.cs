@@ -30,7 +30,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info("Setting keycloak credentials");
 
             int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetKeycloakAdminPasswordScript,
-                [m_keycloakCredentials.Password], m_timeout, cleanupDescription: (entry) =>
+                [m_keycloakCredentials.Password ?? ""], m_timeout, cleanupDescription: (entry) =>
                 {
                     return entry.Replace(m_keycloakCredentials.Password, "*****");
                 });

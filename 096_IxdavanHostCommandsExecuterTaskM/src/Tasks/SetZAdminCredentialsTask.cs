@@ -31,7 +31,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info("Setting the zadmin password...");
 
             int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetZAdminPasswordScript,
-                        [m_zadminCredentials.Password], m_scriptTimeout, cleanupDescription: (entry) =>
+                        [m_zadminCredentials.Password ?? ""], m_scriptTimeout, cleanupDescription: (entry) =>
                         {
                             return entry.Replace(m_zadminCredentials.Password, "*****");
                         });
