@@ -198,16 +198,15 @@ public readonly string DOMAIN_TYPE_NO_TRUST_DOMAIN = "NO_TRUST_DOMAIN";
                 updates[prefix + "primaryAccount"] = vlsi.PrimaryAccount;
             }
             /// <summary>
-            /// The record takes the helper's data object, the whole field is logged under
-            /// "primaryAccount", and the helper is then pointed at this dictionary so its later
-            /// edits are logged here too.
+            /// The record takes the helper's data object and the whole field is logged under
+            /// "primaryAccount". A helper over that object with the "primaryAccount." prefix is
+            /// cached and shares this dictionary; the passed helper keeps its own dictionary, and
+            /// its later edits change the object logged here.
             /// </summary>
             public void setPrimaryAccountHelper(ServiceAccountCredentialsHelper value) {
                 vlsi.PrimaryAccount = value.getDataObject();
                 updates[prefix + "primaryAccount"] = vlsi.PrimaryAccount;
-                wrappedPrimaryAccount = value;
-                // This must follow the assignment above. Until it runs, the passed helper keeps
-                // writing to its own dictionary.
+                wrappedPrimaryAccount = new ServiceAccountCredentialsHelper(vlsi.PrimaryAccount, prefix + "primaryAccount.", updates);
                 wrappedPrimaryAccount.setUpdates(updates);
             }
             /// <summary>
@@ -244,13 +243,14 @@ public readonly string DOMAIN_TYPE_NO_TRUST_DOMAIN = "NO_TRUST_DOMAIN";
                 updates[prefix + "adDomainAdvancedSettings"] = vlsi.AdDomainAdvancedSettings;
             }
             /// <summary>
-            /// The whole settings object is logged under one key, then the helper is re-attached to
-            /// this dictionary so its field edits are logged with dotted keys.
+            /// The whole settings object is logged under one key, then a helper over it with the
+            /// nested prefix is cached and shares this dictionary, so edits through
+            /// getAdDomainAdvancedSettingsHelper are logged with dotted keys.
             /// </summary>
             public void setAdDomainAdvancedSettingsHelper(ADDomainAdvancedSettingsHelper value) {
                 vlsi.AdDomainAdvancedSettings = value.getDataObject();
                 updates[prefix + "adDomainAdvancedSettings"] = vlsi.AdDomainAdvancedSettings;
-                wrappedAdDomainAdvancedSettings = value;
+                wrappedAdDomainAdvancedSettings = new ADDomainAdvancedSettingsHelper(vlsi.AdDomainAdvancedSettings, prefix + "adDomainAdvancedSettings.", updates);
                 wrappedAdDomainAdvancedSettings.setUpdates(updates);
             }
         }
@@ -444,12 +444,12 @@ public readonly string DOMAIN_TYPE_NO_TRUST_DOMAIN = "NO_TRUST_DOMAIN";
             }
             /// <summary>
             /// The same order as the other helper setters: assign the record, log the whole object,
-            /// cache the helper, then share the dictionary.
+            /// then cache a helper over it that has the nested prefix and shares the dictionary.
             /// </summary>
             public void setServiceAccountCredentialsHelper(ServiceAccountCredentialsHelper value) {
                 vlsi.ServiceAccountCredentials = value.getDataObject();
                 updates[prefix + "serviceAccountCredentials"] = vlsi.ServiceAccountCredentials;
-                wrappedServiceAccountCredentials = value;
+                wrappedServiceAccountCredentials = new ServiceAccountCredentialsHelper(vlsi.ServiceAccountCredentials, prefix + "serviceAccountCredentials.", updates);
                 wrappedServiceAccountCredentials.setUpdates(updates);
             }
         }
@@ -648,7 +648,7 @@ public readonly string DOMAIN_TYPE_NO_TRUST_DOMAIN = "NO_TRUST_DOMAIN";
             public void setPrimaryAccountHelper(ServiceAccountCredentialsHelper value) {
                 vlsi.PrimaryAccount = value.getDataObject();
                 updates[prefix + "primaryAccount"] = vlsi.PrimaryAccount;
-                wrappedPrimaryAccount = value;
+                wrappedPrimaryAccount = new ServiceAccountCredentialsHelper(vlsi.PrimaryAccount, prefix + "primaryAccount.", updates);
                 wrappedPrimaryAccount.setUpdates(updates);
             }
             /// <summary>
@@ -669,13 +669,14 @@ public readonly string DOMAIN_TYPE_NO_TRUST_DOMAIN = "NO_TRUST_DOMAIN";
                 updates[prefix + "adDomainAdvancedSettings"] = vlsi.AdDomainAdvancedSettings;
             }
             /// <summary>
-            /// The passed helper's later edits are recorded in this helper's dictionary from here
-            /// on.
+            /// The passed helper keeps its own dictionary; its later edits change the object logged
+            /// here. A helper over that object with the nested prefix is cached and shares this
+            /// dictionary.
             /// </summary>
             public void setAdDomainAdvancedSettingsHelper(ADDomainAdvancedSettingsHelper value) {
                 vlsi.AdDomainAdvancedSettings = value.getDataObject();
                 updates[prefix + "adDomainAdvancedSettings"] = vlsi.AdDomainAdvancedSettings;
-                wrappedAdDomainAdvancedSettings = value;
+                wrappedAdDomainAdvancedSettings = new ADDomainAdvancedSettingsHelper(vlsi.AdDomainAdvancedSettings, prefix + "adDomainAdvancedSettings.", updates);
                 wrappedAdDomainAdvancedSettings.setUpdates(updates);
             }
         }

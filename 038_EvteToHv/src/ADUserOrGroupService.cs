@@ -421,14 +421,14 @@ namespace EvteTo.Hv {
             updates[prefix + "base"] = vlsi.Base;
          }
          /// <summary>
-         /// The argument must not be null, since its data object is read first. The wrapper is
-         /// adopted and switched to this helper's updates map, so its later setters record into
-         /// this map.
+         /// The argument must not be null, since its data object is read first. A helper over the
+         /// same object with the nested prefix is cached and shares this map. The given helper
+         /// keeps its own map; its later edits change the object recorded here.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          private ADUserOrGroupExtendedDataHelper wrappedExtendedData;
@@ -451,13 +451,14 @@ namespace EvteTo.Hv {
             updates[prefix + "extendedData"] = vlsi.ExtendedData;
          }
          /// <summary>
-         /// The argument must not be null. Once adopted, the wrapper records into this helper's
-         /// map.
+         /// The argument must not be null. A helper over the same object with the nested prefix is
+         /// cached and shares this map. The given helper keeps its own map; its later edits change
+         /// the object recorded here.
          /// </summary>
          public void setExtendedDataHelper(ADUserOrGroupExtendedDataHelper value) {
             vlsi.ExtendedData = value.getDataObject();
             updates[prefix + "extendedData"] = vlsi.ExtendedData;
-            wrappedExtendedData = value;
+            wrappedExtendedData = new ADUserOrGroupExtendedDataHelper(vlsi.ExtendedData, prefix + "extendedData.", updates);
             wrappedExtendedData.setUpdates(updates);
          }
       }
@@ -523,13 +524,14 @@ namespace EvteTo.Hv {
             updates[prefix + "base"] = vlsi.Base;
          }
          /// <summary>
-         /// The argument must not be null. The wrapper is adopted and switched to this helper's
-         /// map.
+         /// The argument must not be null. A helper over the same object with the nested prefix is
+         /// cached and shares this map. The given helper keeps its own map; its later edits change
+         /// the object recorded here.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
       }
@@ -598,7 +600,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          private ADUserOrGroupExtendedDataHelper wrappedExtendedData;
@@ -623,7 +625,7 @@ namespace EvteTo.Hv {
          public void setExtendedDataHelper(ADUserOrGroupExtendedDataHelper value) {
             vlsi.ExtendedData = value.getDataObject();
             updates[prefix + "extendedData"] = vlsi.ExtendedData;
-            wrappedExtendedData = value;
+            wrappedExtendedData = new ADUserOrGroupExtendedDataHelper(vlsi.ExtendedData, prefix + "extendedData.", updates);
             wrappedExtendedData.setUpdates(updates);
          }
          /// <summary>

@@ -241,13 +241,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Throws if value is null. The supplied helper is switched onto this helper's updates
-         /// map, so edits made through it afterwards are recorded here, but its own prefix is kept.
+         /// Throws if value is null. A helper over the same object with the nested prefix is cached
+         /// and shares this map. The given helper keeps its own map; its later edits change the
+         /// object recorded here.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             this.vlsi.Base = value.getDataObject();
             this.updates[this.prefix + "base"] = this.vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(this.vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
 
@@ -273,12 +274,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Throws if value is null; the helper's prefix is not changed to "permissionData.".
+         /// Throws if value is null. A helper over the same object with the "permissionData."
+         /// prefix is cached and shares this map; the given helper keeps its own map and prefix.
          /// </summary>
          public void setPermissionDataHelper(AdminUserOrGroupPermissionDataHelper value) {
             this.vlsi.PermissionData = value.getDataObject();
             this.updates[this.prefix + "permissionData"] = this.vlsi.PermissionData;
-            this.wrappedPermissionData = value;
+            this.wrappedPermissionData = new AdminUserOrGroupPermissionDataHelper(this.vlsi.PermissionData, prefix + "permissionData.", updates);
             wrappedPermissionData.setUpdates(updates);
          }
       }

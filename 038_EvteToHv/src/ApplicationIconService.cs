@@ -386,9 +386,10 @@ namespace EvteTo.Hv {
                 // A null helper argument fails here before any field or the map is changed.
                 vlsi.ExecutionData = value.getDataObject();
                 this.updates[prefix + "executionData"] = vlsi.ExecutionData;
-                wrappedExecutionData = value;
-                // The new helper is moved onto this map so its later edits are recorded here, but
-                // its keys keep the prefix it was constructed with.
+                wrappedExecutionData = new ApplicationIconBaseHelper(vlsi.ExecutionData, prefix + "executionData.", updates);
+                // A helper over the same object with the nested prefix is cached and shares this
+                // map; the given helper keeps its own map, and its later edits change the object
+                // recorded above.
                 wrappedExecutionData.setUpdates(updates);
             }
 
@@ -457,9 +458,10 @@ namespace EvteTo.Hv {
             public void setBaseHelper(ApplicationIconBaseHelper value) {
                 vlsi.Base = value.getDataObject();
                 this.updates[prefix + "base"] = vlsi.Base;
-                wrappedBase = value;
-                // The new helper is moved onto this map so its later edits are recorded here, but
-                // its keys keep the prefix it was constructed with.
+                wrappedBase = new ApplicationIconBaseHelper(vlsi.Base, prefix + "base.", updates);
+                // A helper over the same object with the nested prefix is cached and shares this
+                // map; the given helper keeps its own map, and its later edits change the object
+                // recorded above.
                 wrappedBase.setUpdates(updates);
             }
 
@@ -525,9 +527,10 @@ namespace EvteTo.Hv {
             public void setBaseHelper(ApplicationIconSummaryBaseHelper value) {
                 vlsi.Base = value.getDataObject();
                 this.updates[prefix + "base"] = vlsi.Base;
-                wrappedBase = value;
-                // The new helper is moved onto this map so its later edits are recorded here, but
-                // its keys keep the prefix it was constructed with.
+                wrappedBase = new ApplicationIconSummaryBaseHelper(vlsi.Base, prefix + "base.", updates);
+                // A helper over the same object with the nested prefix is cached and shares this
+                // map; the given helper keeps its own map, and its later edits change the object
+                // recorded above.
                 wrappedBase.setUpdates(updates);
             }
 

@@ -702,14 +702,14 @@ namespace EvteTo.Hv {
             /// Set ApplicationSummaryData DataObject field (see: EvteTo.Hv.ApplicationSummaryData) for ApplicationSummaryView.
             /// </summary>
             public void setApplicationSummaryDataHelper(ApplicationSummaryDataHelper value) {
-                // Takes over a helper built elsewhere. Its data object replaces the field, and the
-                // whole object is recorded.
+                // Takes a helper built elsewhere. Its data object replaces the field, and the whole
+                // object is recorded.
                 this.vlsi.ApplicationSummaryData = value.getDataObject();
                 updates[prefix + "applicationSummaryData"] = vlsi.ApplicationSummaryData;
-                this.wrappedApplicationSummaryData = value;
-                // Rebinds the adopted helper to this map so its later changes are collected here.
-                // Its prefix is not changed, so a helper built with the default constructor keeps
-                // recording bare field names such as "name".
+                this.wrappedApplicationSummaryData = new ApplicationSummaryDataHelper(vlsi.ApplicationSummaryData, prefix + "applicationSummaryData.", updates);
+                // A helper over the same object with the "applicationSummaryData." prefix is cached
+                // and shares this map. The given helper keeps its own map, so one built with the
+                // default constructor never records bare field names such as "name" here.
                 this.wrappedApplicationSummaryData.setUpdates(updates);
             }
 
@@ -1104,9 +1104,10 @@ namespace EvteTo.Hv {
             public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
                 this.vlsi.ExecutionData = value.getDataObject();
                 updates[prefix + "executionData"] = vlsi.ExecutionData;
-                this.wrappedExecutionData = value;
-                // After this call, changes made through the adopted helper feed this map. Its own
-                // prefix is kept as it was built.
+                this.wrappedExecutionData = new ApplicationExecutionDataHelper(vlsi.ExecutionData, prefix + "executionData.", updates);
+                // A helper over the same object with the nested prefix is cached and shares this
+                // map; the given helper keeps its own map, and its later edits change the object
+                // recorded above.
                 this.wrappedExecutionData.setUpdates(updates);
             }
 
@@ -1739,11 +1740,11 @@ namespace EvteTo.Hv {
             /// Set Data DataObject field (see: EvteTo.Hv.ApplicationData) for ApplicationSpec.
             /// </summary>
             public void setDataHelper(ApplicationDataHelper value) {
-                // The adopted helper's object becomes the spec's data, and the helper is then
-                // pointed at this map.
+                // The given helper's object becomes the spec's data, and a helper over it with the
+                // nested prefix is cached on this map.
                 this.vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
-                this.wrappedData = value;
+                this.wrappedData = new ApplicationDataHelper(vlsi.Data, prefix + "data.", updates);
                 this.wrappedData.setUpdates(updates);
             }
 
@@ -1779,11 +1780,11 @@ namespace EvteTo.Hv {
             /// Set ExecutionData DataObject field (see: EvteTo.Hv.ApplicationExecutionData) for ApplicationSpec.
             /// </summary>
             public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
-                // Same adoption rule as setDataHelper: take the object, record it, then redirect
-                // the helper's updates into this map.
+                // Same rule as setDataHelper: take the object, record it, then cache a helper over
+                // it with the nested prefix on this map.
                 this.vlsi.ExecutionData = value.getDataObject();
                 updates[prefix + "executionData"] = vlsi.ExecutionData;
-                this.wrappedExecutionData = value;
+                this.wrappedExecutionData = new ApplicationExecutionDataHelper(vlsi.ExecutionData, prefix + "executionData.", updates);
                 this.wrappedExecutionData.setUpdates(updates);
             }
 
@@ -1901,11 +1902,11 @@ namespace EvteTo.Hv {
             /// Set Data DataObject field (see: EvteTo.Hv.ApplicationData) for ApplicationInfo.
             /// </summary>
             public void setDataHelper(ApplicationDataHelper value) {
-                // The adopted helper's object replaces Data. The helper is then rebound so its
-                // later setters feed this info's map.
+                // The given helper's object replaces Data. A helper over it with the nested prefix
+                // is cached, so later setters through getDataHelper feed this info's map.
                 this.vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
-                this.wrappedData = value;
+                this.wrappedData = new ApplicationDataHelper(vlsi.Data, prefix + "data.", updates);
                 this.wrappedData.setUpdates(updates);
             }
 
@@ -1940,11 +1941,11 @@ namespace EvteTo.Hv {
             /// Set ExecutionData DataObject field (see: EvteTo.Hv.ApplicationExecutionData) for ApplicationInfo.
             /// </summary>
             public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
-                // Same adoption rule: take the object, record it, then redirect the helper into
-                // this map.
+                // Same rule: take the object, record it, then cache a helper over it with the
+                // nested prefix on this map.
                 this.vlsi.ExecutionData = value.getDataObject();
                 updates[prefix + "executionData"] = vlsi.ExecutionData;
-                this.wrappedExecutionData = value;
+                this.wrappedExecutionData = new ApplicationExecutionDataHelper(vlsi.ExecutionData, prefix + "executionData.", updates);
                 this.wrappedExecutionData.setUpdates(updates);
             }
 
@@ -2027,10 +2028,11 @@ namespace EvteTo.Hv {
             /// Set RuntimeData DataObject field (see: EvteTo.Hv.ApplicationRuntimeData) for ApplicationInfo.
             /// </summary>
             public void setRuntimeDataHelper(ApplicationRuntimeDataHelper value) {
-                // The adopted runtime helper is cached and rebound to this map.
+                // A runtime helper over the same object, with the nested prefix, is cached on this
+                // map.
                 this.vlsi.RuntimeData = value.getDataObject();
                 updates[prefix + "runtimeData"] = vlsi.RuntimeData;
-                this.wrappedRuntimeData = value;
+                this.wrappedRuntimeData = new ApplicationRuntimeDataHelper(vlsi.RuntimeData, prefix + "runtimeData.", updates);
                 this.wrappedRuntimeData.setUpdates(updates);
             }
 

@@ -203,8 +203,9 @@ public class BaseImageSnapshot : ViewBase{
            // A null helper throws here, before any field or map is changed.
            vlsi.IncompatibleReasons = value.getDataObject();
            updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-           wrappedIncompatibleReasons = value;
-           // Points the new child at this map so its later changes are tracked with the parent's.
+           wrappedIncompatibleReasons = new BaseImageSnapshotService.BaseImageSnapshotIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
+           // Caches a child over the same object with the nested prefix, so its changes are tracked
+           // with the parent's.
            wrappedIncompatibleReasons.setUpdates(updates);
        }
        public int? getMemoryMB() {

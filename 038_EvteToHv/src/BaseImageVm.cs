@@ -271,13 +271,13 @@ public class BaseImageVm : ViewBase{
            updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
        }
        /// <summary>
-       /// A null helper throws here, before any change. The child is moved onto this map so its
-       /// changes are tracked with the parent's.
+       /// A null helper throws here, before any change. A child over the same object with the
+       /// nested prefix is cached, so its changes are tracked with the parent's.
        /// </summary>
        public void setIncompatibleReasonsHelper(BaseImageVmService.BaseImageVmIncompatibleReasonsHelper value) {
            vlsi.IncompatibleReasons = value.getDataObject();
            updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-           wrappedIncompatibleReasons = value;
+           wrappedIncompatibleReasons = new BaseImageVmService.BaseImageVmIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
            wrappedIncompatibleReasons.setUpdates(updates);
        }
        public String getNetworkType() {

@@ -665,13 +665,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. Its own prefix is kept and only its map is swapped for this
-         /// one, so its later keys are not nested under "primaryEnrollmentServerHealth.".
+         /// value must not be null. A helper over the same object is cached with this map and the
+         /// "primaryEnrollmentServerHealth." prefix, so its keys nest; value keeps its own map and
+         /// prefix.
          /// </summary>
          public void setPrimaryEnrollmentServerHealthHelper(CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper value) {
             vlsi.PrimaryEnrollmentServerHealth = value.getDataObject();
             updates[prefix + "primaryEnrollmentServerHealth"] = vlsi.PrimaryEnrollmentServerHealth;
-            wrappedPrimaryEnrollmentServerHealth = value;
+            wrappedPrimaryEnrollmentServerHealth = new CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper(vlsi.PrimaryEnrollmentServerHealth, prefix + "primaryEnrollmentServerHealth" + ".", updates);
             wrappedPrimaryEnrollmentServerHealth.setUpdates(updates);
          }
 
@@ -694,13 +695,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Same rules as setPrimaryEnrollmentServerHealthHelper: value must not be null, and its
-         /// prefix is kept as it was.
+         /// Same rules as setPrimaryEnrollmentServerHealthHelper: value must not be null, and the
+         /// cached helper gets the nested prefix.
          /// </summary>
          public void setSecondaryEnrollmentServerHealthHelper(CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper value) {
             vlsi.SecondaryEnrollmentServerHealth = value.getDataObject();
             updates[prefix + "secondaryEnrollmentServerHealth"] = vlsi.SecondaryEnrollmentServerHealth;
-            wrappedSecondaryEnrollmentServerHealth = value;
+            wrappedSecondaryEnrollmentServerHealth = new CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper(vlsi.SecondaryEnrollmentServerHealth, prefix + "secondaryEnrollmentServerHealth" + ".", updates);
             wrappedSecondaryEnrollmentServerHealth.setUpdates(updates);
          }
 
@@ -720,12 +721,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. Its prefix is kept and only its updates map is replaced.
+         /// value must not be null. A helper over the same object with the nested prefix and this
+         /// map is cached.
          /// </summary>
          public void setDomainHealthHelper(CertificateSSOConnectorHealthEnrollmentServerDomainHealthDataHelper value) {
             vlsi.DomainHealth = value.getDataObject();
             updates[prefix + "domainHealth"] = vlsi.DomainHealth;
-            wrappedDomainHealth = value;
+            wrappedDomainHealth = new CertificateSSOConnectorHealthEnrollmentServerDomainHealthDataHelper(vlsi.DomainHealth, prefix + "domainHealth" + ".", updates);
             wrappedDomainHealth.setUpdates(updates);
          }
 
@@ -745,12 +747,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. Its prefix is kept and only its updates map is replaced.
+         /// value must not be null. A helper over the same object with the nested prefix and this
+         /// map is cached.
          /// </summary>
          public void setTemplateHealthHelper(CertificateSSOConnectorHealthEnrollmentServerTemplateHealthDataHelper value) {
             vlsi.TemplateHealth = value.getDataObject();
             updates[prefix + "templateHealth"] = vlsi.TemplateHealth;
-            wrappedTemplateHealth = value;
+            wrappedTemplateHealth = new CertificateSSOConnectorHealthEnrollmentServerTemplateHealthDataHelper(vlsi.TemplateHealth, prefix + "templateHealth" + ".", updates);
             wrappedTemplateHealth.setUpdates(updates);
          }
 
@@ -898,16 +901,17 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null, since getDataObject is called on it at once. The passed helper
-         /// keeps its own prefix and only gets this helper's map. A helper built with no prefix
-         /// therefore records "overallState" rather than "data.overallState" after this call.
+         /// value must not be null, since getDataObject is called on it at once. A helper over the
+         /// same object is cached with this map and the "data." prefix, so it records
+         /// "data.overallState" rather than "overallState". The passed helper keeps its own map and
+         /// prefix.
          /// </summary>
          public void setDataHelper(EvteTo.Hv.CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
-            // This replaces the child's map with this helper's map, so later child setters land
-            // here. Anything the child recorded before stays only in its old map.
+            wrappedData = new CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper(vlsi.Data, prefix + "data" + ".", updates);
+            // The cached child records into this map. Anything the passed helper recorded stays
+            // only in its own map.
             wrappedData.setUpdates(updates);
          }
 

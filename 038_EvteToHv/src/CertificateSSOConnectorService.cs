@@ -327,12 +327,12 @@ namespace EvteTo.Hv
 
             public void setDataHelper(CertificateSSOConnectorService.CertificateSSOConnectorDataHelper value)
             {
-                // The supplied helper is switched to this helper's updates dictionary, so later
-                // setters on it are recorded here. It keeps its own prefix, though, so its keys
-                // carry no "data." part unless it was built with one.
+                // A helper over the same object with the "data." prefix is cached and shares this
+                // dictionary. The supplied helper keeps its own dictionary; its later setters
+                // change the object recorded here.
                 vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
-                wrappedData = value;
+                wrappedData = new CertificateSSOConnectorService.CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
                 wrappedData.setUpdates(updates);
             }
         }
@@ -423,11 +423,11 @@ namespace EvteTo.Hv
 
             public void setDataHelper(CertificateSSOConnectorService.CertificateSSOConnectorDataHelper value)
             {
-                // The supplied helper is switched to this helper's updates dictionary; its own
-                // prefix is kept unchanged.
+                // A helper over the same object with the "data." prefix is cached and shares this
+                // dictionary; the supplied helper keeps its own.
                 vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
-                wrappedData = value;
+                wrappedData = new CertificateSSOConnectorService.CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
                 wrappedData.setUpdates(updates);
             }
         }

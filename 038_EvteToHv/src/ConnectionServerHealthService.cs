@@ -646,10 +646,10 @@ namespace EvteTo.Hv {
                     // before anything is recorded.
                     vlsi.ConnectionData = value.getDataObject();
                     updates[prefix + "connectionData"] = vlsi.ConnectionData;
-                    this.wrappedConnectionData = value;
-                    // From this point the passed helper's later edits go into this helper's
-                    // dictionary. Edits it recorded earlier stay in its old dictionary and are not
-                    // copied over.
+                    this.wrappedConnectionData = new ConnectionServerHealthService.ConnectionServerHealthConnectionDataHelper(vlsi.ConnectionData, ((this.prefix + "connectionData.")), updates);
+                    // The cached helper wraps the same object with the nested prefix and records
+                    // into this dictionary. Edits the passed helper records stay in its own
+                    // dictionary and are not copied over.
                     this.wrappedConnectionData.setUpdates(this.updates);
             }
 
@@ -682,9 +682,9 @@ namespace EvteTo.Hv {
             public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
                     vlsi.CertificateHealth = value.getDataObject();
                     updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-                    this.wrappedCertificateHealth = value;
-                    // This rebinds the passed helper to this dictionary, the same way as for the
-                    // connection data.
+                    this.wrappedCertificateHealth = new CertificateHealthDataHelper(vlsi.CertificateHealth, ((this.prefix + "certificateHealth.")), updates);
+                    // This caches a helper with the nested prefix on this dictionary, the same way
+                    // as for the connection data.
                     this.wrappedCertificateHealth.setUpdates(this.updates);
             }
 
@@ -883,9 +883,9 @@ namespace EvteTo.Hv {
             public void setResourcesDataHelper(ConnectionServerHealthService.ConnectionServerHealthResourcesDataHelper value) {
                     vlsi.ResourcesData = value.getDataObject();
                     updates[prefix + "resourcesData"] = vlsi.ResourcesData;
-                    this.wrappedResourcesData = value;
-                    // The passed helper records later edits here; entries it recorded before this
-                    // call are not moved.
+                    this.wrappedResourcesData = new ConnectionServerHealthService.ConnectionServerHealthResourcesDataHelper(vlsi.ResourcesData, ((this.prefix + "resourcesData.")), updates);
+                    // The cached helper records later edits here; entries the passed helper records
+                    // stay in its own dictionary.
                     this.wrappedResourcesData.setUpdates(this.updates);
             }
 

@@ -718,9 +718,10 @@ public class ConnectionServerService {
          // recorded under "workspaceOneData".
          vlsi.WorkspaceOneData = value.getDataObject();
          updates[prefix + ("workspaceOneData")] = vlsi.WorkspaceOneData;
-         wrappedWorkspaceOneData = value;
-         // The given helper is switched to this helper's dictionary, so its later setters are
-         // collected with the parent's. It keeps whatever prefix it was built with.
+         wrappedWorkspaceOneData = new ConnectionServerWorkspaceOneDataHelper(vlsi.WorkspaceOneData, prefix + ("workspaceOneData."), updates);
+         // A helper over the same object with the "workspaceOneData." prefix is cached and shares
+         // this dictionary. The given helper keeps its own; its later setters change the object
+         // recorded above.
          wrappedWorkspaceOneData.setUpdates(updates);
       }
 
@@ -924,13 +925,13 @@ public class ConnectionServerService {
       }
 
       /// <summary>
-      /// The helper's data object and the helper itself are both adopted. Its updates are
-      /// redirected into this dictionary so later child changes are sent too.
+      /// The helper's data object is adopted, and a helper over it with the nested prefix is cached
+      /// on this dictionary, so later child changes are sent too.
       /// </summary>
       public void setRsaSecureIdConfigHelper(ConnectionServerRSASecureIdDataHelper value) {
          vlsi.RsaSecureIdConfig = value.getDataObject();
          updates[prefix + ("rsaSecureIdConfig")] = vlsi.RsaSecureIdConfig;
-         wrappedRsaSecureIdConfig = value;
+         wrappedRsaSecureIdConfig = new ConnectionServerRSASecureIdDataHelper(vlsi.RsaSecureIdConfig, prefix + ("rsaSecureIdConfig."), updates);
          wrappedRsaSecureIdConfig.setUpdates(updates);
       }
 
@@ -954,7 +955,7 @@ public class ConnectionServerService {
       public void setRadiusConfigHelper(ConnectionServerRADIUSDataHelper value) {
          vlsi.RadiusConfig = value.getDataObject();
          updates[prefix + ("radiusConfig")] = vlsi.RadiusConfig;
-         wrappedRadiusConfig = value;
+         wrappedRadiusConfig = new ConnectionServerRADIUSDataHelper(vlsi.RadiusConfig, prefix + ("radiusConfig."), updates);
          wrappedRadiusConfig.setUpdates(updates);
       }
 
@@ -979,7 +980,7 @@ public class ConnectionServerService {
       public void setSamlConfigHelper(ConnectionServerSAMLDataHelper value) {
          vlsi.SamlConfig = value.getDataObject();
          updates[prefix + ("samlConfig")] = vlsi.SamlConfig;
-         wrappedSamlConfig = value;
+         wrappedSamlConfig = new ConnectionServerSAMLDataHelper(vlsi.SamlConfig, prefix + ("samlConfig."), updates);
          wrappedSamlConfig.setUpdates(updates);
       }
 
@@ -1003,7 +1004,7 @@ public class ConnectionServerService {
       public void setUnauthenticatedAccessConfigHelper(UnauthenticatedAccessConfigHelper value) {
          vlsi.UnauthenticatedAccessConfig = value.getDataObject();
          updates[prefix + ("unauthenticatedAccessConfig")] = vlsi.UnauthenticatedAccessConfig;
-         wrappedUnauthenticatedAccessConfig = value;
+         wrappedUnauthenticatedAccessConfig = new UnauthenticatedAccessConfigHelper(vlsi.UnauthenticatedAccessConfig, prefix + ("unauthenticatedAccessConfig."), updates);
          wrappedUnauthenticatedAccessConfig.setUpdates(updates);
       }
 
@@ -1027,7 +1028,7 @@ public class ConnectionServerService {
       public void setGssAPIConfigHelper(ConnectionServerGSSAPIDataHelper value) {
          vlsi.GssAPIConfig = value.getDataObject();
          updates[prefix + ("gssAPIConfig")] = vlsi.GssAPIConfig;
-         wrappedGssAPIConfig = value;
+         wrappedGssAPIConfig = new ConnectionServerGSSAPIDataHelper(vlsi.GssAPIConfig, prefix + ("gssAPIConfig."), updates);
          wrappedGssAPIConfig.setUpdates(updates);
       }
 
@@ -1486,9 +1487,9 @@ public class ConnectionServerService {
       public void setGeneralHelper(ConnectionServerGeneralDataHelper value) {
          vlsi.General = value.getDataObject();
          updates[prefix + ("general")] = vlsi.General;
-         wrappedGeneral = value;
-         // The adopted helper now writes into the root dictionary and is returned by
-         // getGeneralHelper from now on.
+         wrappedGeneral = new ConnectionServerGeneralDataHelper(vlsi.General, prefix + ("general."), updates);
+         // A helper over the same object with the nested prefix writes into the root dictionary and
+         // is returned by getGeneralHelper from now on.
          wrappedGeneral.setUpdates(updates);
       }
 
@@ -1513,7 +1514,7 @@ public class ConnectionServerService {
       public void setAuthenticationHelper(ConnectionServerAuthenticationDataHelper value) {
          vlsi.Authentication = value.getDataObject();
          updates[prefix + ("authentication")] = vlsi.Authentication;
-         wrappedAuthentication = value;
+         wrappedAuthentication = new ConnectionServerAuthenticationDataHelper(vlsi.Authentication, prefix + ("authentication."), updates);
          wrappedAuthentication.setUpdates(updates);
       }
 
@@ -1537,7 +1538,7 @@ public class ConnectionServerService {
       public void setBackupHelper(ConnectionServerBackupDataHelper value) {
          vlsi.Backup = value.getDataObject();
          updates[prefix + ("backup")] = vlsi.Backup;
-         wrappedBackup = value;
+         wrappedBackup = new ConnectionServerBackupDataHelper(vlsi.Backup, prefix + ("backup."), updates);
          wrappedBackup.setUpdates(updates);
       }
 
@@ -1578,7 +1579,7 @@ public class ConnectionServerService {
       public void setMessageSecurityHelper(ConnectionServerMessageSecurityDataHelper value) {
          vlsi.MessageSecurity = value.getDataObject();
          updates[prefix + ("messageSecurity")] = vlsi.MessageSecurity;
-         wrappedMessageSecurity = value;
+         wrappedMessageSecurity = new ConnectionServerMessageSecurityDataHelper(vlsi.MessageSecurity, prefix + ("messageSecurity."), updates);
          wrappedMessageSecurity.setUpdates(updates);
       }
 

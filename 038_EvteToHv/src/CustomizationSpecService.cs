@@ -186,13 +186,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The passed helper is switched to this helper's updates map, so its later edits land
-         /// here too. Its own prefix is kept.
+         /// A helper over the same object with the nested prefix is cached and shares this map. The
+         /// given helper keeps its own map; its later edits change the object recorded here.
          /// </summary>
          public void setIncompatibleReasonsHelper(CustomizationSpecIncompatibleReasonsHelper value) {
             vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            this.wrappedIncompatibleReasons = value;
+            this.wrappedIncompatibleReasons = new CustomizationSpecIncompatibleReasonsHelper(vlsi.IncompatibleReasons,
+                                            prefix + "incompatibleReasons.", updates);
             this.wrappedIncompatibleReasons.setUpdates(updates);
          }
       }      public class CustomizationSpecInfoHelper {
@@ -263,12 +264,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The passed helper adopts this map; its own prefix stays as it was.
+         /// A helper over the same object with the nested prefix is cached on this map; the passed
+         /// helper keeps its own map.
          /// </summary>
          public void setCustomizationSpecDataHelper(CustomizationSpecDataHelper value) {
             vlsi.CustomizationSpecData = value.getDataObject();
             updates[prefix + "customizationSpecData"] = vlsi.CustomizationSpecData;
-            this.wrappedCustomizationSpecData = value;
+            this.wrappedCustomizationSpecData = new CustomizationSpecDataHelper(vlsi.CustomizationSpecData,
+                                            prefix + "customizationSpecData.", updates);
             this.wrappedCustomizationSpecData.setUpdates(updates);
          }
 

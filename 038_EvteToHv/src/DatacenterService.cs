@@ -114,13 +114,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The given helper is made to write into this map, so a later setName on it records
-         /// "name" with its own prefix, not "base.name".
+         /// A helper over the same object with the "base." prefix is cached on this map, so a later
+         /// setName through getBaseHelper records "base.name". The given helper keeps its own map.
          /// </summary>
          public void setBaseHelper(DatacenterBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new DatacenterBaseHelper(vlsi.Base,
+                                            prefix + "base.", updates);
             this.wrappedBase.setUpdates(updates);
          }
 

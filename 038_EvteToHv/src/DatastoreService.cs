@@ -196,15 +196,18 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The helper is adopted and redirected to this helper's update map. Its own prefix is
-         /// kept, so keys it writes later may lack "incompatibleReasons." unless it was built with
-         /// that prefix. A null value throws before anything is changed.
+         /// A helper over the given object is cached on this helper's update map with the
+         /// "incompatibleReasons." prefix, so keys written through it nest whatever prefix the
+         /// given helper was built with. A null value throws before anything is changed.
          /// </summary>
          public void setIncompatibleReasonsHelper(DatastoreIncompatibleReasonsHelper value) {
             vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix+"incompatibleReasons"] = vlsi.IncompatibleReasons;
 
-            this.wrappedIncompatibleReasons = value;
+            this.wrappedIncompatibleReasons = new DatastoreIncompatibleReasonsHelper(
+                   vlsi.IncompatibleReasons,
+                   prefix + "incompatibleReasons.",
+                   updates);
             this.wrappedIncompatibleReasons.setUpdates(updates);
          }
 
@@ -378,14 +381,17 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The adopted helper now writes to this helper's map but keeps its own prefix. A null
-         /// value throws.
+         /// The cached helper wraps the same object, writes to this helper's map and has the nested
+         /// prefix. A null value throws.
          /// </summary>
          public void setDatastoreDataHelper(DatastoreDataHelper value) {
             vlsi.DatastoreData = value.getDataObject();
             updates[prefix+"datastoreData"] = vlsi.DatastoreData;
 
-            this.wrappedDatastoreData = value;
+            this.wrappedDatastoreData = new DatastoreDataHelper(
+                   vlsi.DatastoreData,
+                   prefix + "datastoreData.",
+                   updates);
             this.wrappedDatastoreData.setUpdates(updates);
          }
 
@@ -464,14 +470,18 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The value must not be null. Its update map is replaced with this helper's map, so
-         /// changes recorded earlier in its old map are not carried over.
+         /// The value must not be null. A helper over its object is cached on this helper's map
+         /// with the nested prefix; changes recorded in the given helper's own map are not carried
+         /// over.
          /// </summary>
          public void setDatastoreClusterDataHelper(DatastoreClusterDataHelper value) {
             vlsi.DatastoreClusterData = value.getDataObject();
             updates[prefix+"datastoreClusterData"] = vlsi.DatastoreClusterData;
 
-            this.wrappedDatastoreClusterData = value;
+            this.wrappedDatastoreClusterData = new DatastoreClusterDataHelper(
+                   vlsi.DatastoreClusterData,
+                   prefix + "datastoreClusterData.",
+                   updates);
             this.wrappedDatastoreClusterData.setUpdates(updates);
          }
 

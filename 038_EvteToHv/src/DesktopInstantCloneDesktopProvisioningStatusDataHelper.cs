@@ -357,9 +357,9 @@ namespace EvteTo.Hv
                 // The cast assumes the helper wraps a DesktopComputeProfileSpec.
                 this.vlsi.PendingComputeProfile = (DesktopComputeProfileSpec)value.getDataObject();
                 this.updates[this.prefix + "pendingComputeProfile"] = this.vlsi.PendingComputeProfile;
-                this.wrappedPendingComputeProfile = value;
-                // The child is rebound to the shared map so that its later edits are sent with
-                // this object.
+                this.wrappedPendingComputeProfile = new DesktopComputeProfileSpecHelper((DesktopComputeProfileSpec)this.vlsi.PendingComputeProfile, this.prefix + "pendingComputeProfile.", this.updates);
+                // A child over the same object is cached on the shared map with the nested prefix,
+                // so edits through it are sent with this object.
                 this.wrappedPendingComputeProfile.setUpdates(this.updates);
             }
             /// <summary>
@@ -406,8 +406,9 @@ namespace EvteTo.Hv
             {
                 this.vlsi.PushImageSettings = (DesktopPushImageSettings)value.getDataObject();
                 this.updates[this.prefix + "pushImageSettings"] = this.vlsi.PushImageSettings;
-                this.wrappedPushImageSettings = value;
-                // After this call, edits through the helper go into this parent's map.
+                this.wrappedPushImageSettings = new DesktopPushImageSettingsHelper((DesktopPushImageSettings)this.vlsi.PushImageSettings, this.prefix + "pushImageSettings.", this.updates);
+                // After this call, edits through getPushImageSettingsHelper go into this parent's
+                // map.
                 this.wrappedPushImageSettings.setUpdates(this.updates);
             }
 

@@ -154,9 +154,9 @@ namespace EvteTo.Hv
                 // The cast assumes the helper's data object has the instant-clone status type.
                 this.vlsi.InstantCloneProvisioningStatusData = (DesktopInstantCloneDesktopProvisioningStatusData)value.getDataObject();
                 this.updates[this.prefix + "instantCloneProvisioningStatusData"] = this.vlsi.InstantCloneProvisioningStatusData;
-                this.wrappedInstantCloneProvisioningStatusData = value;
-                // The nested helper is rebound to this map. Its own cached children keep the maps
-                // they had before.
+                this.wrappedInstantCloneProvisioningStatusData = new DesktopInstantCloneDesktopProvisioningStatusDataHelper((DesktopInstantCloneDesktopProvisioningStatusData)this.vlsi.InstantCloneProvisioningStatusData, this.prefix + "instantCloneProvisioningStatusData.", this.updates);
+                // A nested helper over the same object is cached on this map with the nested
+                // prefix. It starts with no cached children of its own.
                 this.wrappedInstantCloneProvisioningStatusData.setUpdates(this.updates);
             }
         }

@@ -38,9 +38,10 @@ namespace EvteTo.Hv
                 // Throws if value is null, because getDataObject is called on it.
                 vlsi.VirtualCenterData = value.getDataObject();
                 updates[prefix+"virtualCenterData"] = vlsi.VirtualCenterData;
-                wrappedVirtualCenterData = value;
-                // Redirects the given helper's updates into this helper's dictionary. Its own
-                // prefix stays as it was built, so nested keys keep that prefix.
+                wrappedVirtualCenterData = new DesktopVirtualCenterDataHelper(
+                        vlsi.VirtualCenterData, prefix+"virtualCenterData.", updates);
+                // Caches a helper over the same object on this helper's dictionary with the
+                // "virtualCenterData." prefix, so nested keys get that prefix.
                 wrappedVirtualCenterData.setUpdates(updates);
             }
     

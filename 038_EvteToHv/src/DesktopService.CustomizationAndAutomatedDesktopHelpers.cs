@@ -121,16 +121,15 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Takes over the given helper and points it at this object's updates map. Its earlier
-          /// edits stay in its old map, and only the whole block is recorded here. A null value
-          /// throws NullReferenceException, so callers have to pass a helper.
+          /// Takes the given helper's object and caches a helper over it with the nested prefix on
+          /// this object's updates map. The given helper's edits stay in its own map, and only the
+          /// whole block is recorded here. A null value throws NullReferenceException, so callers
+          /// have to pass a helper.
           /// </summary>
           public void setNoCustomizationSettingsHelper(DesktopNoCustomizationSettingsHelper value) {
               vlsi.NoCustomizationSettings = value.getDataObject();
               updates[prefix + "noCustomizationSettings"] = vlsi.NoCustomizationSettings;
-              wrappedNoCustomizationSettings = value;
-              // Without this call, later edits through the adopted helper would go to its own map
-              // and would not be sent.
+              wrappedNoCustomizationSettings = new DesktopNoCustomizationSettingsHelper(vlsi.NoCustomizationSettings, prefix + "noCustomizationSettings.", updates);
               wrappedNoCustomizationSettings.setUpdates(updates);
           }
 
@@ -153,12 +152,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and moves its later edits into this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setSysprepCustomizationSettingsHelper(DesktopSysprepCustomizationSettingsHelper value) {
               vlsi.SysprepCustomizationSettings = value.getDataObject();
               updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
-              wrappedSysprepCustomizationSettings = value;
+              wrappedSysprepCustomizationSettings = new DesktopSysprepCustomizationSettingsHelper(vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
               wrappedSysprepCustomizationSettings.setUpdates(updates);
           }
 
@@ -180,12 +180,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and moves its later edits into this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setQuickprepCustomizationSettingsHelper(DesktopQuickprepCustomizationSettingsHelper value) {
               vlsi.QuickprepCustomizationSettings = value.getDataObject();
               updates[prefix + "quickprepCustomizationSettings"] = vlsi.QuickprepCustomizationSettings;
-              wrappedQuickprepCustomizationSettings = value;
+              wrappedQuickprepCustomizationSettings = new DesktopQuickprepCustomizationSettingsHelper(vlsi.QuickprepCustomizationSettings, prefix + "quickprepCustomizationSettings.", updates);
               wrappedQuickprepCustomizationSettings.setUpdates(updates);
           }
 
@@ -207,12 +208,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and moves its later edits into this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setCloneprepCustomizationSettingsHelper(DesktopCloneprepCustomizationSettingsHelper value) {
               vlsi.CloneprepCustomizationSettings = value.getDataObject();
               updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
-              wrappedCloneprepCustomizationSettings = value;
+              wrappedCloneprepCustomizationSettings = new DesktopCloneprepCustomizationSettingsHelper(vlsi.CloneprepCustomizationSettings, prefix + "cloneprepCustomizationSettings.", updates);
               wrappedCloneprepCustomizationSettings.setUpdates(updates);
           }
         }
@@ -403,12 +405,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and points it at this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setUserAssignmentHelper(DesktopUserAssignmentHelper value) {
               vlsi.UserAssignment = value.getDataObject();
               updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-              wrappedUserAssignment = value;
+              wrappedUserAssignment = new DesktopUserAssignmentHelper(vlsi.UserAssignment, prefix + "userAssignment.", updates);
               wrappedUserAssignment.setUpdates(updates);
           }
 
@@ -428,7 +431,7 @@ namespace EvteTo.Hv {
           public void setVmNamingSpecHelper(DesktopVirtualMachineNamingSpecHelper value) {
               vlsi.VmNamingSpec = value.getDataObject();
               updates[prefix + "vmNamingSpec"] = vlsi.VmNamingSpec;
-              wrappedVmNamingSpec = value;
+              wrappedVmNamingSpec = new DesktopVirtualMachineNamingSpecHelper(vlsi.VmNamingSpec, prefix + "vmNamingSpec.", updates);
               wrappedVmNamingSpec.setUpdates(updates);
           }
 
@@ -448,7 +451,7 @@ namespace EvteTo.Hv {
           public void setVirtualCenterProvisioningSettingsHelper(DesktopVirtualCenterProvisioningSettingsHelper value) {
               vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
               updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-              wrappedVirtualCenterProvisioningSettings = value;
+              wrappedVirtualCenterProvisioningSettings = new DesktopVirtualCenterProvisioningSettingsHelper(vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
               wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
           }
 
@@ -468,7 +471,7 @@ namespace EvteTo.Hv {
           public void setVirtualCenterManagedCommonSettingsHelper(DesktopVirtualCenterManagedCommonSettingsHelper value) {
               vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
               updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-              wrappedVirtualCenterManagedCommonSettings = value;
+              wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
               wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
           }
 
@@ -491,7 +494,7 @@ namespace EvteTo.Hv {
           public void setCustomizationSettingsHelper(DesktopCustomizationSettingsHelper value) {
               vlsi.CustomizationSettings = value.getDataObject();
               updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-              wrappedCustomizationSettings = value;
+              wrappedCustomizationSettings = new DesktopCustomizationSettingsHelper(vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
               wrappedCustomizationSettings.setUpdates(updates);
           }
         }
@@ -585,7 +588,7 @@ namespace EvteTo.Hv {
           public void setUserAssignmentHelper(DesktopUserAssignmentHelper value) {
               vlsi.UserAssignment = value.getDataObject();
               updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-              wrappedUserAssignment = value;
+              wrappedUserAssignment = new DesktopUserAssignmentHelper(vlsi.UserAssignment, prefix + "userAssignment.", updates);
               wrappedUserAssignment.setUpdates(updates);
           }
 
@@ -605,7 +608,7 @@ namespace EvteTo.Hv {
           public void setVmNamingSettingsHelper(DesktopVirtualMachineNamingSettingsHelper value) {
               vlsi.VmNamingSettings = value.getDataObject();
               updates[prefix + "vmNamingSettings"] = vlsi.VmNamingSettings;
-              wrappedVmNamingSettings = value;
+              wrappedVmNamingSettings = new DesktopVirtualMachineNamingSettingsHelper(vlsi.VmNamingSettings, prefix + "vmNamingSettings.", updates);
               wrappedVmNamingSettings.setUpdates(updates);
           }
 
@@ -625,7 +628,7 @@ namespace EvteTo.Hv {
           public void setVirtualCenterProvisioningSettingsHelper(DesktopVirtualCenterProvisioningSettingsHelper value) {
               vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
               updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-              wrappedVirtualCenterProvisioningSettings = value;
+              wrappedVirtualCenterProvisioningSettings = new DesktopVirtualCenterProvisioningSettingsHelper(vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
               wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
           }
 
@@ -645,7 +648,7 @@ namespace EvteTo.Hv {
           public void setVirtualCenterManagedCommonSettingsHelper(DesktopVirtualCenterManagedCommonSettingsHelper value) {
               vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
               updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-              wrappedVirtualCenterManagedCommonSettings = value;
+              wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
               wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
           }
 
@@ -663,12 +666,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and moves its later edits into this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setVirtualCenterNamesDataHelper(DesktopVirtualCenterNamesDataHelper value) {
               vlsi.VirtualCenterNamesData = value.getDataObject();
               updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
-              wrappedVirtualCenterNamesData = value;
+              wrappedVirtualCenterNamesData = new DesktopVirtualCenterNamesDataHelper(vlsi.VirtualCenterNamesData, prefix + "virtualCenterNamesData.", updates);
               wrappedVirtualCenterNamesData.setUpdates(updates);
           }
 
@@ -686,12 +690,13 @@ namespace EvteTo.Hv {
           }
 
           /// <summary>
-          /// Adopts the helper and moves its later edits into this map. A null value throws.
+          /// Caches a helper over the same object with the nested prefix on this map. A null value
+          /// throws.
           /// </summary>
           public void setProvisioningStatusDataHelper(DesktopProvisioningStatusDataHelper value) {
               vlsi.ProvisioningStatusData = value.getDataObject();
               updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
-              wrappedProvisioningStatusData = value;
+              wrappedProvisioningStatusData = new DesktopProvisioningStatusDataHelper(vlsi.ProvisioningStatusData, prefix + "provisioningStatusData.", updates);
               wrappedProvisioningStatusData.setUpdates(updates);
           }
 
@@ -711,7 +716,7 @@ namespace EvteTo.Hv {
           public void setCustomizationSettingsHelper(DesktopCustomizationSettingsHelper value) {
               vlsi.CustomizationSettings = value.getDataObject();
               updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-              wrappedCustomizationSettings = value;
+              wrappedCustomizationSettings = new DesktopCustomizationSettingsHelper(vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
               wrappedCustomizationSettings.setUpdates(updates);
           }
         }

@@ -93,10 +93,10 @@ public partial class DesktopService {
          // The whole sub-object is recorded under the parent key. Any dotted child keys already
          // present for it stay in the map alongside this entry.
          this.updates[this.prefix + "userAssignment"] = this.vlsi.UserAssignment;
-         this.wrappedUserAssignment = value;
-         // The helper is repointed at this map, so its later edits are recorded here. Its own
-         // prefix is not changed: its keys keep whatever prefix it was constructed with, and the
-         // map sees only the keys it writes.
+         this.wrappedUserAssignment = new EvteTo.Hv.DesktopService.DesktopUserAssignmentHelper(this.vlsi.UserAssignment, this.prefix + "userAssignment.", updates);
+         // A helper over the same object with the "userAssignment." prefix is cached on this map,
+         // so edits through getUserAssignmentHelper nest. The given helper keeps its own map and
+         // prefix.
          this.wrappedUserAssignment.setUpdates(this.updates);
       }
 
@@ -212,7 +212,7 @@ public partial class DesktopService {
       public void setViewStorageAcceleratorSettingsHelper(EvteTo.Hv.DesktopService.DesktopViewStorageAcceleratorSettingsHelper value) {
          this.vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
          this.updates[this.prefix + "viewStorageAcceleratorSettings"] = this.vlsi.ViewStorageAcceleratorSettings;
-         this.wrappedViewStorageAcceleratorSettings = value;
+         this.wrappedViewStorageAcceleratorSettings = new EvteTo.Hv.DesktopService.DesktopViewStorageAcceleratorSettingsHelper(this.vlsi.ViewStorageAcceleratorSettings, this.prefix + "viewStorageAcceleratorSettings.", updates);
          this.wrappedViewStorageAcceleratorSettings.setUpdates(this.updates);
       }
 
@@ -245,7 +245,7 @@ public partial class DesktopService {
       public void setVirtualCenterManagedCommonSettingsHelper(EvteTo.Hv.DesktopService.DesktopVirtualCenterManagedCommonSettingsHelper value) {
          this.vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
          this.updates[this.prefix + "virtualCenterManagedCommonSettings"] = this.vlsi.VirtualCenterManagedCommonSettings;
-         this.wrappedVirtualCenterManagedCommonSettings = value;
+         this.wrappedVirtualCenterManagedCommonSettings = new EvteTo.Hv.DesktopService.DesktopVirtualCenterManagedCommonSettingsHelper(this.vlsi.VirtualCenterManagedCommonSettings, this.prefix + "virtualCenterManagedCommonSettings.", updates);
          this.wrappedVirtualCenterManagedCommonSettings.setUpdates(this.updates);
       }
    }
@@ -334,7 +334,7 @@ public partial class DesktopService {
       public void setUserAssignmentHelper(EvteTo.Hv.DesktopService.DesktopUserAssignmentHelper value) {
          this.vlsi.UserAssignment = value.getDataObject();
          this.updates[this.prefix + "userAssignment"] = this.vlsi.UserAssignment;
-         this.wrappedUserAssignment = value;
+         this.wrappedUserAssignment = new EvteTo.Hv.DesktopService.DesktopUserAssignmentHelper(this.vlsi.UserAssignment, this.prefix + "userAssignment.", updates);
          this.wrappedUserAssignment.setUpdates(this.updates);
       }
 
@@ -380,7 +380,7 @@ public partial class DesktopService {
       public void setViewStorageAcceleratorSettingsHelper(EvteTo.Hv.DesktopService.DesktopViewStorageAcceleratorSettingsHelper value) {
          this.vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
          this.updates[this.prefix + "viewStorageAcceleratorSettings"] = this.vlsi.ViewStorageAcceleratorSettings;
-         this.wrappedViewStorageAcceleratorSettings = value;
+         this.wrappedViewStorageAcceleratorSettings = new EvteTo.Hv.DesktopService.DesktopViewStorageAcceleratorSettingsHelper(this.vlsi.ViewStorageAcceleratorSettings, this.prefix + "viewStorageAcceleratorSettings.", updates);
          this.wrappedViewStorageAcceleratorSettings.setUpdates(this.updates);
       }
 
@@ -412,7 +412,7 @@ public partial class DesktopService {
       public void setVirtualCenterManagedCommonSettingsHelper(EvteTo.Hv.DesktopService.DesktopVirtualCenterManagedCommonSettingsHelper value) {
          this.vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
          this.updates[this.prefix + "virtualCenterManagedCommonSettings"] = this.vlsi.VirtualCenterManagedCommonSettings;
-         this.wrappedVirtualCenterManagedCommonSettings = value;
+         this.wrappedVirtualCenterManagedCommonSettings = new EvteTo.Hv.DesktopService.DesktopVirtualCenterManagedCommonSettingsHelper(this.vlsi.VirtualCenterManagedCommonSettings, this.prefix + "virtualCenterManagedCommonSettings.", updates);
          this.wrappedVirtualCenterManagedCommonSettings.setUpdates(this.updates);
       }
    }
@@ -714,7 +714,7 @@ public partial class DesktopService {
       public void setBaseHelper(EvteTo.Hv.DesktopService.DesktopBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
          this.updates[this.prefix + "base"] = this.vlsi.Base;
-         this.wrappedBase = value;
+         this.wrappedBase = new EvteTo.Hv.DesktopService.DesktopBaseHelper(this.vlsi.Base, this.prefix + "base.", updates);
          this.wrappedBase.setUpdates(this.updates);
       }
 
@@ -746,7 +746,7 @@ public partial class DesktopService {
       public void setDesktopSettingsHelper(EvteTo.Hv.DesktopService.DesktopSettingsHelper value) {
          this.vlsi.DesktopSettings = value.getDataObject();
          this.updates[this.prefix + "desktopSettings"] = this.vlsi.DesktopSettings;
-         this.wrappedDesktopSettings = value;
+         this.wrappedDesktopSettings = new EvteTo.Hv.DesktopService.DesktopSettingsHelper(this.vlsi.DesktopSettings, this.prefix + "desktopSettings.", updates);
          this.wrappedDesktopSettings.setUpdates(this.updates);
       }
 
@@ -814,7 +814,7 @@ public partial class DesktopService {
       public void setAutomatedDesktopSpecHelper(EvteTo.Hv.DesktopService.DesktopAutomatedDesktopSpecHelper value) {
          this.vlsi.AutomatedDesktopSpec = value.getDataObject();
          this.updates[this.prefix + "automatedDesktopSpec"] = this.vlsi.AutomatedDesktopSpec;
-         this.wrappedAutomatedDesktopSpec = value;
+         this.wrappedAutomatedDesktopSpec = new EvteTo.Hv.DesktopService.DesktopAutomatedDesktopSpecHelper(this.vlsi.AutomatedDesktopSpec, this.prefix + "automatedDesktopSpec.", updates);
          this.wrappedAutomatedDesktopSpec.setUpdates(this.updates);
       }
 
@@ -846,7 +846,7 @@ public partial class DesktopService {
       public void setManualDesktopSpecHelper(EvteTo.Hv.DesktopService.DesktopManualDesktopSpecHelper value) {
          this.vlsi.ManualDesktopSpec = value.getDataObject();
          this.updates[this.prefix + "manualDesktopSpec"] = this.vlsi.ManualDesktopSpec;
-         this.wrappedManualDesktopSpec = value;
+         this.wrappedManualDesktopSpec = new EvteTo.Hv.DesktopService.DesktopManualDesktopSpecHelper(this.vlsi.ManualDesktopSpec, this.prefix + "manualDesktopSpec.", updates);
          this.wrappedManualDesktopSpec.setUpdates(this.updates);
       }
 
@@ -878,7 +878,7 @@ public partial class DesktopService {
       public void setRdsDesktopSpecHelper(EvteTo.Hv.DesktopService.DesktopRDSDesktopSpecHelper value) {
          this.vlsi.RdsDesktopSpec = value.getDataObject();
          this.updates[this.prefix + "rdsDesktopSpec"] = this.vlsi.RdsDesktopSpec;
-         this.wrappedRdsDesktopSpec = value;
+         this.wrappedRdsDesktopSpec = new EvteTo.Hv.DesktopService.DesktopRDSDesktopSpecHelper(this.vlsi.RdsDesktopSpec, this.prefix + "rdsDesktopSpec.", updates);
          this.wrappedRdsDesktopSpec.setUpdates(this.updates);
       }
 
@@ -913,7 +913,7 @@ public partial class DesktopService {
       public void setGlobalEntitlementDataHelper(EvteTo.Hv.DesktopService.DesktopGlobalEntitlementDataHelper value) {
          this.vlsi.GlobalEntitlementData = value.getDataObject();
          this.updates[this.prefix + "globalEntitlementData"] = this.vlsi.GlobalEntitlementData;
-         this.wrappedGlobalEntitlementData = value;
+         this.wrappedGlobalEntitlementData = new EvteTo.Hv.DesktopService.DesktopGlobalEntitlementDataHelper(this.vlsi.GlobalEntitlementData, this.prefix + "globalEntitlementData.", updates);
          this.wrappedGlobalEntitlementData.setUpdates(this.updates);
       }
    }

@@ -92,10 +92,12 @@ public partial class DesktopService
             // The whole sub-object is recorded under "settings" with no trailing dot. This marks a
             // full replacement rather than the nested per-field paths the child helper writes.
             updates[prefix + "settings"] = vlsi.Settings;
-            wrappedSettings = value;
-            // The adopted helper is pointed at this helper's updates dictionary, so its later
-            // changes go into the same map as the parent's. Until this call, it keeps writing to
-            // whatever dictionary it held before.
+            wrappedSettings = new EvteTo.Hv.DesktopService.DesktopPushImageSettingsHelper(vlsi.Settings,
+                                                                                          prefix + "settings.",
+                                                                                          updates);
+            // A helper over the same object with the "settings." prefix is cached on this helper's
+            // updates dictionary. The given helper keeps writing to its own dictionary; its later
+            // changes reach the object recorded above.
             wrappedSettings.setUpdates(updates);
          }
 
@@ -187,9 +189,12 @@ public partial class DesktopService
         {
             vlsi.ComputeProfile = value.getDataObject();
             updates[prefix + "computeProfile"] = vlsi.ComputeProfile;
-            wrappedComputeProfile = value;
-            // The adopted compute profile helper is re-pointed at the shared updates map. Without
-            // this, its later changes would be lost from this spec's recorded updates.
+            wrappedComputeProfile = new EvteTo.Hv.DesktopService.DesktopComputeProfileSpecHelper(vlsi.ComputeProfile,
+                                                                                          prefix + "computeProfile.",
+                                                                                          updates);
+            // A compute profile helper over the same object, with the nested prefix, is cached on
+            // the shared updates map, so changes through getComputeProfileHelper are recorded in
+            // this spec.
             wrappedComputeProfile.setUpdates(updates);
          }
 
@@ -303,9 +308,11 @@ public partial class DesktopService
         {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            wrappedSettings = value;
-            // The adopted helper is rebound to this helper's updates map so its changes are
-            // recorded alongside the parent's.
+            wrappedSettings = new EvteTo.Hv.DesktopService.DesktopPushImageSettingsHelper(vlsi.Settings,
+                                                                                          prefix + "settings.",
+                                                                                          updates);
+            // A helper over the same object with the nested prefix is cached on this helper's
+            // updates map so its changes are recorded alongside the parent's.
             wrappedSettings.setUpdates(updates);
          }
     }
@@ -1060,9 +1067,11 @@ public partial class DesktopService
             // before any update is recorded.
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
-            // Rebinds the adopted Base helper to this view's updates map so its later changes are
-            // recorded here.
+            wrappedBase = new EvteTo.Hv.DesktopService.DesktopBaseHelper(vlsi.Base,
+                                                                          prefix + "base.",
+                                                                          updates);
+            // Caches a Base helper over the same object, with the nested prefix, on this view's
+            // updates map so its changes are recorded here.
             wrappedBase.setUpdates(updates);
          }
 

@@ -437,13 +437,13 @@ namespace EvteTo.Hv
             public void setSpaceReclamationSettings(DesktopSpaceReclamationSettings value) {this.vlsi.SpaceReclamationSettings = (value);this.updates[this.prefix + "spaceReclamationSettings"] = this.vlsi.SpaceReclamationSettings;}
 
             /// <summary>
-            /// The order matters here. The data object is attached and recorded first, then the
-            /// helper is adopted and pointed at this helper's updates map, so later changes made
-            /// through it land in the shared map. The keys the given helper already recorded stay
-            /// in its old map and are not carried over. A null argument throws before anything is
-            /// changed.
+            /// The order matters here. The data object is attached and recorded first, then a
+            /// helper over it with the nested prefix is cached on this helper's updates map, so
+            /// later changes made through it land in the shared map. The keys the given helper
+            /// recorded stay in its own map and are not carried over. A null argument throws before
+            /// anything is changed.
             /// </summary>
-            public void setSpaceReclamationSettingsHelper(DesktopSpaceReclamationSettingsHelper value) {this.vlsi.SpaceReclamationSettings = value.getDataObject();this.updates[this.prefix + "spaceReclamationSettings"] = this.vlsi.SpaceReclamationSettings;this.wrappedSpaceReclamationSettings = value;this.wrappedSpaceReclamationSettings.setUpdates(this.updates);}
+            public void setSpaceReclamationSettingsHelper(DesktopSpaceReclamationSettingsHelper value) {this.vlsi.SpaceReclamationSettings = value.getDataObject();this.updates[this.prefix + "spaceReclamationSettings"] = this.vlsi.SpaceReclamationSettings;this.wrappedSpaceReclamationSettings = new DesktopSpaceReclamationSettingsHelper(this.vlsi.SpaceReclamationSettings, this.prefix + "spaceReclamationSettings.", this.updates);this.wrappedSpaceReclamationSettings.setUpdates(this.updates);}
             private DesktopPersistentDiskSettingsHelper wrappedPersistentDiskSettings;
 
             /// <summary>
@@ -461,10 +461,10 @@ namespace EvteTo.Hv
 
             /// <summary>
             /// Same order as the space reclamation variant: attach and record the data object, then
-            /// adopt the helper and redirect its updates into the shared map. Keys already recorded
-            /// in the helper's own map are not copied over.
+            /// cache a helper over it with the nested prefix on the shared map. Keys recorded in
+            /// the given helper's own map are not copied over.
             /// </summary>
-            public void setPersistentDiskSettingsHelper(DesktopPersistentDiskSettingsHelper value) {this.vlsi.PersistentDiskSettings = value.getDataObject();this.updates[this.prefix + "persistentDiskSettings"] = this.vlsi.PersistentDiskSettings;this.wrappedPersistentDiskSettings = value;this.wrappedPersistentDiskSettings.setUpdates(this.updates);}
+            public void setPersistentDiskSettingsHelper(DesktopPersistentDiskSettingsHelper value) {this.vlsi.PersistentDiskSettings = value.getDataObject();this.updates[this.prefix + "persistentDiskSettings"] = this.vlsi.PersistentDiskSettings;this.wrappedPersistentDiskSettings = new DesktopPersistentDiskSettingsHelper(this.vlsi.PersistentDiskSettings, this.prefix + "persistentDiskSettings.", this.updates);this.wrappedPersistentDiskSettings.setUpdates(this.updates);}
             [System.ObsoleteAttribute()]
             private DesktopNonPersistentDiskSettingsHelper wrappedNonPersistentDiskSettings;
 
@@ -485,7 +485,7 @@ namespace EvteTo.Hv
             /// object is changed.
             /// </summary>
             [System.ObsoleteAttribute()]
-            public void setNonPersistentDiskSettingsHelper(DesktopNonPersistentDiskSettingsHelper value) {this.vlsi.NonPersistentDiskSettings = value.getDataObject();this.updates[this.prefix + "nonPersistentDiskSettings"] = this.vlsi.NonPersistentDiskSettings;this.wrappedNonPersistentDiskSettings = value;this.wrappedNonPersistentDiskSettings.setUpdates(this.updates);}
+            public void setNonPersistentDiskSettingsHelper(DesktopNonPersistentDiskSettingsHelper value) {this.vlsi.NonPersistentDiskSettings = value.getDataObject();this.updates[this.prefix + "nonPersistentDiskSettings"] = this.vlsi.NonPersistentDiskSettings;this.wrappedNonPersistentDiskSettings = new DesktopNonPersistentDiskSettingsHelper(this.vlsi.NonPersistentDiskSettings, this.prefix + "nonPersistentDiskSettings.", this.updates);this.wrappedNonPersistentDiskSettings.setUpdates(this.updates);}
 
         } // class DesktopViewComposerStorageSettingsHelper
 
@@ -605,7 +605,7 @@ namespace EvteTo.Hv
             /// <summary>
             /// <para>Sets the nested data object with the one wrapped by the given <see cref="DesktopComputeProfileSpecHelper" />. This method preserves information about which subproperties were updated by this setter compared to the <see cref="setComputeProfile(DesktopComputeProfileSpec)" /> (see the method description).</para>
             /// </summary>
-            public void setComputeProfileHelper(DesktopComputeProfileSpecHelper value) {this.vlsi.ComputeProfile = value.getDataObject();this.updates[this.prefix + "computeProfile"] = this.vlsi.ComputeProfile;this.wrappedComputeProfile = value;this.wrappedComputeProfile.setUpdates(this.updates);}
+            public void setComputeProfileHelper(DesktopComputeProfileSpecHelper value) {this.vlsi.ComputeProfile = value.getDataObject();this.updates[this.prefix + "computeProfile"] = this.vlsi.ComputeProfile;this.wrappedComputeProfile = new DesktopComputeProfileSpecHelper(this.vlsi.ComputeProfile, this.prefix + "computeProfile.", this.updates);this.wrappedComputeProfile.setUpdates(this.updates);}
 
         } // class DesktopVirtualCenterProvisioningDataHelper
 
@@ -694,7 +694,7 @@ namespace EvteTo.Hv
             /// <summary>
             /// <para>Sets the nested data object with the one wrapped by the given <see cref="DesktopVirtualCenterProvisioningDataHelper" />. This method preserves information about which subproperties were updated by this setter compared to the <see cref="setVirtualCenterProvisioningData(DesktopVirtualCenterProvisioningData)" /> (see the method description).</para>
             /// </summary>
-            public void setVirtualCenterProvisioningDataHelper(DesktopVirtualCenterProvisioningDataHelper value) {this.vlsi.VirtualCenterProvisioningData = value.getDataObject();this.updates[this.prefix + "virtualCenterProvisioningData"] = this.vlsi.VirtualCenterProvisioningData;this.wrappedVirtualCenterProvisioningData = value;this.wrappedVirtualCenterProvisioningData.setUpdates(this.updates);}
+            public void setVirtualCenterProvisioningDataHelper(DesktopVirtualCenterProvisioningDataHelper value) {this.vlsi.VirtualCenterProvisioningData = value.getDataObject();this.updates[this.prefix + "virtualCenterProvisioningData"] = this.vlsi.VirtualCenterProvisioningData;this.wrappedVirtualCenterProvisioningData = new DesktopVirtualCenterProvisioningDataHelper(this.vlsi.VirtualCenterProvisioningData, this.prefix + "virtualCenterProvisioningData.", this.updates);this.wrappedVirtualCenterProvisioningData.setUpdates(this.updates);}
             /// <summary>
             /// The cached storage helper is created on first request.
             /// </summary>

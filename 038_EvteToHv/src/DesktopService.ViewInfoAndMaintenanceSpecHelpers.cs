@@ -93,10 +93,10 @@ namespace EvteTo.Hv
             {
                 this.vlsi.DesktopSummaryData = value.getDataObject();
                 this.updates[this.prefix + "desktopSummaryData"] = this.vlsi.DesktopSummaryData;
-                this.wrappedDesktopSummaryData = value;
-                // The adopted helper is switched onto this helper's update map, so its later field
-                // changes are recorded here too. Its own prefix stays whatever it was built with,
-                // and the keys it writes use that prefix.
+                this.wrappedDesktopSummaryData = new EvteTo.Hv.DesktopService.DesktopSummaryDataHelper(this.vlsi.DesktopSummaryData, this.prefix + "desktopSummaryData.", this.updates);
+                // A helper over the same object with the "desktopSummaryData." prefix is cached on
+                // this update map, so field changes through it are recorded here under nested keys.
+                // The given helper keeps its own map.
                 wrappedDesktopSummaryData.setUpdates(updates);
             }
             
@@ -175,9 +175,9 @@ namespace EvteTo.Hv
             {
                 this.vlsi.DesktopAssignmentData = value.getDataObject();
                 this.updates[this.prefix + "desktopAssignmentData"] = this.vlsi.DesktopAssignmentData;
-                this.wrappedDesktopAssignmentData = value;
-                // Points the adopted helper at this update map, so its later setters are recorded
-                // alongside this helper's keys.
+                this.wrappedDesktopAssignmentData = new EvteTo.Hv.DesktopService.DesktopAssignmentDataHelper(this.vlsi.DesktopAssignmentData, this.prefix + "desktopAssignmentData.", this.updates);
+                // Caches a helper over the same object with the nested prefix on this update map,
+                // so its setters are recorded alongside this helper's keys.
                 wrappedDesktopAssignmentData.setUpdates(updates);
             }
             
@@ -253,8 +253,8 @@ namespace EvteTo.Hv
             {
                 this.vlsi.DesktopDetailData = value.getDataObject();
                 this.updates[this.prefix + "desktopDetailData"] = this.vlsi.DesktopDetailData;
-                this.wrappedDesktopDetailData = value;
-                // Redirects the adopted helper's recording into this helper's map.
+                this.wrappedDesktopDetailData = new EvteTo.Hv.DesktopService.DesktopDetailDataHelper(this.vlsi.DesktopDetailData, this.prefix + "desktopDetailData.", this.updates);
+                // Caches a helper with the nested prefix that records into this helper's map.
                 wrappedDesktopDetailData.setUpdates(updates);
             }
             
@@ -363,8 +363,8 @@ namespace EvteTo.Hv
             {
                 this.vlsi.Base = value.getDataObject();
                 this.updates[this.prefix + "base"] = this.vlsi.Base;
-                this.wrappedBase = value;
-                // Makes the adopted helper record into this map.
+                this.wrappedBase = new EvteTo.Hv.DesktopService.DesktopBaseHelper(this.vlsi.Base, this.prefix + "base.", this.updates);
+                // Caches a helper with the nested prefix that records into this map.
                 wrappedBase.setUpdates(updates);
             }
             
@@ -392,7 +392,7 @@ namespace EvteTo.Hv
             {
                 this.vlsi.DesktopSettings = value.getDataObject();
                 this.updates[this.prefix + "desktopSettings"] = this.vlsi.DesktopSettings;
-                this.wrappedDesktopSettings = value;
+                this.wrappedDesktopSettings = new EvteTo.Hv.DesktopService.DesktopSettingsHelper(this.vlsi.DesktopSettings, this.prefix + "desktopSettings.", this.updates);
                 wrappedDesktopSettings.setUpdates(updates);
             }
             
@@ -436,8 +436,8 @@ namespace EvteTo.Hv
             {
                 this.vlsi.AutomatedDesktopData = value.getDataObject();
                 this.updates[this.prefix + "automatedDesktopData"] = this.vlsi.AutomatedDesktopData;
-                this.wrappedAutomatedDesktopData = value;
-                // Makes the adopted helper record into this map.
+                this.wrappedAutomatedDesktopData = new EvteTo.Hv.DesktopService.DesktopAutomatedDesktopDataHelper(this.vlsi.AutomatedDesktopData, this.prefix + "automatedDesktopData.", this.updates);
+                // Caches a helper with the nested prefix that records into this map.
                 wrappedAutomatedDesktopData.setUpdates(updates);
             }
             
@@ -465,7 +465,7 @@ namespace EvteTo.Hv
             {
                 this.vlsi.ManualDesktopData = value.getDataObject();
                 this.updates[this.prefix + "manualDesktopData"] = this.vlsi.ManualDesktopData;
-                this.wrappedManualDesktopData = value;
+                this.wrappedManualDesktopData = new EvteTo.Hv.DesktopService.DesktopManualDesktopDataHelper(this.vlsi.ManualDesktopData, this.prefix + "manualDesktopData.", this.updates);
                 wrappedManualDesktopData.setUpdates(updates);
             }
             
@@ -493,7 +493,7 @@ namespace EvteTo.Hv
             {
                 this.vlsi.RdsDesktopData = value.getDataObject();
                 this.updates[this.prefix + "rdsDesktopData"] = this.vlsi.RdsDesktopData;
-                this.wrappedRdsDesktopData = value;
+                this.wrappedRdsDesktopData = new EvteTo.Hv.DesktopService.DesktopRDSDesktopDataHelper(this.vlsi.RdsDesktopData, this.prefix + "rdsDesktopData.", this.updates);
                 wrappedRdsDesktopData.setUpdates(updates);
             }
             
@@ -521,7 +521,7 @@ namespace EvteTo.Hv
             {
                 this.vlsi.GlobalEntitlementData = value.getDataObject();
                 this.updates[this.prefix + "globalEntitlementData"] = this.vlsi.GlobalEntitlementData;
-                this.wrappedGlobalEntitlementData = value;
+                this.wrappedGlobalEntitlementData = new EvteTo.Hv.DesktopService.DesktopGlobalEntitlementDataHelper(this.vlsi.GlobalEntitlementData, this.prefix + "globalEntitlementData.", this.updates);
                 wrappedGlobalEntitlementData.setUpdates(updates);
             }
             

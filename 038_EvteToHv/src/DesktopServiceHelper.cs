@@ -291,19 +291,19 @@ public partial class DesktopService {
       }
       
       /// <summary>
-      /// The given helper's data object replaces the settings field, and that helper is cached as
-      /// the wrapper.
+      /// The given helper's data object replaces the settings field, and a helper over it with the
+      /// nested prefix is cached as the wrapper.
       /// </summary>
       public void setViewComposerStorageSettingsHelper(DesktopViewComposerStorageSettingsHelper value) {
           // Throws NullReferenceException when value is null; to clear the field, pass null to
           // setViewComposerStorageSettings instead.
           vlsi.ViewComposerStorageSettings = value.getDataObject();
           this.updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
-          wrappedViewComposerStorageSettings = value;
-          // Points the adopted helper at this helper's updates map, so its later setters record
-          // into the same map. Its own prefix is kept as it was built; a helper built with the
-          // one-argument constructor records keys without the "viewComposerStorageSettings."
-          // prefix.
+          wrappedViewComposerStorageSettings = new DesktopViewComposerStorageSettingsHelper(
+                                  vlsi.ViewComposerStorageSettings, prefix + "viewComposerStorageSettings.", updates);
+          // The cached helper records into this helper's updates map with the
+          // "viewComposerStorageSettings." prefix, whichever constructor built the given helper;
+          // the given helper keeps its own map.
           wrappedViewComposerStorageSettings.setUpdates(updates);
       }
       
@@ -333,13 +333,14 @@ public partial class DesktopService {
       }
       
       /// <summary>
-      /// Throws NullReferenceException when value is null. The adopted helper keeps its own prefix
-      /// but is switched to this map by setUpdates.
+      /// Throws NullReferenceException when value is null. The given helper keeps its own map and
+      /// prefix; a helper over the same object with the nested prefix is cached on this map.
       /// </summary>
       public void setViewStorageAcceleratorSettingsHelper(DesktopViewStorageAcceleratorSettingsHelper value) {
           vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
           this.updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
-          wrappedViewStorageAcceleratorSettings = value;
+          wrappedViewStorageAcceleratorSettings = new DesktopViewStorageAcceleratorSettingsHelper(
+                                  vlsi.ViewStorageAcceleratorSettings, prefix + "viewStorageAcceleratorSettings.", updates);
           wrappedViewStorageAcceleratorSettings.setUpdates(updates);
       }   
    }

@@ -690,13 +690,12 @@ public partial class DesktopSettingsHelper {
 
    public void setLogoffSettingsHelper(DesktopService.DesktopLogoffSettingsHelper value)
    {
-      // value must not be null. The same adopt-and-rebind order as the other helper setters
-      // follows.
+      // value must not be null. The same order as the other helper setters follows.
       this.vlsi.LogoffSettings = value.getDataObject();
       this.updates[prefix + "logoffSettings"] = vlsi.LogoffSettings;
-      wrappedLogoffSettings = value;
-      // Without this rebinding, edits made through the adopted helper would go to the map it was
-      // built with.
+      wrappedLogoffSettings = new DesktopService.DesktopLogoffSettingsHelper(vlsi.LogoffSettings, prefix + "logoffSettings.", updates);
+      // The cached helper is built on this map with the nested prefix; the given helper keeps the
+      // map it was built with.
       wrappedLogoffSettings.setUpdates(updates);
    }
 
@@ -728,7 +727,7 @@ public partial class DesktopSettingsHelper {
    {
       this.vlsi.DisplayProtocolSettings = value.getDataObject();
       this.updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
-      wrappedDisplayProtocolSettings = value;
+      wrappedDisplayProtocolSettings = new DesktopService.DesktopDisplayProtocolSettingsHelper(vlsi.DisplayProtocolSettings, prefix + "displayProtocolSettings.", updates);
       wrappedDisplayProtocolSettings.setUpdates(updates);
    }
    
@@ -762,7 +761,7 @@ public partial class DesktopSettingsHelper {
    {
       this.vlsi.FlashSettings = value.getDataObject();
       this.updates[prefix + "flashSettings"] = vlsi.FlashSettings;
-      wrappedFlashSettings = value;
+      wrappedFlashSettings = new DesktopService.DesktopAdobeFlashSettingsHelper(vlsi.FlashSettings, prefix + "flashSettings.", updates);
       wrappedFlashSettings.setUpdates(updates);
    }
 
@@ -794,7 +793,7 @@ public partial class DesktopSettingsHelper {
    {
       this.vlsi.MirageConfigurationOverrides = value.getDataObject();
       this.updates[prefix + "mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
-      wrappedMirageConfigurationOverrides = value;
+      wrappedMirageConfigurationOverrides = new DesktopService.DesktopMirageConfigurationOverridesHelper(vlsi.MirageConfigurationOverrides, prefix + "mirageConfigurationOverrides.", updates);
       wrappedMirageConfigurationOverrides.setUpdates(updates);
    }
 

@@ -345,11 +345,12 @@ namespace EvteTo.Hv
             /// <summary>Used to set the field in helper</summary>
             public void setDataHelper(DesktopTaskDataHelper value)
             {
-                // value must not be null. The helper's updates are then redirected into this
-                // helper's dictionary, but its prefix is unchanged.
+                // value must not be null. A helper over the same object with the "data." prefix is
+                // then cached on this helper's dictionary.
                 vlsi.Data = value.getDataObject();
                 updates[prefix+"data"] = vlsi.Data;
-                wrappedData = value;
+                wrappedData = new DesktopTaskDataHelper(
+                        vlsi.Data, prefix+"data.", updates);
                 wrappedData.setUpdates(updates);
             }
         }

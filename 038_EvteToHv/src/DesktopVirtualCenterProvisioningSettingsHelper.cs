@@ -61,13 +61,12 @@ namespace EvteTo.Hv
                 // one instance. Later edits through the helper change what this parent will send.
                 this.vlsi.VirtualCenterStorageSettings = value.getDataObject();
                 this.updates[this.prefix + "virtualCenterStorageSettings"] = this.vlsi.VirtualCenterStorageSettings;
-                // The helper is cached so that later calls reach the same instance and do not
-                // build a fresh wrapper.
-                this.wrappedVirtualCenterStorageSettings = value;
-                // The child is rebound to this parent's change map so that its later setters land
-                // in the shared map, not in the map it had before. The child keeps its own prefix,
-                // so it should have been built with "virtualCenterStorageSettings." for its keys
-                // to nest right.
+                // A helper over that instance is cached so that later calls reach the same wrapper
+                // and do not build a fresh one.
+                this.wrappedVirtualCenterStorageSettings = new DesktopVirtualCenterStorageSettingsHelper(this.vlsi.VirtualCenterStorageSettings, this.prefix + "virtualCenterStorageSettings.", this.updates);
+                // The cached child is built on this parent's change map with the
+                // "virtualCenterStorageSettings." prefix, so its keys nest right whichever
+                // constructor built the given helper; that helper keeps its own map.
                 this.wrappedVirtualCenterStorageSettings.setUpdates(this.updates);
             }
             /// <summary>
@@ -115,9 +114,9 @@ namespace EvteTo.Hv
                 // The cast assumes the helper's data object is of the networking settings type.
                 this.vlsi.VirtualCenterNetworkingSettings = (DesktopVirtualCenterNetworkingSettings)value.getDataObject();
                 this.updates[this.prefix + "virtualCenterNetworkingSettings"] = this.vlsi.VirtualCenterNetworkingSettings;
-                this.wrappedVirtualCenterNetworkingSettings = value;
-                // The helper is rebound to the shared change map. Its later edits are tracked with
-                // whatever prefix it was built with.
+                this.wrappedVirtualCenterNetworkingSettings = new DesktopVirtualCenterNetworkingSettingsHelper((DesktopVirtualCenterNetworkingSettings)this.vlsi.VirtualCenterNetworkingSettings, this.prefix + "virtualCenterNetworkingSettings.", this.updates);
+                // A helper over the same object with the nested prefix is cached on the shared
+                // change map.
                 this.wrappedVirtualCenterNetworkingSettings.setUpdates(this.updates);
             }
 

@@ -824,7 +824,7 @@ namespace EvteTo.Hv {
             // A null value fails here before anything is recorded.
             this.vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             this.wrappedBase.setUpdates(updates);
          }
          /// <summary>
@@ -860,11 +860,11 @@ namespace EvteTo.Hv {
             // The value must not be null; getDataObject is called on it at once.
             this.vlsi.LocalData = value.getDataObject();
             updates[prefix + "localData"] = vlsi.LocalData;
-            // The passed helper is adopted as the cache, and its updates are pointed at this
-            // helper's map, so its later changes land in the same map. Its prefix is left as it
-            // was built.
-            this.wrappedLocalData = value;
-            // After this call the passed helper no longer writes to the map it held before.
+            // A helper over the same object with the "localData." prefix is cached and records into
+            // this helper's map.
+            this.wrappedLocalData = new EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper(vlsi.LocalData, prefix + "localData.", updates);
+            // The passed helper keeps writing to its own map; its later changes reach the object
+            // recorded above.
             this.wrappedLocalData.setUpdates(updates);
          }
          /// <summary>
@@ -888,7 +888,7 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             this.vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            this.wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(vlsi.SessionData, prefix + "sessionData.", updates);
             this.wrappedSessionData.setUpdates(updates);
          }
          /// <summary>
@@ -913,11 +913,11 @@ namespace EvteTo.Hv {
             updates[prefix + "globalData"] = vlsi.GlobalData;
          }
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
-            // The passed helper becomes the cache and is moved onto this map; its prefix is not
-            // changed.
+            // A helper over the passed helper's object, with the "globalData." prefix, becomes the
+            // cache on this map.
             this.vlsi.GlobalData = value.getDataObject();
             updates[prefix + "globalData"] = vlsi.GlobalData;
-            this.wrappedGlobalData = value;
+            this.wrappedGlobalData = new EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper(vlsi.GlobalData, prefix + "globalData.", updates);
             this.wrappedGlobalData.setUpdates(updates);
          }
       }
@@ -1000,7 +1000,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             this.vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             this.wrappedBase.setUpdates(updates);
          }
          /// <summary>
@@ -1028,7 +1028,7 @@ namespace EvteTo.Hv {
          public void setLocalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper value) {
             this.vlsi.LocalData = value.getDataObject();
             updates[prefix + "localData"] = vlsi.LocalData;
-            this.wrappedLocalData = value;
+            this.wrappedLocalData = new EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper(vlsi.LocalData, prefix + "localData.", updates);
             this.wrappedLocalData.setUpdates(updates);
          }
          /// <summary>
@@ -1050,7 +1050,7 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             this.vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            this.wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(vlsi.SessionData, prefix + "sessionData.", updates);
             this.wrappedSessionData.setUpdates(updates);
          }
       }
@@ -1129,7 +1129,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             this.vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(vlsi.Base, prefix + "base.", updates);
             this.wrappedBase.setUpdates(updates);
          }
          /// <summary>
@@ -1151,13 +1151,13 @@ namespace EvteTo.Hv {
             updates[prefix + "globalData"] = vlsi.GlobalData;
          }
          /// <summary>
-         /// As with the other helper setters, a null value fails at once, and the passed helper
-         /// then writes to this map.
+         /// As with the other helper setters, a null value fails at once, and a helper over the
+         /// same object with the nested prefix then writes to this map.
          /// </summary>
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
             this.vlsi.GlobalData = value.getDataObject();
             updates[prefix + "globalData"] = vlsi.GlobalData;
-            this.wrappedGlobalData = value;
+            this.wrappedGlobalData = new EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper(vlsi.GlobalData, prefix + "globalData.", updates);
             this.wrappedGlobalData.setUpdates(updates);
          }
          /// <summary>
@@ -1179,7 +1179,7 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             this.vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            this.wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(vlsi.SessionData, prefix + "sessionData.", updates);
             this.wrappedSessionData.setUpdates(updates);
          }
       }

@@ -371,14 +371,13 @@ namespace EvteTo.Hv
          }
          public void setDataHelper(EventDatabaseHealthDataHelper value)
          {
-             // The whole data object is recorded, and the given helper is then repointed at this
-             // map so its later sets are kept here.
+             // The whole data object is recorded, and a helper over it with the nested prefix is
+             // then cached on this map so its later sets are kept here.
              this.vlsi.Data = value.getDataObject();
              updates[prefix + "data"] = this.vlsi.Data;
 
-             this.wrappedData = value;
-             // This replaces the helper's own map; entries it recorded before being attached are
-             // not carried over.
+             this.wrappedData = new EventDatabaseHealthDataHelper(this.vlsi.Data, prefix + "data.", updates);
+             // Entries the given helper recorded in its own map are not carried over.
              this.wrappedData.setUpdates(updates);
          }
 
@@ -416,12 +415,12 @@ namespace EvteTo.Hv
          }
          public void setEventStatisticsHelper(EventStatisticsHelper value)
          {
-             // The given helper is attached to this map, so entries it held in its own map are no
-             // longer reachable from here.
+             // A helper over the given object with the nested prefix is cached on this map; entries
+             // the given helper holds in its own map are not reachable from here.
              this.vlsi.EventStatistics = value.getDataObject();
              updates[prefix + "eventStatistics"] = this.vlsi.EventStatistics;
 
-             this.wrappedEventStatistics = value;
+             this.wrappedEventStatistics = new EventStatisticsHelper(this.vlsi.EventStatistics, prefix + "eventStatistics.", updates);
              this.wrappedEventStatistics.setUpdates(updates);
          }
 

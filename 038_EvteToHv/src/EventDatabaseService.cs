@@ -427,14 +427,14 @@ public class EventDatabaseService {
         }
 
         /// <summary>
-        /// Adopts the given helper and points it at this helper's map, so its later setter calls
-        /// are recorded here. Its prefix stays whatever it was built with. value must not be null,
-        /// because getDataObject is called on it.
+        /// Caches a helper over the given helper's object with the nested prefix on this helper's
+        /// map, so setter calls through it are recorded here. value must not be null, because
+        /// getDataObject is called on it.
         /// </summary>
         public void setDatabaseHelper(EventDatabaseService.EventDatabaseSettingsHelper value) {
             vlsi.Database = value.getDataObject();
             updates[this.prefix + "database"] = ((System.Object) vlsi.Database);
-            wrappedDatabase = value;
+            wrappedDatabase = new EventDatabaseService.EventDatabaseSettingsHelper(vlsi.Database, prefix + "database.", updates);
             wrappedDatabase.setUpdates(updates);
         }
         
@@ -459,13 +459,13 @@ public class EventDatabaseService {
         }
 
         /// <summary>
-        /// Same rules as setDatabaseHelper: the whole object is recorded under "settings", the
-        /// helper is cached, and it is rebound to this map. value must not be null.
+        /// Same rules as setDatabaseHelper: the whole object is recorded under "settings", and a
+        /// helper over it with the nested prefix is cached on this map. value must not be null.
         /// </summary>
         public void setSettingsHelper(EventDatabaseService.EventDatabaseEventSettingsHelper value) {
             vlsi.Settings = value.getDataObject();
             updates[this.prefix + "settings"] = ((System.Object) vlsi.Settings);
-            wrappedSettings = value;
+            wrappedSettings = new EventDatabaseService.EventDatabaseEventSettingsHelper(vlsi.Settings, prefix + "settings.", updates);
             wrappedSettings.setUpdates(updates);
         }
     }
@@ -981,13 +981,13 @@ public class EventDatabaseService {
         }
 
         /// <summary>
-        /// Caches the given helper and rebinds it to this map, so its later setter calls are
-        /// recorded here. Its own prefix is kept. value must not be null.
+        /// Caches a helper over the given helper's object with the nested prefix on this map, so
+        /// setter calls through it are recorded here. value must not be null.
         /// </summary>
         public void setDataHelper(EventDatabaseService.EventDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[this.prefix + "data"] = ((System.Object) vlsi.Data);
-            wrappedData = value;
+            wrappedData = new EventDatabaseService.EventDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
         }
         
@@ -1017,7 +1017,7 @@ public class EventDatabaseService {
         public void setNamesDataHelper(EventDatabaseService.EventNamesDataHelper value) {
             vlsi.NamesData = value.getDataObject();
             updates[this.prefix + "namesData"] = ((System.Object) vlsi.NamesData);
-            wrappedNamesData = value;
+            wrappedNamesData = new EventDatabaseService.EventNamesDataHelper(vlsi.NamesData, prefix + "namesData.", updates);
             wrappedNamesData.setUpdates(updates);
         }
     }

@@ -306,14 +306,13 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// The given helper is made to share this dictionary, so any changes it recorded in its
-            /// own dictionary before this call are dropped. Its prefix is kept as it was, so its
-            /// later keys are not put under "base.".
+            /// A helper over the given object is cached on this dictionary with the "base." prefix;
+            /// changes the given helper recorded in its own dictionary are not carried over.
             /// </summary>
             public void setBaseHelper(EvteTo.Hv.AccessGroupService.AccessGroupBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();
                 this.updates[(this.prefix + "base")] = this.vlsi.Base;
-                this.wrappedBase = value;
+                this.wrappedBase = new EvteTo.Hv.AccessGroupService.AccessGroupBaseHelper(this.vlsi.Base, (this.prefix + "base."), this.updates);
                 this.wrappedBase.setUpdates(this.updates);
             }
             
@@ -335,13 +334,14 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// As with setBaseHelper, the passed helper's earlier updates are discarded and its own
-            /// prefix is kept; a null value throws before anything is recorded.
+            /// As with setBaseHelper, the passed helper's own updates are not carried over and the
+            /// cached helper gets the nested prefix; a null value throws before anything is
+            /// recorded.
             /// </summary>
             public void setDataHelper(EvteTo.Hv.AccessGroupService.AccessGroupDataHelper value) {
                 this.vlsi.Data = value.getDataObject();
                 this.updates[(this.prefix + "data")] = this.vlsi.Data;
-                this.wrappedData = value;
+                this.wrappedData = new EvteTo.Hv.AccessGroupService.AccessGroupDataHelper(this.vlsi.Data, (this.prefix + "data."), this.updates);
                 this.wrappedData.setUpdates(this.updates);
             }
             

@@ -368,11 +368,10 @@ namespace EvteTo.Hv {
                                       // it does so before anything is written to updates.
                                       this.vlsi.EventSeverityCounter = value.getDataObject();
                                       updates[prefix + "eventSeverityCounter"] = this.vlsi.EventSeverityCounter;
-                                      // The cache is swapped to the caller's helper, and that
-                                      // helper's updates are redirected to this dictionary. Its
-                                      // own prefix is not changed, so any keys it records later
-                                      // keep whatever prefix it was built with.
-                                      this.wrappedEventSeverityCounter = value;
+                                      // The cache is swapped to a helper over the caller's object,
+                                      // built on this dictionary with the nested prefix. The
+                                      // caller's helper keeps its own dictionary and prefix.
+                                      this.wrappedEventSeverityCounter = new EventSeverityCounterHelper(this.vlsi.EventSeverityCounter, (this.prefix + "eventSeverityCounter" + "."), this.updates);
                                       // setUpdates replaces a null dictionary with a new empty
                                       // one, but this.updates is never null here because every
                                       // constructor and setUpdates already guarantee a dictionary.
@@ -402,7 +401,7 @@ namespace EvteTo.Hv {
                                       // cache is modified.
                                       this.vlsi.HealthCounter = value.getDataObject();
                                       updates[prefix + "healthCounter"] = this.vlsi.HealthCounter;
-                                      this.wrappedHealthCounter = value;
+                                      this.wrappedHealthCounter = new HealthCounterHelper(this.vlsi.HealthCounter, (this.prefix + "healthCounter" + "."), this.updates);
                                       this.wrappedHealthCounter.setUpdates(this.updates);
                                    }
                               }

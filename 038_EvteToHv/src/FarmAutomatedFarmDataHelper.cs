@@ -83,13 +83,14 @@ public partial class FarmService {
          updates[prefix + "rdsServerNamingSettings"] = vlsi.RdsServerNamingSettings;
       }
       /**
-       * Sets the rdsServerNamingSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the rdsServerNamingSettings from a helper object.  The updates on the helper object
+       * are ignored (only updates made after this method is called, through the helper that
+       * getRdsServerNamingSettingsHelper returns, are tracked).
        */
       public void setRdsServerNamingSettingsHelper(FarmRDSServerNamingSettingsHelper value) {
          this.vlsi.RdsServerNamingSettings = value.getDataObject();
          updates[prefix + "rdsServerNamingSettings"] = vlsi.RdsServerNamingSettings;
-         this.wrappedRdsServerNamingSettings = value;
+         this.wrappedRdsServerNamingSettings = new FarmRDSServerNamingSettingsHelper(this.vlsi.RdsServerNamingSettings, this.prefix + "rdsServerNamingSettings.", this.updates);
          this.wrappedRdsServerNamingSettings.setUpdates(updates);
       }
       /**
@@ -112,13 +113,14 @@ public partial class FarmService {
          updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
       }
       /**
-       * Sets the virtualCenterProvisioningSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the virtualCenterProvisioningSettings from a helper object.  The updates on the helper
+       * object are ignored (only updates made after this method is called, through the helper that
+       * getVirtualCenterProvisioningSettingsHelper returns, are tracked).
        */
       public void setVirtualCenterProvisioningSettingsHelper(FarmVirtualCenterProvisioningSettingsHelper value) {
          this.vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
          updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-         this.wrappedVirtualCenterProvisioningSettings = value;
+         this.wrappedVirtualCenterProvisioningSettings = new FarmVirtualCenterProvisioningSettingsHelper(this.vlsi.VirtualCenterProvisioningSettings, this.prefix + "virtualCenterProvisioningSettings.", this.updates);
          this.wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
       }
       /**
@@ -141,13 +143,14 @@ public partial class FarmService {
          updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
       }
       /**
-       * Sets the virtualCenterManagedCommonSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the virtualCenterManagedCommonSettings from a helper object.  The updates on the
+       * helper object are ignored (only updates made after this method is called, through the
+       * helper that getVirtualCenterManagedCommonSettingsHelper returns, are tracked).
        */
       public void setVirtualCenterManagedCommonSettingsHelper(FarmVirtualCenterManagedCommonSettingsHelper value) {
          this.vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
          updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-         this.wrappedVirtualCenterManagedCommonSettings = value;
+         this.wrappedVirtualCenterManagedCommonSettings = new FarmVirtualCenterManagedCommonSettingsHelper(this.vlsi.VirtualCenterManagedCommonSettings, this.prefix + "virtualCenterManagedCommonSettings.", this.updates);
          this.wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
       }
       /**
@@ -171,12 +174,13 @@ public partial class FarmService {
       }
       /**
        * Sets the virtualCenterNamesData from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * ignored (only updates made after this method is called, through the helper that
+       * getVirtualCenterNamesDataHelper returns, are tracked).
        */
       public void setVirtualCenterNamesDataHelper(FarmVirtualCenterNamesDataHelper value) {
          this.vlsi.VirtualCenterNamesData = value.getDataObject();
          updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
-         this.wrappedVirtualCenterNamesData = value;
+         this.wrappedVirtualCenterNamesData = new FarmVirtualCenterNamesDataHelper(this.vlsi.VirtualCenterNamesData, this.prefix + "virtualCenterNamesData.", this.updates);
          this.wrappedVirtualCenterNamesData.setUpdates(updates);
       }
       /**
@@ -200,12 +204,13 @@ public partial class FarmService {
       }
       /**
        * Sets the provisioningStatusData from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * ignored (only updates made after this method is called, through the helper that
+       * getProvisioningStatusDataHelper returns, are tracked).
        */
       public void setProvisioningStatusDataHelper(FarmProvisioningStatusDataHelper value) {
          this.vlsi.ProvisioningStatusData = value.getDataObject();
          updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
-         this.wrappedProvisioningStatusData = value;
+         this.wrappedProvisioningStatusData = new FarmProvisioningStatusDataHelper(this.vlsi.ProvisioningStatusData, this.prefix + "provisioningStatusData.", this.updates);
          this.wrappedProvisioningStatusData.setUpdates(updates);
       }
       /**
@@ -229,12 +234,13 @@ public partial class FarmService {
       }
       /**
        * Sets the customizationSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * ignored (only updates made after this method is called, through the helper that
+       * getCustomizationSettingsHelper returns, are tracked).
        */
       public void setCustomizationSettingsHelper(FarmCustomizationSettingsHelper value) {
          this.vlsi.CustomizationSettings = value.getDataObject();
          updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-         this.wrappedCustomizationSettings = value;
+         this.wrappedCustomizationSettings = new FarmCustomizationSettingsHelper(this.vlsi.CustomizationSettings, this.prefix + "customizationSettings.", this.updates);
          this.wrappedCustomizationSettings.setUpdates(updates);
       }
       /**
@@ -257,13 +263,14 @@ public partial class FarmService {
          updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
       }
       /**
-       * Sets the rdsServerMaxSessionsData from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the rdsServerMaxSessionsData from a helper object.  The updates on the helper object
+       * are ignored (only updates made after this method is called, through the helper that
+       * getRdsServerMaxSessionsDataHelper returns, are tracked).
        */
       public void setRdsServerMaxSessionsDataHelper(FarmRDSServerMaxSessionsDataHelper value) {
          this.vlsi.RdsServerMaxSessionsData = value.getDataObject();
          updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
-         this.wrappedRdsServerMaxSessionsData = value;
+         this.wrappedRdsServerMaxSessionsData = new FarmRDSServerMaxSessionsDataHelper(this.vlsi.RdsServerMaxSessionsData, this.prefix + "rdsServerMaxSessionsData.", this.updates);
          this.wrappedRdsServerMaxSessionsData.setUpdates(updates);
       }
    }

@@ -87,12 +87,13 @@ public partial class FarmService {
       }
       /**
        * Sets the rdsServerNamingSpec from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * ignored (only updates made after this method is called, through the helper that
+       * getRdsServerNamingSpecHelper returns, are tracked).
        */
       public void setRdsServerNamingSpecHelper(FarmRDSServerNamingSpecHelper value) {
          this.vlsi.RdsServerNamingSpec = value.getDataObject();
          updates[prefix + "rdsServerNamingSpec"] = vlsi.RdsServerNamingSpec;
-         this.wrappedRdsServerNamingSpec = value;
+         this.wrappedRdsServerNamingSpec = new FarmRDSServerNamingSpecHelper(this.vlsi.RdsServerNamingSpec, this.prefix + "rdsServerNamingSpec.", this.updates);
          this.wrappedRdsServerNamingSpec.setUpdates(updates);
       }
       /**
@@ -115,13 +116,14 @@ public partial class FarmService {
          updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
       }
       /**
-       * Sets the virtualCenterProvisioningSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the virtualCenterProvisioningSettings from a helper object.  The updates on the helper
+       * object are ignored (only updates made after this method is called, through the helper that
+       * getVirtualCenterProvisioningSettingsHelper returns, are tracked).
        */
       public void setVirtualCenterProvisioningSettingsHelper(FarmVirtualCenterProvisioningSettingsHelper value) {
          this.vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
          updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-         this.wrappedVirtualCenterProvisioningSettings = value;
+         this.wrappedVirtualCenterProvisioningSettings = new FarmVirtualCenterProvisioningSettingsHelper(this.vlsi.VirtualCenterProvisioningSettings, this.prefix + "virtualCenterProvisioningSettings.", this.updates);
          this.wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
       }
       /**
@@ -144,13 +146,14 @@ public partial class FarmService {
          updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
       }
       /**
-       * Sets the virtualCenterManagedCommonSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the virtualCenterManagedCommonSettings from a helper object.  The updates on the
+       * helper object are ignored (only updates made after this method is called, through the
+       * helper that getVirtualCenterManagedCommonSettingsHelper returns, are tracked).
        */
       public void setVirtualCenterManagedCommonSettingsHelper(FarmVirtualCenterManagedCommonSettingsHelper value) {
          this.vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
          updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-         this.wrappedVirtualCenterManagedCommonSettings = value;
+         this.wrappedVirtualCenterManagedCommonSettings = new FarmVirtualCenterManagedCommonSettingsHelper(this.vlsi.VirtualCenterManagedCommonSettings, this.prefix + "virtualCenterManagedCommonSettings.", this.updates);
          this.wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
       }
       /**
@@ -174,12 +177,13 @@ public partial class FarmService {
       }
       /**
        * Sets the customizationSettings from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * ignored (only updates made after this method is called, through the helper that
+       * getCustomizationSettingsHelper returns, are tracked).
        */
       public void setCustomizationSettingsHelper(FarmCustomizationSettingsHelper value) {
          this.vlsi.CustomizationSettings = value.getDataObject();
          updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-         this.wrappedCustomizationSettings = value;
+         this.wrappedCustomizationSettings = new FarmCustomizationSettingsHelper(this.vlsi.CustomizationSettings, this.prefix + "customizationSettings.", this.updates);
          this.wrappedCustomizationSettings.setUpdates(updates);
       }
       /**
@@ -202,13 +206,14 @@ public partial class FarmService {
          updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
       }
       /**
-       * Sets the rdsServerMaxSessionsData from a helper object.  The updates on the helper object are
-       * ignored (only updates made after this method is called are tracked).
+       * Sets the rdsServerMaxSessionsData from a helper object.  The updates on the helper object
+       * are ignored (only updates made after this method is called, through the helper that
+       * getRdsServerMaxSessionsDataHelper returns, are tracked).
        */
       public void setRdsServerMaxSessionsDataHelper(FarmRDSServerMaxSessionsDataHelper value) {
          this.vlsi.RdsServerMaxSessionsData = value.getDataObject();
          updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
-         this.wrappedRdsServerMaxSessionsData = value;
+         this.wrappedRdsServerMaxSessionsData = new FarmRDSServerMaxSessionsDataHelper(this.vlsi.RdsServerMaxSessionsData, this.prefix + "rdsServerMaxSessionsData.", this.updates);
          this.wrappedRdsServerMaxSessionsData.setUpdates(updates);
       }
    }

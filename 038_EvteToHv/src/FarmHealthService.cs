@@ -339,9 +339,10 @@ namespace EvteTo.Hv {
             // A null helper throws here, before anything is recorded.
             vlsi.SessionSettings = value.getDataObject();
             updates[prefix + "sessionSettings"] = vlsi.SessionSettings;
-            wrappedSessionSettings = value;
-            // The given helper is rebound to this helper's dictionary, so its later changes are
-            // recorded here as well. Its prefix stays whatever it was given when it was built.
+            wrappedSessionSettings = new RDSServerService.RDSServerSessionSettingsHelper(vlsi.SessionSettings, prefix + "sessionSettings.", updates);
+            // A helper over the same object with the "sessionSettings." prefix is cached on this
+            // helper's dictionary. The given helper keeps its own dictionary; its later changes
+            // reach the object recorded above.
             wrappedSessionSettings.setUpdates(updates);
          }
 

@@ -8,7 +8,9 @@ public partial class FarmService {
       public void setInstantCloneProvisioningStatusDataHelper(FarmInstantCloneProvisioningStatusDataHelper value) {
          vlsi.InstantCloneProvisioningStatusData = value.getDataObject();
          updates[prefix + "instantCloneProvisioningStatusData"] = vlsi.InstantCloneProvisioningStatusData;
-         this.wrappedInstantCloneProvisioningStatusData = value;
+         this.wrappedInstantCloneProvisioningStatusData = new FarmService.FarmInstantCloneProvisioningStatusDataHelper(vlsi.InstantCloneProvisioningStatusData,
+                          prefix + "instantCloneProvisioningStatusData.",
+                          updates);
          this.wrappedInstantCloneProvisioningStatusData.setUpdates(updates);
       }
    }

@@ -98,10 +98,9 @@ namespace EvteTo.Hv {
             // indexer overwrites any earlier entry for that key.
             this.vlsi.Data = value.getDataObject();
             this.updates[this.prefix + "data"] = this.vlsi.Data;
-            this.wrappedData = value;
-            // This runs after the helper is cached so that the adopted helper writes into this
-            // tracker rather than its own. Its prefix is not changed, so its keys keep whatever
-            // prefix it was built with.
+            this.wrappedData = new FarmService.FarmDataHelper(vlsi.Data, prefix + "data.", updates);
+            // The cached helper wraps the same object with the "data." prefix and writes into this
+            // tracker. The given helper keeps its own tracker and prefix.
             this.wrappedData.setUpdates(this.updates);
          }
          public FarmService.FarmAutomatedFarmDataHelper getAutomatedFarmDataHelper() {
@@ -120,11 +119,11 @@ namespace EvteTo.Hv {
          }
 
          public void setAutomatedFarmDataHelper(FarmService.FarmAutomatedFarmDataHelper value) {
-            // This is the same sequence as setDataHelper: store the object, record it, cache the
-            // helper, then point the helper at this tracker.
+            // This is the same sequence as setDataHelper: store the object, record it, then cache a
+            // helper over it with the nested prefix on this tracker.
             this.vlsi.AutomatedFarmData = value.getDataObject();
             this.updates[this.prefix + "automatedFarmData"] = this.vlsi.AutomatedFarmData;
-            this.wrappedAutomatedFarmData = value;
+            this.wrappedAutomatedFarmData = new FarmService.FarmAutomatedFarmDataHelper(vlsi.AutomatedFarmData, prefix + "automatedFarmData.", updates);
             this.wrappedAutomatedFarmData.setUpdates(this.updates);
          }
 
@@ -350,8 +349,8 @@ namespace EvteTo.Hv {
          public void setDataHelper(FarmService.FarmSummaryDataHelper value) {
             this.vlsi.Data = value.getDataObject();
             this.updates[this.prefix + "data"] = this.vlsi.Data;
-            this.wrappedData = value;
-            // This redirects the adopted helper's later edits into this tracker, so all pending
+            this.wrappedData = new FarmService.FarmSummaryDataHelper(vlsi.Data, prefix + "data.", updates);
+            // The cached helper has the nested prefix and writes into this tracker, so all pending
             // changes stay in one map.
             this.wrappedData.setUpdates(this.updates);
          }
@@ -779,11 +778,11 @@ namespace EvteTo.Hv {
          }
 
          public void setBaseHelper(FarmService.FarmBaseHelper value) {
-            // This is the same order as the other helper setters, so the adopted helper ends up
-            // writing into this tracker.
+            // This is the same order as the other helper setters, so the cached helper writes into
+            // this tracker with the nested prefix.
             this.vlsi.Base = value.getDataObject();
             this.updates[this.prefix + "base"] = this.vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new FarmService.FarmBaseHelper(vlsi.Base, prefix + "base.", updates);
             this.wrappedBase.setUpdates(this.updates);
          }
          FarmService.FarmVirtualCenterDataHelper wrappedVirtualCenterData; // Initialized on first use
@@ -803,11 +802,11 @@ namespace EvteTo.Hv {
          }
 
          public void setVirtualCenterDataHelper(FarmService.FarmVirtualCenterDataHelper value) {
-            // The whole object is recorded under "virtualCenterData", and the adopted helper is
-            // pointed at this tracker.
+            // The whole object is recorded under "virtualCenterData", and a helper over it with the
+            // nested prefix is cached on this tracker.
             this.vlsi.VirtualCenterData = value.getDataObject();
             this.updates[this.prefix + "virtualCenterData"] = this.vlsi.VirtualCenterData;
-            this.wrappedVirtualCenterData = value;
+            this.wrappedVirtualCenterData = new FarmService.FarmVirtualCenterDataHelper(vlsi.VirtualCenterData, prefix + "virtualCenterData.", updates);
             this.wrappedVirtualCenterData.setUpdates(this.updates);
          }
 

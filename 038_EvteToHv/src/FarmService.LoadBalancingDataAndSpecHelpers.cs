@@ -116,9 +116,9 @@ namespace EvteTo.Hv {
             public void setLbMetricsSettingsHelper(FarmService.RDSHLoadBalancingMetricsSettingsHelper value) {
                 vlsi.LbMetricsSettings = value.getDataObject();
                 updates[prefix+"lbMetricsSettings"] = vlsi.LbMetricsSettings;
-                // The given helper replaces the cached one and is switched to this map, so its
-                // later changes land under its own prefix in the parent's updates.
-                wrappedLbMetricsSettings = value;
+                // A helper over the given object replaces the cached one and records into this map
+                // under the "lbMetricsSettings." prefix.
+                wrappedLbMetricsSettings = new FarmService.RDSHLoadBalancingMetricsSettingsHelper(vlsi.LbMetricsSettings, prefix+"lbMetricsSettings.", updates);
                 wrappedLbMetricsSettings.setUpdates(updates);
             }
         }
@@ -521,12 +521,13 @@ namespace EvteTo.Hv {
             }
 
             /// <summary>
-            /// Stores the wrapped object and adopts the helper, pointing it at this map.
+            /// Stores the wrapped object and caches a helper over it with the nested prefix on this
+            /// map.
             /// </summary>
             public void setSettingsHelper(FarmService.FarmSessionSettingsHelper value) {
                 vlsi.Settings = value.getDataObject();
                 updates[prefix+"settings"] = vlsi.Settings;
-                wrappedSettings = value;
+                wrappedSettings = new FarmService.FarmSessionSettingsHelper(vlsi.Settings, prefix+"settings.", updates);
                 wrappedSettings.setUpdates(updates);
             }
 
@@ -548,7 +549,7 @@ namespace EvteTo.Hv {
             public void setLbSettingsHelper(FarmService.RDSHLoadBalancingSettingsHelper value) {
                 vlsi.LbSettings = value.getDataObject();
                 updates[prefix+"lbSettings"] = vlsi.LbSettings;
-                wrappedLbSettings = value;
+                wrappedLbSettings = new FarmService.RDSHLoadBalancingSettingsHelper(vlsi.LbSettings, prefix+"lbSettings.", updates);
                 wrappedLbSettings.setUpdates(updates);
             }
 
@@ -574,7 +575,7 @@ namespace EvteTo.Hv {
             public void setDisplayProtocolSettingsHelper(FarmService.FarmDisplayProtocolSettingsHelper value) {
                 vlsi.DisplayProtocolSettings = value.getDataObject();
                 updates[prefix+"displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
-                wrappedDisplayProtocolSettings = value;
+                wrappedDisplayProtocolSettings = new FarmService.FarmDisplayProtocolSettingsHelper(vlsi.DisplayProtocolSettings, prefix+"displayProtocolSettings.", updates);
                 wrappedDisplayProtocolSettings.setUpdates(updates);
             }
 
@@ -605,7 +606,7 @@ namespace EvteTo.Hv {
             public void setMirageConfigurationOverridesHelper(FarmService.FarmMirageConfigurationOverridesHelper value) {
                 vlsi.MirageConfigurationOverrides = value.getDataObject();
                 updates[prefix+"mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
-                wrappedMirageConfigurationOverrides = value;
+                wrappedMirageConfigurationOverrides = new FarmService.FarmMirageConfigurationOverridesHelper(vlsi.MirageConfigurationOverrides, prefix+"mirageConfigurationOverrides.", updates);
                 wrappedMirageConfigurationOverrides.setUpdates(updates);
             }
 
@@ -778,7 +779,7 @@ namespace EvteTo.Hv {
             public void setDataHelper(FarmService.FarmDataHelper value) {
                 vlsi.Data = value.getDataObject();
                 updates[prefix+"data"] = vlsi.Data;
-                wrappedData = value;
+                wrappedData = new FarmService.FarmDataHelper(vlsi.Data, prefix+"data.", updates);
                 wrappedData.setUpdates(updates);
             }
 
@@ -800,7 +801,7 @@ namespace EvteTo.Hv {
             public void setAutomatedFarmSpecHelper(FarmService.FarmAutomatedFarmSpecHelper value) {
                 vlsi.AutomatedFarmSpec = value.getDataObject();
                 updates[prefix+"automatedFarmSpec"] = vlsi.AutomatedFarmSpec;
-                wrappedAutomatedFarmSpec = value;
+                wrappedAutomatedFarmSpec = new FarmService.FarmAutomatedFarmSpecHelper(vlsi.AutomatedFarmSpec, prefix+"automatedFarmSpec.", updates);
                 wrappedAutomatedFarmSpec.setUpdates(updates);
             }
 
@@ -822,7 +823,7 @@ namespace EvteTo.Hv {
             public void setManualFarmSpecHelper(FarmService.FarmManualFarmSpecHelper value) {
                 vlsi.ManualFarmSpec = value.getDataObject();
                 updates[prefix+"manualFarmSpec"] = vlsi.ManualFarmSpec;
-                wrappedManualFarmSpec = value;
+                wrappedManualFarmSpec = new FarmService.FarmManualFarmSpecHelper(vlsi.ManualFarmSpec, prefix+"manualFarmSpec.", updates);
                 wrappedManualFarmSpec.setUpdates(updates);
             }
         }

@@ -65,13 +65,16 @@ namespace EvteTo.Hv {
         updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
       }
       /// <summary>
-      /// Stores the helper's data object, records it as a whole, and rebinds the helper to this map
-      /// so its later changes land here. A null helper throws before any state changes.
+      /// Stores the helper's data object, records it as a whole, and caches a helper over it with
+      /// the nested prefix on this map so changes through it land here. A null helper throws before
+      /// any state changes.
       /// </summary>
       public void setRecurringMaintenanceSettingsHelper(FarmService.FarmRecurringMaintenanceSettingsHelper value) {
         vlsi.RecurringMaintenanceSettings = value.getDataObject();
         updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
-        wrappedRecurringMaintenanceSettings = value;
+        wrappedRecurringMaintenanceSettings = new FarmService.FarmRecurringMaintenanceSettingsHelper(vlsi.RecurringMaintenanceSettings,
+                    prefix + "recurringMaintenanceSettings.",
+                    updates);
         wrappedRecurringMaintenanceSettings.setUpdates(updates);
       }
 
@@ -673,16 +676,18 @@ namespace EvteTo.Hv {
         updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
       }
       /// <summary>
-      /// Adopts a helper built elsewhere. Its data object becomes this field and the field is
-      /// recorded as a whole. The helper is then rebound to this map, so later setter calls on it
-      /// are recorded here under its own prefix. Keys it had already written stay in its previous
-      /// map and are not copied over. A null argument throws a NullReferenceException at
+      /// Takes a helper built elsewhere. Its data object becomes this field and the field is
+      /// recorded as a whole. A helper over that object is then cached on this map, so setter calls
+      /// through it are recorded here under the nested prefix. Keys the given helper writes stay in
+      /// its own map and are not copied over. A null argument throws a NullReferenceException at
       /// getDataObject before anything is changed.
       /// </summary>
       public void setRecurringMaintenanceSettingsHelper(FarmService.FarmRecurringMaintenanceSettingsHelper value) {
         vlsi.RecurringMaintenanceSettings = value.getDataObject();
         updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
-        wrappedRecurringMaintenanceSettings = value;
+        wrappedRecurringMaintenanceSettings = new FarmService.FarmRecurringMaintenanceSettingsHelper(vlsi.RecurringMaintenanceSettings,
+                    prefix + "recurringMaintenanceSettings.",
+                    updates);
         // This runs after the whole-object entry is recorded, so only changes made from now on go
         // into this map.
         wrappedRecurringMaintenanceSettings.setUpdates(updates);
@@ -729,13 +734,15 @@ namespace EvteTo.Hv {
         updates[prefix + "imageMaintenanceSettings"] = vlsi.ImageMaintenanceSettings;
       }
       /// <summary>
-      /// Adopts the helper: its data object is recorded whole, then it is rebound to this map. A
-      /// null helper throws before anything is stored.
+      /// Takes the helper's object: it is recorded whole, then a helper over it with the nested
+      /// prefix is cached on this map. A null helper throws before anything is stored.
       /// </summary>
       public void setImageMaintenanceSettingsHelper(FarmService.FarmImageMaintenanceSettingsHelper value) {
         vlsi.ImageMaintenanceSettings = value.getDataObject();
         updates[prefix + "imageMaintenanceSettings"] = vlsi.ImageMaintenanceSettings;
-        wrappedImageMaintenanceSettings = value;
+        wrappedImageMaintenanceSettings = new FarmService.FarmImageMaintenanceSettingsHelper(vlsi.ImageMaintenanceSettings,
+                    prefix + "imageMaintenanceSettings.",
+                    updates);
         wrappedImageMaintenanceSettings.setUpdates(updates);
       }
 
@@ -782,13 +789,15 @@ namespace EvteTo.Hv {
         updates[prefix + "imageManagementMaintenanceSettings"] = vlsi.ImageManagementMaintenanceSettings;
       }
       /// <summary>
-      /// Adopts the helper: the whole object is recorded first, then the helper is rebound to this
-      /// map.
+      /// Takes the helper's object: it is recorded whole, then a helper over it with the nested
+      /// prefix is cached on this map.
       /// </summary>
       public void setImageManagementMaintenanceSettingsHelper(FarmService.FarmImageManagementMaintenanceSettingsHelper value) {
         vlsi.ImageManagementMaintenanceSettings = value.getDataObject();
         updates[prefix + "imageManagementMaintenanceSettings"] = vlsi.ImageManagementMaintenanceSettings;
-        wrappedImageManagementMaintenanceSettings = value;
+        wrappedImageManagementMaintenanceSettings = new FarmService.FarmImageManagementMaintenanceSettingsHelper(vlsi.ImageManagementMaintenanceSettings,
+                    prefix + "imageManagementMaintenanceSettings.",
+                    updates);
         wrappedImageManagementMaintenanceSettings.setUpdates(updates);
       }
 
@@ -904,13 +913,15 @@ namespace EvteTo.Hv {
         updates[prefix + "computeProfile"] = vlsi.ComputeProfile;
       }
       /// <summary>
-      /// Adopts the profile helper, records the whole object, then rebinds the helper to this map.
-      /// A null helper throws before anything is stored.
+      /// Takes the profile helper's object, records it whole, then caches a helper over it with the
+      /// nested prefix on this map. A null helper throws before anything is stored.
       /// </summary>
       public void setComputeProfileHelper(FarmService.FarmComputeProfileSpecHelper value) {
         vlsi.ComputeProfile = value.getDataObject();
         updates[prefix + "computeProfile"] = vlsi.ComputeProfile;
-        wrappedComputeProfile = value;
+        wrappedComputeProfile = new FarmService.FarmComputeProfileSpecHelper(vlsi.ComputeProfile,
+                    prefix + "computeProfile.",
+                    updates);
         wrappedComputeProfile.setUpdates(updates);
       }
     }
@@ -1383,13 +1394,15 @@ namespace EvteTo.Hv {
         updates[prefix + "scheduledMaintenanceData"] = vlsi.ScheduledMaintenanceData;
       }
       /// <summary>
-      /// Adopts the helper: the whole object is recorded, then the helper is rebound to this map. A
-      /// null helper throws before anything is stored.
+      /// Takes the helper's object: it is recorded whole, then a helper over it with the nested
+      /// prefix is cached on this map. A null helper throws before anything is stored.
       /// </summary>
       public void setScheduledMaintenanceDataHelper(FarmService.FarmScheduledMaintenanceDataHelper value) {
         vlsi.ScheduledMaintenanceData = value.getDataObject();
         updates[prefix + "scheduledMaintenanceData"] = vlsi.ScheduledMaintenanceData;
-        wrappedScheduledMaintenanceData = value;
+        wrappedScheduledMaintenanceData = new FarmService.FarmScheduledMaintenanceDataHelper(vlsi.ScheduledMaintenanceData,
+                    prefix + "scheduledMaintenanceData.",
+                    updates);
         wrappedScheduledMaintenanceData.setUpdates(updates);
       }
 
@@ -1479,12 +1492,15 @@ namespace EvteTo.Hv {
         updates[prefix + "pendingComputeProfile"] = vlsi.PendingComputeProfile;
       }
       /// <summary>
-      /// Adopts the helper: the whole object is recorded, then the helper is rebound to this map.
+      /// Takes the helper's object: it is recorded whole, then a helper over it with the nested
+      /// prefix is cached on this map.
       /// </summary>
       public void setPendingComputeProfileHelper(FarmService.FarmComputeProfileSpecHelper value) {
         vlsi.PendingComputeProfile = value.getDataObject();
         updates[prefix + "pendingComputeProfile"] = vlsi.PendingComputeProfile;
-        wrappedPendingComputeProfile = value;
+        wrappedPendingComputeProfile = new FarmService.FarmComputeProfileSpecHelper(vlsi.PendingComputeProfile,
+                    prefix + "pendingComputeProfile.",
+                    updates);
         wrappedPendingComputeProfile.setUpdates(updates);
       }
     }

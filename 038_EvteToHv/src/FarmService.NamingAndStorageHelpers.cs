@@ -174,15 +174,15 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Records the whole nested object under one key. It then points the given helper at this
-         /// helper's update map, so the given helper's later setters land in the same map. The
-         /// given helper keeps its own prefix.
+         /// Records the whole nested object under one key. It then caches a helper over that object
+         /// with the nested prefix on this helper's update map. The given helper keeps its own map
+         /// and prefix.
          /// </summary>
          public void setPatternNamingSettingsHelper(FarmService.FarmPatternNamingSettingsHelper value)
          {
             vlsi.PatternNamingSettings = value.getDataObject();                        
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-            wrappedPatternNamingSettings = value;
+            wrappedPatternNamingSettings = new FarmService.FarmPatternNamingSettingsHelper(vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
             wrappedPatternNamingSettings.setUpdates(updates);
          }
       }
@@ -281,14 +281,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Shares this helper's update map with the given helper, so its later changes are
-         /// recorded here too. The whole object is recorded first, under "patternNamingSettings".
+         /// Caches a helper over the given object, with the nested prefix, on this helper's update
+         /// map. The whole object is recorded first, under "patternNamingSettings".
          /// </summary>
          public void setPatternNamingSettingsHelper(FarmService.FarmPatternNamingSettingsHelper value)
          {
             vlsi.PatternNamingSettings = value.getDataObject();                        
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-            wrappedPatternNamingSettings = value;
+            wrappedPatternNamingSettings = new FarmService.FarmPatternNamingSettingsHelper(vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
             wrappedPatternNamingSettings.setUpdates(updates);
          }
       }
@@ -540,14 +540,14 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Rebinds the given helper to this helper's update map, after recording the whole nested
-         /// object under "spaceReclamationSettings".
+         /// Caches a helper over the given object, with the nested prefix, on this helper's update
+         /// map, after recording the whole nested object under "spaceReclamationSettings".
          /// </summary>
          public void setSpaceReclamationSettingsHelper(FarmService.FarmSpaceReclamationSettingsHelper value)
          {
             vlsi.SpaceReclamationSettings = value.getDataObject();                        
             updates[prefix + "spaceReclamationSettings"] = vlsi.SpaceReclamationSettings;
-            wrappedSpaceReclamationSettings = value;
+            wrappedSpaceReclamationSettings = new FarmService.FarmSpaceReclamationSettingsHelper(vlsi.SpaceReclamationSettings, prefix + "spaceReclamationSettings.", updates);
             wrappedSpaceReclamationSettings.setUpdates(updates);
          }
       }
@@ -877,14 +877,15 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The given helper's later changes go into this helper's update map after this call. The
-         /// whole profile is recorded under "computeProfile" first.
+         /// Changes made through getComputeProfileHelper go into this helper's update map after
+         /// this call, under "computeProfile.". The whole profile is recorded under
+         /// "computeProfile" first.
          /// </summary>
          public void setComputeProfileHelper(FarmService.FarmComputeProfileSpecHelper value)
          {
             vlsi.ComputeProfile = value.getDataObject();                        
             updates[prefix + "computeProfile"] = vlsi.ComputeProfile;
-            wrappedComputeProfile = value;
+            wrappedComputeProfile = new FarmService.FarmComputeProfileSpecHelper(vlsi.ComputeProfile, prefix + "computeProfile.", updates);
             wrappedComputeProfile.setUpdates(updates);
          }
       }

@@ -715,10 +715,10 @@ public class FarmCustomizationSettingsHelper {
             // A null helper argument throws here, before anything is recorded.
             vlsi.SysprepCustomizationSettings = value.getDataObject();
             updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
-            // Adopting the passed helper and pointing it at this map means later edits made
-            // through it are recorded alongside this helper's own. Its prefix is not changed, so
-            // its keys keep whatever prefix it was built with.
-            wrappedSysprepCustomizationSettings = value;
+            // Caching a helper over the same object, built on this map with the nested prefix,
+            // means edits made through it are recorded alongside this helper's own. The passed
+            // helper keeps its own map and prefix.
+            wrappedSysprepCustomizationSettings = new FarmService.FarmSysprepCustomizationSettingsHelper(vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
             wrappedSysprepCustomizationSettings.setUpdates(updates);
         }
         /** 
@@ -747,9 +747,9 @@ public class FarmCustomizationSettingsHelper {
         public void setCloneprepCustomizationSettingsHelper(FarmService.FarmCloneprepCustomizationSettingsHelper value) {
             vlsi.CloneprepCustomizationSettings = value.getDataObject();
             updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
-            // The passed helper now writes into this helper's updates map, but it keeps the prefix
-            // it was constructed with.
-            wrappedCloneprepCustomizationSettings = value;
+            // The cached helper writes into this helper's updates map with the nested prefix; the
+            // passed helper keeps its own map.
+            wrappedCloneprepCustomizationSettings = new FarmService.FarmCloneprepCustomizationSettingsHelper(vlsi.CloneprepCustomizationSettings, prefix + "cloneprepCustomizationSettings.", updates);
             wrappedCloneprepCustomizationSettings.setUpdates(updates);
         }
 }

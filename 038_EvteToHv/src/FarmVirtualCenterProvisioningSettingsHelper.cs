@@ -218,8 +218,8 @@ namespace EvteTo.Hv
                 // A null value throws here, before any state has changed.
                 this.vlsi.VirtualCenterProvisioningData = value.getDataObject();
                 this.updates[prefix + "virtualCenterProvisioningData"] = this.vlsi.VirtualCenterProvisioningData;
-                this.wrappedVirtualCenterProvisioningData = value;
-                // The child now shares this map, but its prefix is not reset.
+                this.wrappedVirtualCenterProvisioningData = new FarmVirtualCenterProvisioningDataHelper(this.vlsi.VirtualCenterProvisioningData, this.prefix + "virtualCenterProvisioningData.", this.updates);
+                // The cached child shares this map and has the nested prefix.
                 this.wrappedVirtualCenterProvisioningData.setUpdates(this.updates);
             }
 
@@ -268,8 +268,8 @@ namespace EvteTo.Hv
                 // A null value throws here, before any state has changed.
                 this.vlsi.VirtualCenterStorageSettings = value.getDataObject();
                 this.updates[prefix + "virtualCenterStorageSettings"] = this.vlsi.VirtualCenterStorageSettings;
-                this.wrappedVirtualCenterStorageSettings = value;
-                // The child now shares this map, but its prefix is left as it was.
+                this.wrappedVirtualCenterStorageSettings = new FarmVirtualCenterStorageSettingsHelper(this.vlsi.VirtualCenterStorageSettings, this.prefix + "virtualCenterStorageSettings.", this.updates);
+                // The cached child shares this map and has the nested prefix.
                 this.wrappedVirtualCenterStorageSettings.setUpdates(this.updates);
             }
 
@@ -319,8 +319,8 @@ namespace EvteTo.Hv
                 // A null value throws here, before any state has changed.
                 this.vlsi.VirtualCenterNetworkingSettings = value.getDataObject();
                 this.updates[prefix + "virtualCenterNetworkingSettings"] = this.vlsi.VirtualCenterNetworkingSettings;
-                this.wrappedVirtualCenterNetworkingSettings = value;
-                // The child now shares this map, but its prefix is left as it was.
+                this.wrappedVirtualCenterNetworkingSettings = new FarmVirtualCenterNetworkingSettingsHelper(this.vlsi.VirtualCenterNetworkingSettings, this.prefix + "virtualCenterNetworkingSettings.", this.updates);
+                // The cached child shares this map and has the nested prefix.
                 this.wrappedVirtualCenterNetworkingSettings.setUpdates(this.updates);
             }
         }

@@ -164,9 +164,9 @@ namespace EvteTo.Hv
                 // A null value throws here, before any field or map entry has changed.
                 this.vlsi.ViewComposerStorageSettings = value.getDataObject();
                 this.updates[prefix + "viewComposerStorageSettings"] = this.vlsi.ViewComposerStorageSettings;
-                this.wrappedViewComposerStorageSettings = value;
-                // The child's updates are sent to this map, but its prefix stays whatever it was
-                // built with, so its keys may lack "viewComposerStorageSettings.".
+                this.wrappedViewComposerStorageSettings = new FarmViewComposerStorageSettingsHelper(this.vlsi.ViewComposerStorageSettings, this.prefix + "viewComposerStorageSettings.", this.updates);
+                // The cached child sends its updates to this map under
+                // "viewComposerStorageSettings.", whatever prefix the given helper was built with.
                 this.wrappedViewComposerStorageSettings.setUpdates(this.updates);
             }
 
@@ -211,9 +211,8 @@ namespace EvteTo.Hv
                 // A null value throws here, before the field or the map has changed.
                 this.vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
                 this.updates[prefix + "viewStorageAcceleratorSettings"] = this.vlsi.ViewStorageAcceleratorSettings;
-                this.wrappedViewStorageAcceleratorSettings = value;
-                // Only the updates map is shared; the prefix of the child helper is left
-                // unchanged.
+                this.wrappedViewStorageAcceleratorSettings = new FarmViewStorageAcceleratorSettingsHelper(this.vlsi.ViewStorageAcceleratorSettings, this.prefix + "viewStorageAcceleratorSettings.", this.updates);
+                // The cached child shares the updates map and has the nested prefix.
                 this.wrappedViewStorageAcceleratorSettings.setUpdates(this.updates);
             }
         }

@@ -705,19 +705,19 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// Adopts an existing helper as the Data wrapper. After this call its object is the one
-         /// stored here, and its updates map is replaced with this helper's map. Any changes it
-         /// recorded before, in its own map, are no longer tracked here. Only the "data" key marks
-         /// the change.
+         /// Takes an existing helper's object for Data. After this call its object is the one
+         /// stored here, and a helper over it with the "data." prefix is cached on this helper's
+         /// map. Any changes the given helper records in its own map are not tracked here. Only the
+         /// "data" key marks the change.
          /// </summary>
          public void setDataHelper(EvteTo.Hv.CertificateSSOEnrollmentServerService.CertificateSSOEnrollmentServerDataHelper value)
          {
             // value must not be null; getDataObject is called on it directly.
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
-            // This must come after wrappedData is assigned. It makes later setters on the adopted
-            // helper record into the parent map instead of the helper's old one.
+            wrappedData = new  EvteTo.Hv.CertificateSSOEnrollmentServerService.CertificateSSOEnrollmentServerDataHelper(vlsi.Data, prefix + "data.", updates);
+            // This comes after wrappedData is assigned. Later setters on the cached helper record
+            // into the parent map.
             wrappedData.setUpdates(updates);
          }
 

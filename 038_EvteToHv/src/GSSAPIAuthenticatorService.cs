@@ -164,9 +164,9 @@ namespace EvteTo.Hv
 			public void setGeneralHelper(GSSAPIAuthenticatorGeneralDataHelper value) {
 				vlsi.General = value.getDataObject();
 				updates[prefix + "general"] = vlsi.General;
-				wrappedGeneral = value;
-				// The given helper is switched onto this map, so its later changes are recorded
-				// here, without the "general." prefix it was built with.
+				wrappedGeneral = new GSSAPIAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
+				// A helper over the same object, with the "general." prefix, is cached on this map,
+				// so changes through it are recorded here under nested keys.
 				wrappedGeneral.setUpdates(updates);
 			}
 			/// <summary>
@@ -263,7 +263,7 @@ namespace EvteTo.Hv
 			public void setGeneralHelper(GSSAPIAuthenticatorGeneralDataHelper value) {
 				vlsi.General = value.getDataObject();
 				updates[prefix + "general"] = vlsi.General;
-				wrappedGeneral = value;
+				wrappedGeneral = new GSSAPIAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
 				wrappedGeneral.setUpdates(updates);
 			}
 			public HashSet<ConnectionServerId> getConnectionServers() {

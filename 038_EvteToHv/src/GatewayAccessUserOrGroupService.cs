@@ -221,9 +221,9 @@ namespace EvteTo.Hv {
             // A null helper throws NullReferenceException here, before any change is made.
             this.vlsi.Data = value.getDataObject();
             this.updates[prefix + "data"] = this.vlsi.Data;
-            this.wrappedData = value;
-            // Moves the given helper onto this helper's map, dropping any changes it had recorded
-            // on its own. Its prefix stays as it was built.
+            this.wrappedData = new GatewayAccessUserOrGroupDataHelper((GatewayAccessUserOrGroupData) vlsi.Data, prefix + "data.", updates);
+            // Caches a helper over the same object on this helper's map with the nested prefix.
+            // Changes the given helper recorded on its own stay in its own map.
             this.wrappedData.setUpdates(updates);
          }   
       }

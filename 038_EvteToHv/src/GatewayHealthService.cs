@@ -228,9 +228,9 @@ namespace EvteTo.Hv {
             // A null helper throws here before anything changes.
             this.vlsi.ConnectionData = value.getDataObject();
             this.updates[prefix + "connectionData"] = this.vlsi.ConnectionData;
-            this.wrappedConnectionData = value;
-            // Points the given helper at this helper's map and discards what it had recorded; its
-            // prefix is unchanged.
+            this.wrappedConnectionData = new GatewayHealthConnectionDataHelper((GatewayHealthConnectionData) vlsi.ConnectionData, prefix + "connectionData.", updates);
+            // Caches a helper over the same object on this helper's map with the nested prefix;
+            // what the given helper recorded stays in its own map.
             this.wrappedConnectionData.setUpdates(updates);
          }
       

@@ -384,9 +384,10 @@ namespace EvteTo.Hv {
             // value must not be null; getDataObject is called on it.
             vlsi.GeneralData = value.getDataObject();
             updates[prefix + "generalData"] = vlsi.GeneralData;
-            wrappedGeneralData = value;
-            // Switches the passed helper to this helper's map so its later changes are recorded
-            // here; its own prefix is left unchanged.
+            wrappedGeneralData = new GatewayGeneralDataHelper(
+               vlsi.GeneralData, prefix + "generalData.", updates);
+            // Caches a helper over the same object on this helper's map with the nested prefix; the
+            // passed helper keeps its own map.
             wrappedGeneralData.setUpdates(updates);
          }
          private GatewayGeneralDataHelper wrappedGeneralData;

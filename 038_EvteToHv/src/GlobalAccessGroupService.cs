@@ -369,8 +369,9 @@ namespace EvteTo.Hv {
             // value must be non-null; its data object becomes this Info's Base.
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
-            // The passed helper now writes into this map under its own existing prefix.
+            wrappedBase = new GlobalAccessGroupBaseHelper(
+               vlsi.Base, prefix + "base.", updates);
+            // The cached helper writes into this map under the "base." prefix.
             wrappedBase.setUpdates(updates);
          }
          private GlobalAccessGroupBaseHelper wrappedBase;
@@ -406,8 +407,9 @@ namespace EvteTo.Hv {
          public void setDataHelper(GlobalAccessGroupDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
-            // From here on the passed helper records its changes in this helper's map.
+            wrappedData = new GlobalAccessGroupDataHelper(
+               vlsi.Data, prefix + "data.", updates);
+            // From here on the cached helper records its changes in this helper's map.
             wrappedData.setUpdates(updates);
          }
          private GlobalAccessGroupDataHelper wrappedData;

@@ -876,9 +876,9 @@ namespace EvteTo.Hv{
             // The given helper must not be null; its data object becomes this entitlement's base.
             this.vlsi.Base = value.getDataObject();
             this.updates[this.prefix+ "base"] = this.vlsi.Base;
-            this.wrappedBase = value;
-            // The attached helper is moved onto this map, but it keeps its own prefix, so a helper
-            // built standalone records keys without "base.".
+            this.wrappedBase = new GlobalApplicationEntitlementService.GlobalApplicationEntitlementBaseHelper(this.vlsi.Base, this.prefix+"base.", this.updates);
+            // The cached helper wraps the same object on this map with the "base." prefix, so its
+            // keys nest even when the given helper was built standalone.
             this.wrappedBase.setUpdates(this.updates);
          }
          
@@ -906,7 +906,7 @@ namespace EvteTo.Hv{
             // setters.
             this.vlsi.Data = value.getDataObject();
             this.updates[this.prefix+ "data"] = this.vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new GlobalApplicationEntitlementService.GlobalApplicationEntitlementDataHelper(this.vlsi.Data, this.prefix+"data.", this.updates);
             this.wrappedData.setUpdates(this.updates);
          }
          
@@ -934,8 +934,8 @@ namespace EvteTo.Hv{
          public void setExecutionDataHelper(GlobalApplicationEntitlementService.GlobalApplicationEntitlementExecutionDataHelper value) {
             this.vlsi.ExecutionData = value.getDataObject();
             this.updates[this.prefix+ "executionData"] = this.vlsi.ExecutionData;
-            this.wrappedExecutionData = value;
-            // The attached helper writes into this map from now on, still with its own prefix.
+            this.wrappedExecutionData = new GlobalApplicationEntitlementService.GlobalApplicationEntitlementExecutionDataHelper(this.vlsi.ExecutionData, this.prefix+"executionData.", this.updates);
+            // The cached helper writes into this map from now on, with the nested prefix.
             this.wrappedExecutionData.setUpdates(this.updates);
          }
          

@@ -682,14 +682,14 @@ namespace EvteTo.Hv {
          
          /// <summary>
          /// Points Base at the given helper's data object and records the whole object under
-         /// "base". The given helper is then made to write into this helper's updates dictionary,
-         /// so its later changes are gathered by update() on this helper and not kept in its own
-         /// former map.
+         /// "base". A helper over that object with the "base." prefix is then cached on this
+         /// helper's updates dictionary, so changes through it are gathered by update() on this
+         /// helper.
          /// </summary>
          public void setBaseHelper(GlobalEntitlementService.GlobalEntitlementBaseHelper value) {
             this.vlsi.Base = value.getDataObject();
             this.updates[(this.prefix + "base")] = this.vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new GlobalEntitlementService.GlobalEntitlementBaseHelper(this.vlsi.Base, (this.prefix + "base."), this.updates);
             this.wrappedBase.setUpdates(this.updates);
          }
          
@@ -714,13 +714,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Records the whole data object under "data" and rebinds the given helper to this
-         /// helper's updates dictionary.
+         /// Records the whole data object under "data" and caches a helper over it, with the nested
+         /// prefix, on this helper's updates dictionary.
          /// </summary>
          public void setDataHelper(GlobalEntitlementService.GlobalEntitlementDataHelper value) {
             this.vlsi.Data = value.getDataObject();
             this.updates[(this.prefix + "data")] = this.vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new GlobalEntitlementService.GlobalEntitlementDataHelper(this.vlsi.Data, (this.prefix + "data."), this.updates);
             this.wrappedData.setUpdates(this.updates);
          }
          
@@ -800,7 +800,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(GlobalEntitlementService.GlobalEntitlementBaseHelper value) {
             this.vlsi.Base = value.getDataObject();
             this.updates[(this.prefix + "base")] = this.vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new GlobalEntitlementService.GlobalEntitlementBaseHelper(this.vlsi.Base, (this.prefix + "base."), this.updates);
             this.wrappedBase.setUpdates(this.updates);
          }
          

@@ -544,13 +544,13 @@ namespace EvteTo.Hv {
                     updates[prefix + "certAuthData"] = vlsi.CertAuthData;
                 }
                 /// <summary>
-                /// Rebinds the given helper to this updates map. It keeps its own prefix, so it
-                /// must have been built with the matching "certAuthData." path.
+                /// Caches a helper over the given object on this updates map with the matching
+                /// "certAuthData." path.
                 /// </summary>
                 public void setCertAuthDataHelper(GlobalSettingsCertificateAuthenticationDataHelper value) {
                     vlsi.CertAuthData = value.getDataObject();
                     updates[prefix + "certAuthData"] = vlsi.CertAuthData;
-                    wrappedCertAuthData = value;
+                    wrappedCertAuthData = new GlobalSettingsCertificateAuthenticationDataHelper(vlsi.CertAuthData, prefix + "certAuthData.", updates);
                     wrappedCertAuthData.setUpdates(updates);
                 }
             
@@ -997,15 +997,14 @@ namespace EvteTo.Hv {
                     updates[prefix + "generalData"] = vlsi.GeneralData;
                 }
                 /// <summary>
-                /// Adopts an externally built helper and points its updates at this helper's map,
-                /// so its later edits join this batch. Its prefix is not changed, so it must
-                /// already carry "generalData." (relative to this prefix) for those keys to match
-                /// the server's paths.
+                /// Takes the object of an externally built helper and caches a helper over it on
+                /// this helper's map with the "generalData." prefix (relative to this prefix), so
+                /// edits through it join this batch under the server's paths.
                 /// </summary>
                 public void setGeneralDataHelper(GlobalSettingsGeneralDataHelper value) {
                     vlsi.GeneralData = value.getDataObject();
                     updates[prefix + "generalData"] = vlsi.GeneralData;
-                    wrappedGeneralData = value;
+                    wrappedGeneralData = new GlobalSettingsGeneralDataHelper(vlsi.GeneralData, prefix + "generalData.", updates);
                     wrappedGeneralData.setUpdates(updates);
                 }
                 public GlobalSettingsSecurityDataHelper getSecurityDataHelper() { 
@@ -1022,7 +1021,7 @@ namespace EvteTo.Hv {
                 public void setSecurityDataHelper(GlobalSettingsSecurityDataHelper value) {
                     vlsi.SecurityData = value.getDataObject();
                     updates[prefix + "securityData"] = vlsi.SecurityData;
-                    wrappedSecurityData = value;
+                    wrappedSecurityData = new GlobalSettingsSecurityDataHelper(vlsi.SecurityData, prefix + "securityData.", updates);
                     wrappedSecurityData.setUpdates(updates);
                 }
                 public GlobalSettingsMirageConfigurationHelper getMirageConfigurationHelper() { 
@@ -1039,7 +1038,7 @@ namespace EvteTo.Hv {
                 public void setMirageConfigurationHelper(GlobalSettingsMirageConfigurationHelper value) {
                     vlsi.MirageConfiguration = value.getDataObject();
                     updates[prefix + "mirageConfiguration"] = vlsi.MirageConfiguration;
-                    wrappedMirageConfiguration = value;
+                    wrappedMirageConfiguration = new GlobalSettingsMirageConfigurationHelper(vlsi.MirageConfiguration, prefix + "mirageConfiguration.", updates);
                     wrappedMirageConfiguration.setUpdates(updates);
                 }
                 
@@ -1065,7 +1064,7 @@ namespace EvteTo.Hv {
                 [System.Obsolete] public void setJmpConfigurationHelper(GlobalSettingsJmpConfigurationHelper value) {
                     vlsi.JmpConfiguration = value.getDataObject();
                     updates[prefix + "jmpConfiguration"] = vlsi.JmpConfiguration;
-                    wrappedJmpConfiguration = value;
+                    wrappedJmpConfiguration = new GlobalSettingsJmpConfigurationHelper(vlsi.JmpConfiguration, prefix + "jmpConfiguration.", updates);
                     wrappedJmpConfiguration.setUpdates(updates);
                 }
                 
@@ -1083,7 +1082,7 @@ namespace EvteTo.Hv {
                 public void setClientRestrictionConfigurationHelper(GlobalSettingsClientRestrictionConfigurationHelper value) {
                     vlsi.ClientRestrictionConfiguration = value.getDataObject();
                     updates[prefix + "clientRestrictionConfiguration"] = vlsi.ClientRestrictionConfiguration;
-                    wrappedClientRestrictionConfiguration = value;
+                    wrappedClientRestrictionConfiguration = new GlobalSettingsClientRestrictionConfigurationHelper(vlsi.ClientRestrictionConfiguration, prefix + "clientRestrictionConfiguration.", updates);
                     wrappedClientRestrictionConfiguration.setUpdates(updates);
                 }
                 public GlobalFeatureSettingsHelper getFeatureSettingsHelper() { 
@@ -1100,7 +1099,7 @@ namespace EvteTo.Hv {
                 public void setFeatureSettingsHelper(GlobalFeatureSettingsHelper value) {
                     vlsi.FeatureSettings = value.getDataObject();
                     updates[prefix + "featureSettings"] = vlsi.FeatureSettings;
-                    wrappedFeatureSettings = value;
+                    wrappedFeatureSettings = new GlobalFeatureSettingsHelper(vlsi.FeatureSettings, prefix + "featureSettings.", updates);
                     wrappedFeatureSettings.setUpdates(updates);
                 }
             

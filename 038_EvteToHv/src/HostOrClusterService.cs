@@ -353,8 +353,9 @@ namespace EvteTo.Hv {
                 // value must be non-null, since its data object is read at once.
                 vlsi.IncompatibleReasons = value.getDataObject();
                 updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-                wrappedIncompatibleReasons = value;
-                // The child adopts this map so its later changes land beside the parent's.
+                wrappedIncompatibleReasons = new HostOrClusterIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
+                // The cached child, with the nested prefix, shares this map so its changes land
+                // beside the parent's.
                 wrappedIncompatibleReasons.setUpdates(updates);
             }
             
@@ -583,8 +584,8 @@ namespace EvteTo.Hv {
             public void setTreeContainerHelper(HostOrClusterTreeContainerHelper value) {
                 vlsi.TreeContainer = value.getDataObject();
                 updates[prefix + "treeContainer"] = vlsi.TreeContainer;
-                wrappedTreeContainer = value;
-                // The child adopts this map so its later changes land in the shared map.
+                wrappedTreeContainer = new HostOrClusterTreeContainerHelper(vlsi.TreeContainer, prefix + "treeContainer.", updates);
+                // The cached child, with the nested prefix, shares this map.
                 wrappedTreeContainer.setUpdates(updates);
             }
             
@@ -613,8 +614,8 @@ namespace EvteTo.Hv {
             public void setInfoHelper(HostOrClusterInfoHelper value) {
                 vlsi.Info = value.getDataObject();
                 updates[prefix + "info"] = vlsi.Info;
-                wrappedInfo = value;
-                // The child adopts this map so its later changes land in the shared map.
+                wrappedInfo = new HostOrClusterInfoHelper(vlsi.Info, prefix + "info.", updates);
+                // The cached child, with the nested prefix, shares this map.
                 wrappedInfo.setUpdates(updates);
             }
         }   

@@ -521,14 +521,14 @@ namespace EvteTo.Hv
             this.updates[prefix + "base"] = (((object)vlsi.Base));
          }
          /// <summary>
-         /// Takes over the given helper and points it at this dictionary. Changes it recorded
-         /// before are dropped, and its own prefix is kept as it was.
+         /// Takes the given helper's object and caches a helper over it on this dictionary with the
+         /// "base." prefix. Changes the given helper recorded stay in its own map.
          /// </summary>
          public void setBaseHelper(ImageManagementAssetBaseHelper value)
          {
             vlsi.Base = value.getDataObject();
             this.updates[prefix + "base"] = (((object)vlsi.Base));
-            wrappedBase = value;
+            wrappedBase = new ImageManagementAssetBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          public string getRefId()

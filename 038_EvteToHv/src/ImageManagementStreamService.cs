@@ -287,14 +287,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Points the given helper at this helper's updates map, so its later setters record here.
-         /// Its prefix is kept as it was, so keys it records do not gain "base.". The value must
-         /// not be null.
+         /// Caches a helper over the given object on this helper's updates map with the "base."
+         /// prefix, so its setters record nested keys here. The value must not be null.
          /// </summary>
          public void setBaseHelper( ImageManagementStreamBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[(prefix + "base")] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new ImageManagementStreamBaseHelper(vlsi.Base,(prefix + "base."),updates);
             wrappedBase.setUpdates(updates);
          }
          

@@ -191,13 +191,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// The given helper's later setters record into this map but keep their own prefix, so no
-         /// "base." is added. The value must not be null.
+         /// A helper over the given object is cached on this map with the "base." prefix; the given
+         /// helper keeps its own map. The value must not be null.
          /// </summary>
          public void setBaseHelper( ImageManagementTagBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[(prefix + "base")] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new ImageManagementTagBaseHelper(vlsi.Base,(prefix + "base."),updates);
             wrappedBase.setUpdates(updates);
          }
          

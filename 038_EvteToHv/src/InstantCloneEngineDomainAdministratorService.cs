@@ -375,11 +375,10 @@ namespace EvteTo.Hv {
             // A null helper throws NullReferenceException here, before anything is changed.
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            // The given helper becomes the cached one and is switched to this dictionary, so its
-            // later setters are recorded here; its own prefix is kept as it was.
-            wrappedBase = (InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorBaseHelper)value;
-            // Entries the helper recorded before this call stay in its old dictionary and are not
-            // moved over.
+            // A helper over the given object becomes the cached one on this dictionary with the
+            // "base." prefix, so setters through it are recorded here.
+            wrappedBase = new InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorBaseHelper(vlsi.Base, prefix + "base.", updates);
+            // Entries the given helper records stay in its own dictionary and are not moved over.
             wrappedBase.setUpdates(updates);
          }
       } //end InstantCloneEngineDomainAdministratorSpecHelper 
@@ -491,9 +490,8 @@ namespace EvteTo.Hv {
          public void setBaseHelper(InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorBaseHelper  value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            // The given helper is adopted and redirected to this dictionary; its prefix is not
-            // reset to "base.".
-            wrappedBase = (InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorBaseHelper)value;
+            // A helper over the given object is cached on this dictionary with the "base." prefix.
+            wrappedBase = new InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          ///<summary>
@@ -537,7 +535,7 @@ namespace EvteTo.Hv {
          public void setNamesDataHelper(InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorNamesDataHelper  value) {
             vlsi.NamesData = value.getDataObject();
             updates[prefix + "namesData"] = vlsi.NamesData;
-            wrappedNamesData = (InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorNamesDataHelper)value;
+            wrappedNamesData = new InstantCloneEngineDomainAdministratorService.InstantCloneEngineDomainAdministratorNamesDataHelper(vlsi.NamesData, prefix + "namesData.", updates);
             // Entries recorded earlier in the helper's own dictionary are not carried over.
             wrappedNamesData.setUpdates(updates);
          }

@@ -64,10 +64,11 @@ namespace EvteTo.Hv {
         */
        public void setLogCollectorComponentId(LogCollectorComponentIdentifier value){ vlsi.LogCollectorComponentId = value; updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; }
        /// <summary>
-       /// Also replaces the cached helper and binds it to this map. setLogCollectorComponentId does
-       /// not reset the cache, so a helper fetched before it still points at the old object.
+       /// Also replaces the cached helper with one over the new object, bound to this map with the
+       /// nested prefix. setLogCollectorComponentId does not reset the cache, so a helper fetched
+       /// before it still points at the old object.
        /// </summary>
-       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = value; wrappedLogCollectorComponentId.setUpdates(updates); }
+       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = new LogCollectorComponentIdentifierHelper(vlsi.LogCollectorComponentId, prefix + "logCollectorComponentId.", updates); wrappedLogCollectorComponentId.setUpdates(updates); }
        private LogCollectorFilterHelper wrappedLogCollectorFilter;
        public LogCollectorService.LogCollectorFilterHelper getLogCollectorFilterHelper() {
           if(vlsi.LogCollectorFilter == null) return null;
@@ -87,7 +88,7 @@ namespace EvteTo.Hv {
        /// <summary>
        /// Throws on a null value, because getDataObject is called on it before any field is set.
        /// </summary>
-       public void setLogCollectorFilterHelper(LogCollectorFilterHelper value){ vlsi.LogCollectorFilter = value.getDataObject(); updates[prefix + "logCollectorFilter"] = vlsi.LogCollectorFilter; wrappedLogCollectorFilter = value; wrappedLogCollectorFilter.setUpdates(updates); }
+       public void setLogCollectorFilterHelper(LogCollectorFilterHelper value){ vlsi.LogCollectorFilter = value.getDataObject(); updates[prefix + "logCollectorFilter"] = vlsi.LogCollectorFilter; wrappedLogCollectorFilter = new LogCollectorFilterHelper(vlsi.LogCollectorFilter, prefix + "logCollectorFilter.", updates); wrappedLogCollectorFilter.setUpdates(updates); }
     }
   }
 }

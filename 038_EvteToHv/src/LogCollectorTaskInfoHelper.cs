@@ -84,10 +84,10 @@ namespace EvteTo.Hv {
         */
        public void setLogCollectorComponentId(LogCollectorComponentIdentifier value){ vlsi.LogCollectorComponentId = value; updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; }
        /// <summary>
-       /// The passed helper is re-pointed at this helper's updates map, so its later changes land
-       /// here. A null value throws before anything is changed.
+       /// A helper over the passed object is cached on this helper's updates map with the nested
+       /// prefix. A null value throws before anything is changed.
        /// </summary>
-       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = value; wrappedLogCollectorComponentId.setUpdates(updates); }
+       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = new LogCollectorComponentIdentifierHelper(vlsi.LogCollectorComponentId, prefix + "logCollectorComponentId.", updates); wrappedLogCollectorComponentId.setUpdates(updates); }
        /**
         * Identifier of the log collector task.
         * @return task id.

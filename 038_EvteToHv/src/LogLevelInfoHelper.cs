@@ -68,7 +68,7 @@ namespace EvteTo.Hv {
         * @param value Component Identifier.
         */
        public void setLogCollectorComponentId(LogCollectorComponentIdentifier value){ vlsi.LogCollectorComponentId = value; updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; }
-       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = value; wrappedLogCollectorComponentId.setUpdates(updates); }
+       public void setLogCollectorComponentIdHelper(LogCollectorComponentIdentifierHelper value){ vlsi.LogCollectorComponentId = value.getDataObject(); updates[prefix + "logCollectorComponentId"] = vlsi.LogCollectorComponentId; wrappedLogCollectorComponentId = new LogCollectorComponentIdentifierHelper(vlsi.LogCollectorComponentId, prefix + "logCollectorComponentId.", updates); wrappedLogCollectorComponentId.setUpdates(updates); }
        /**
         * 
         * @return "multi-valued" field.

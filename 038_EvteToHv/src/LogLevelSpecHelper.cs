@@ -81,9 +81,10 @@ namespace EvteTo.Hv {
         */
        public void setComponent(LogCollectorComponentIdentifier value){ vlsi.Component = value; updates[prefix + "component"] = vlsi.Component; }
        /// <summary>
-       /// Throws on a null value. Otherwise it rebinds the given helper's updates to this map.
+       /// Throws on a null value. Otherwise it caches a helper over the given object on this map
+       /// with the nested prefix.
        /// </summary>
-       public void setComponentHelper(LogCollectorComponentIdentifierHelper value){ vlsi.Component = value.getDataObject(); updates[prefix + "component"] = vlsi.Component; wrappedComponent = value; wrappedComponent.setUpdates(updates); }
+       public void setComponentHelper(LogCollectorComponentIdentifierHelper value){ vlsi.Component = value.getDataObject(); updates[prefix + "component"] = vlsi.Component; wrappedComponent = new LogCollectorComponentIdentifierHelper(vlsi.Component, prefix + "component.", updates); wrappedComponent.setUpdates(updates); }
        /**
         * Flag that specifies whether or not to reset the log level to default log levels.
         * 

@@ -407,11 +407,12 @@ namespace EvteTo.Hv {
                 // is assigned.
                 vlsi.AgentUpgradeInfo = value.getDataObject();
                 this.updates[this.prefix + "agentUpgradeInfo"] = vlsi.AgentUpgradeInfo;
-                // The passed helper becomes the cached wrapper, so the next
-                // getAgentUpgradeInfoHelper call returns this same instance.
-                this.wrappedAgentUpgradeInfo = value;
-                // This re-points the child at this helper's dictionary so its later setters are
-                // collected here. The child keeps the prefix it was built with.
+                // A helper over the passed object becomes the cached wrapper, so the next
+                // getAgentUpgradeInfoHelper call returns it.
+                this.wrappedAgentUpgradeInfo = new MachineAgentUpgradeInfoHelper(vlsi.AgentUpgradeInfo, this.prefix + "agentUpgradeInfo.", updates);
+                // The cached child records into this helper's dictionary with the
+                // "agentUpgradeInfo." prefix; the passed helper keeps its own dictionary and
+                // prefix.
                 this.wrappedAgentUpgradeInfo.setUpdates(updates);
             }
 
@@ -1189,8 +1190,9 @@ namespace EvteTo.Hv {
                 // A null helper argument throws here before the record changes.
                 vlsi.VirtualCenterData = value.getDataObject();
                 this.updates[this.prefix + "virtualCenterData"] = vlsi.VirtualCenterData;
-                this.wrappedVirtualCenterData = value;
-                // The supplied helper now feeds this dictionary, and it keeps its own prefix.
+                this.wrappedVirtualCenterData = new MachineVirtualCenterDataHelper(vlsi.VirtualCenterData, this.prefix + "virtualCenterData.", updates);
+                // The cached helper feeds this dictionary with the nested prefix; the supplied
+                // helper keeps its own.
                 this.wrappedVirtualCenterData.setUpdates(updates);
             }
 
@@ -1217,7 +1219,7 @@ namespace EvteTo.Hv {
             public void setViewComposerDataHelper(MachineViewComposerDataHelper value) {
                 vlsi.ViewComposerData = value.getDataObject();
                 this.updates[this.prefix + "viewComposerData"] = vlsi.ViewComposerData;
-                this.wrappedViewComposerData = value;
+                this.wrappedViewComposerData = new MachineViewComposerDataHelper(vlsi.ViewComposerData, this.prefix + "viewComposerData.", updates);
                 this.wrappedViewComposerData.setUpdates(updates);
             }
             public Nullable<DateTime> getCreateTime() {
@@ -1556,8 +1558,8 @@ namespace EvteTo.Hv {
             public void setBaseHelper(MachineBaseHelper value) {
                 vlsi.Base = value.getDataObject();
                 this.updates[this.prefix + "base"] = vlsi.Base;
-                this.wrappedBase = value;
-                // This redirects the supplied helper's later changes into this dictionary.
+                this.wrappedBase = new MachineBaseHelper(vlsi.Base, this.prefix + "base.", updates);
+                // The cached helper, with the nested prefix, records into this dictionary.
                 this.wrappedBase.setUpdates(updates);
             }
 
@@ -1584,7 +1586,7 @@ namespace EvteTo.Hv {
             public void setNamesDataHelper(MachineNamesDataHelper value) {
                 vlsi.NamesData = value.getDataObject();
                 this.updates[this.prefix + "namesData"] = vlsi.NamesData;
-                this.wrappedNamesData = value;
+                this.wrappedNamesData = new MachineNamesDataHelper(vlsi.NamesData, this.prefix + "namesData.", updates);
                 this.wrappedNamesData.setUpdates(updates);
             }
 
@@ -1612,7 +1614,7 @@ namespace EvteTo.Hv {
             public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
                 vlsi.MessageSecurityData = value.getDataObject();
                 this.updates[this.prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-                this.wrappedMessageSecurityData = value;
+                this.wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(vlsi.MessageSecurityData, this.prefix + "messageSecurityData.", updates);
                 this.wrappedMessageSecurityData.setUpdates(updates);
             }
 
@@ -1639,7 +1641,7 @@ namespace EvteTo.Hv {
             public void setManagedMachineNamesDataHelper(MachineManagedMachineNamesDataHelper value) {
                 vlsi.ManagedMachineNamesData = value.getDataObject();
                 this.updates[this.prefix + "managedMachineNamesData"] = vlsi.ManagedMachineNamesData;
-                this.wrappedManagedMachineNamesData = value;
+                this.wrappedManagedMachineNamesData = new MachineManagedMachineNamesDataHelper(vlsi.ManagedMachineNamesData, this.prefix + "managedMachineNamesData.", updates);
                 this.wrappedManagedMachineNamesData.setUpdates(updates);
             }
         }
@@ -1744,7 +1746,7 @@ namespace EvteTo.Hv {
             public void setBaseHelper(MachineBaseHelper value) {
                 vlsi.Base = value.getDataObject();
                 this.updates[this.prefix + "base"] = vlsi.Base;
-                this.wrappedBase = value;
+                this.wrappedBase = new MachineBaseHelper(vlsi.Base, this.prefix + "base.", updates);
                 this.wrappedBase.setUpdates(updates);
             }
 
@@ -1770,7 +1772,7 @@ namespace EvteTo.Hv {
             public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
                 vlsi.MessageSecurityData = value.getDataObject();
                 this.updates[this.prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-                this.wrappedMessageSecurityData = value;
+                this.wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(vlsi.MessageSecurityData, this.prefix + "messageSecurityData.", updates);
                 this.wrappedMessageSecurityData.setUpdates(updates);
             }
 
@@ -1798,7 +1800,7 @@ namespace EvteTo.Hv {
             public void setManagedMachineDataHelper(MachineManagedMachineDataHelper value) {
                 vlsi.ManagedMachineData = value.getDataObject();
                 this.updates[this.prefix + "managedMachineData"] = vlsi.ManagedMachineData;
-                this.wrappedManagedMachineData = value;
+                this.wrappedManagedMachineData = new MachineManagedMachineDataHelper(vlsi.ManagedMachineData, this.prefix + "managedMachineData.", updates);
                 this.wrappedManagedMachineData.setUpdates(updates);
             }
 
@@ -1826,7 +1828,7 @@ namespace EvteTo.Hv {
             public void setMachineAgentPairingDataHelper(MachineAgentPairingDataHelper value) {
                 vlsi.MachineAgentPairingData = value.getDataObject();
                 this.updates[this.prefix + "machineAgentPairingData"] = vlsi.MachineAgentPairingData;
-                this.wrappedMachineAgentPairingData = value;
+                this.wrappedMachineAgentPairingData = new MachineAgentPairingDataHelper(vlsi.MachineAgentPairingData, this.prefix + "machineAgentPairingData.", updates);
                 this.wrappedMachineAgentPairingData.setUpdates(updates);
             }
         }
@@ -1912,7 +1914,7 @@ namespace EvteTo.Hv {
             public void setBaseHelper(MachineBaseHelper value) {
                 vlsi.Base = value.getDataObject();
                 this.updates[this.prefix + "base"] = vlsi.Base;
-                this.wrappedBase = value;
+                this.wrappedBase = new MachineBaseHelper(vlsi.Base, this.prefix + "base.", updates);
                 this.wrappedBase.setUpdates(updates);
             }
 
@@ -1938,7 +1940,7 @@ namespace EvteTo.Hv {
             public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
                 vlsi.MessageSecurityData = value.getDataObject();
                 this.updates[this.prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-                this.wrappedMessageSecurityData = value;
+                this.wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(vlsi.MessageSecurityData, this.prefix + "messageSecurityData.", updates);
                 this.wrappedMessageSecurityData.setUpdates(updates);
             }
 
@@ -1965,7 +1967,7 @@ namespace EvteTo.Hv {
             public void setSummaryDataHelper(MachineSummaryDataHelper value) {
                 vlsi.SummaryData = value.getDataObject();
                 this.updates[this.prefix + "summaryData"] = vlsi.SummaryData;
-                this.wrappedSummaryData = value;
+                this.wrappedSummaryData = new MachineSummaryDataHelper(vlsi.SummaryData, this.prefix + "summaryData.", updates);
                 this.wrappedSummaryData.setUpdates(updates);
             }
         }
@@ -2740,7 +2742,7 @@ namespace EvteTo.Hv {
             public void setAgentUpgradeInfoHelper(MachineAgentUpgradeInfoHelper value) {
                 vlsi.AgentUpgradeInfo = value.getDataObject();
                 this.updates[this.prefix + "agentUpgradeInfo"] = vlsi.AgentUpgradeInfo;
-                this.wrappedAgentUpgradeInfo = value;
+                this.wrappedAgentUpgradeInfo = new MachineAgentUpgradeInfoHelper(vlsi.AgentUpgradeInfo, this.prefix + "agentUpgradeInfo.", updates);
                 this.wrappedAgentUpgradeInfo.setUpdates(updates);
             }
         }
@@ -3123,7 +3125,7 @@ namespace EvteTo.Hv {
             public void setDataHelper(MachineDataHelper value) {
                 vlsi.Data = value.getDataObject();
                 this.updates[this.prefix + "data"] = vlsi.Data;
-                this.wrappedData = value;
+                this.wrappedData = new MachineDataHelper(vlsi.Data, this.prefix + "data.", updates);
                 this.wrappedData.setUpdates(updates);
             }
 
@@ -3149,7 +3151,7 @@ namespace EvteTo.Hv {
             public void setDesktopDataHelper(MachineDesktopDataHelper value) {
                 vlsi.DesktopData = value.getDataObject();
                 this.updates[this.prefix + "desktopData"] = vlsi.DesktopData;
-                this.wrappedDesktopData = value;
+                this.wrappedDesktopData = new MachineDesktopDataHelper(vlsi.DesktopData, this.prefix + "desktopData.", updates);
                 this.wrappedDesktopData.setUpdates(updates);
             }
 
@@ -3176,7 +3178,7 @@ namespace EvteTo.Hv {
             public void setSessionDataHelper(MachineSessionDataHelper value) {
                 vlsi.SessionData = value.getDataObject();
                 this.updates[this.prefix + "sessionData"] = vlsi.SessionData;
-                this.wrappedSessionData = value;
+                this.wrappedSessionData = new MachineSessionDataHelper(vlsi.SessionData, this.prefix + "sessionData.", updates);
                 this.wrappedSessionData.setUpdates(updates);
             }
 
@@ -3203,7 +3205,7 @@ namespace EvteTo.Hv {
             public void setManagedMachineDetailsDataHelper(ManagedMachineDetailsDataHelper value) {
                 vlsi.ManagedMachineDetailsData = value.getDataObject();
                 this.updates[this.prefix + "managedMachineDetailsData"] = vlsi.ManagedMachineDetailsData;
-                this.wrappedManagedMachineDetailsData = value;
+                this.wrappedManagedMachineDetailsData = new ManagedMachineDetailsDataHelper(vlsi.ManagedMachineDetailsData, this.prefix + "managedMachineDetailsData.", updates);
                 this.wrappedManagedMachineDetailsData.setUpdates(updates);
             }
 
@@ -3229,7 +3231,7 @@ namespace EvteTo.Hv {
             public void setMachineAgentPairingDataHelper(MachineAgentPairingDataHelper value) {
                 vlsi.MachineAgentPairingData = value.getDataObject();
                 this.updates[this.prefix + "machineAgentPairingData"] = vlsi.MachineAgentPairingData;
-                this.wrappedMachineAgentPairingData = value;
+                this.wrappedMachineAgentPairingData = new MachineAgentPairingDataHelper(vlsi.MachineAgentPairingData, this.prefix + "machineAgentPairingData.", updates);
                 this.wrappedMachineAgentPairingData.setUpdates(updates);
             }
             public String getRefId() {
@@ -3575,7 +3577,7 @@ namespace EvteTo.Hv {
             public void setProblemCountHelper(ProblemMachineCountHelper value) {
                 vlsi.ProblemCount = value.getDataObject();
                 this.updates[this.prefix + "problemCount"] = vlsi.ProblemCount;
-                this.wrappedProblemCount = value;
+                this.wrappedProblemCount = new ProblemMachineCountHelper(vlsi.ProblemCount, this.prefix + "problemCount.", updates);
                 this.wrappedProblemCount.setUpdates(updates);
             }
 
@@ -3601,7 +3603,7 @@ namespace EvteTo.Hv {
             public void setUnderConstructionCountHelper(UnderConstructionMachineCountHelper value) {
                 vlsi.UnderConstructionCount = value.getDataObject();
                 this.updates[this.prefix + "underConstructionCount"] = vlsi.UnderConstructionCount;
-                this.wrappedUnderConstructionCount = value;
+                this.wrappedUnderConstructionCount = new UnderConstructionMachineCountHelper(vlsi.UnderConstructionCount, this.prefix + "underConstructionCount.", updates);
                 this.wrappedUnderConstructionCount.setUpdates(updates);
             }
 
@@ -3627,7 +3629,7 @@ namespace EvteTo.Hv {
             public void setPreparedCountHelper(PreparedMachineCountHelper value) {
                 vlsi.PreparedCount = value.getDataObject();
                 this.updates[this.prefix + "preparedCount"] = vlsi.PreparedCount;
-                this.wrappedPreparedCount = value;
+                this.wrappedPreparedCount = new PreparedMachineCountHelper(vlsi.PreparedCount, this.prefix + "preparedCount.", updates);
                 this.wrappedPreparedCount.setUpdates(updates);
             }
         }
@@ -3712,7 +3714,7 @@ namespace EvteTo.Hv {
             public void setVCenterVmCountsHelper(StateCountHelper value) {
                 vlsi.VCenterVmCounts = value.getDataObject();
                 this.updates[this.prefix + "vCenterVmCounts"] = vlsi.VCenterVmCounts;
-                this.wrappedVCenterVmCounts = value;
+                this.wrappedVCenterVmCounts = new StateCountHelper(vlsi.VCenterVmCounts, this.prefix + "vCenterVmCounts.", updates);
                 this.wrappedVCenterVmCounts.setUpdates(updates);
             }
 
@@ -3739,7 +3741,7 @@ namespace EvteTo.Hv {
             public void setUnManagedMachineCountsHelper(StateCountHelper value) {
                 vlsi.UnManagedMachineCounts = value.getDataObject();
                 this.updates[this.prefix + "unManagedMachineCounts"] = vlsi.UnManagedMachineCounts;
-                this.wrappedUnManagedMachineCounts = value;
+                this.wrappedUnManagedMachineCounts = new StateCountHelper(vlsi.UnManagedMachineCounts, this.prefix + "unManagedMachineCounts.", updates);
                 this.wrappedUnManagedMachineCounts.setUpdates(updates);
             }
         }

@@ -268,9 +268,9 @@ namespace EvteTo.Hv {
       public void setDataHelper(NetworkInterfaceCardDataHelper value){
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"]=vlsi.Data;
-            // The cached helper is swapped for value and given this helper's updates, so its later
-            // changes land in the same dictionary.
-            wrappedData = value;
+            // The cached helper is swapped for one over value's object, with the nested prefix and
+            // this helper's updates, so changes through it land in the same dictionary.
+            wrappedData = new NetworkInterfaceCardDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
       }
       /// <summary>

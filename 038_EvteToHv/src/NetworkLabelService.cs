@@ -271,13 +271,13 @@ namespace EvteTo.Hv {
             updates[prefix + "incompatibleReasons"]=vlsi.IncompatibleReasons;
       }
       /// <summary>
-      /// value must not be null; it becomes the cached helper and writes into this helper's updates
-      /// from then on.
+      /// value must not be null; a helper over its object, with the nested prefix, becomes the
+      /// cached helper and writes into this helper's updates from then on.
       /// </summary>
       public void setIncompatibleReasonsHelper(NetworkLabelIncompatibleReasonsHelper value){
             vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"]=vlsi.IncompatibleReasons;
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new NetworkLabelIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             wrappedIncompatibleReasons.setUpdates(updates);
       }
       /// <summary>
@@ -388,12 +388,13 @@ namespace EvteTo.Hv {
             updates[prefix + "data"]=vlsi.Data;
       }
       /// <summary>
-      /// value must not be null; it is cached and moved onto this helper's updates.
+      /// value must not be null; a helper over its object is cached on this helper's updates with
+      /// the nested prefix.
       /// </summary>
       public void setDataHelper(NetworkLabelDataHelper value){
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"]=vlsi.Data;
-            wrappedData = value;
+            wrappedData = new NetworkLabelDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
       }
       /// <summary>

@@ -524,17 +524,15 @@ namespace EvteTo.Hv {
             updates[prefix + "blastPerformanceData"] = vlsi.BlastPerformanceData;
          }
          /// <summary>
-         /// Adopts the given helper as the cached child and makes it write into this helper's
-         /// updates map, so its later changes land in the same record; its own prefix is kept, so
-         /// its keys are not nested under "blastPerformanceData.". A null argument throws before
-         /// anything changes.
+         /// Caches a helper over the given helper's object as the child, writing into this helper's
+         /// updates map under "blastPerformanceData.", so changes through it land in the same
+         /// record. The given helper keeps its own map. A null argument throws before anything
+         /// changes.
          /// </summary>
          public void setBlastPerformanceDataHelper(BlastPerformanceDataHelper value) {
             vlsi.BlastPerformanceData = value.getDataObject();
             updates[prefix + "blastPerformanceData"] = vlsi.BlastPerformanceData;
-            wrappedBlastPerformanceData = value;
-            // Must follow the assignment above; without it the adopted helper keeps recording into
-            // its own separate map.
+            wrappedBlastPerformanceData = new BlastPerformanceDataHelper(vlsi.BlastPerformanceData, prefix + "blastPerformanceData.", this.updates);
             wrappedBlastPerformanceData.setUpdates(updates);
          }
 
@@ -556,13 +554,13 @@ namespace EvteTo.Hv {
             updates[prefix + "pcoipPerformanceData"] = vlsi.PcoipPerformanceData;
          }
          /// <summary>
-         /// Same as the Blast case: the adopted helper is cached and redirected to this updates
-         /// map, but keeps its own prefix.
+         /// Same as the Blast case: a helper over the given object is cached on this updates map
+         /// with the nested prefix.
          /// </summary>
          public void setPcoipPerformanceDataHelper(PcoipPerformanceDataHelper value) {
             vlsi.PcoipPerformanceData = value.getDataObject();
             updates[prefix + "pcoipPerformanceData"] = vlsi.PcoipPerformanceData;
-            wrappedPcoipPerformanceData = value;
+            wrappedPcoipPerformanceData = new PcoipPerformanceDataHelper(vlsi.PcoipPerformanceData, prefix + "pcoipPerformanceData.", this.updates);
             wrappedPcoipPerformanceData.setUpdates(updates);
          }
       }
@@ -640,13 +638,13 @@ namespace EvteTo.Hv {
             updates[prefix + "blastSessionStatistics"] = vlsi.BlastSessionStatistics;
          }
          /// <summary>
-         /// Adopts the given helper and routes its later changes into this updates map; a null
-         /// argument throws.
+         /// Caches a helper over the given object on this updates map with the nested prefix; a
+         /// null argument throws.
          /// </summary>
          public void setBlastSessionStatisticsHelper(BlastSessionStatisticsHelper value) {
             vlsi.BlastSessionStatistics = value.getDataObject();
             updates[prefix + "blastSessionStatistics"] = vlsi.BlastSessionStatistics;
-            wrappedBlastSessionStatistics = value;
+            wrappedBlastSessionStatistics = new BlastSessionStatisticsHelper(vlsi.BlastSessionStatistics, prefix + "blastSessionStatistics.", this.updates);
             wrappedBlastSessionStatistics.setUpdates(updates);
          }
 
@@ -666,7 +664,7 @@ namespace EvteTo.Hv {
          public void setBlastImagingStatisticsHelper(BlastImagingStatisticsHelper value) {
             vlsi.BlastImagingStatistics = value.getDataObject();
             updates[prefix + "blastImagingStatistics"] = vlsi.BlastImagingStatistics;
-            wrappedBlastImagingStatistics = value;
+            wrappedBlastImagingStatistics = new BlastImagingStatisticsHelper(vlsi.BlastImagingStatistics, prefix + "blastImagingStatistics.", this.updates);
             wrappedBlastImagingStatistics.setUpdates(updates);
          }
 
@@ -686,7 +684,7 @@ namespace EvteTo.Hv {
          public void setBlastAudioStatisticsHelper(BlastAudioStatisticsHelper value) {
             vlsi.BlastAudioStatistics = value.getDataObject();
             updates[prefix + "blastAudioStatistics"] = vlsi.BlastAudioStatistics;
-            wrappedBlastAudioStatistics = value;
+            wrappedBlastAudioStatistics = new BlastAudioStatisticsHelper(vlsi.BlastAudioStatistics, prefix + "blastAudioStatistics.", this.updates);
             wrappedBlastAudioStatistics.setUpdates(updates);
          }
 
@@ -706,7 +704,7 @@ namespace EvteTo.Hv {
          public void setBlastCDRStatisticsHelper(BlastCDRStatisticsHelper value) {
             vlsi.BlastCDRStatistics = value.getDataObject();
             updates[prefix + "blastCDRStatistics"] = vlsi.BlastCDRStatistics;
-            wrappedBlastCDRStatistics = value;
+            wrappedBlastCDRStatistics = new BlastCDRStatisticsHelper(vlsi.BlastCDRStatistics, prefix + "blastCDRStatistics.", this.updates);
             wrappedBlastCDRStatistics.setUpdates(updates);
          }
       }
@@ -924,7 +922,7 @@ namespace EvteTo.Hv {
          public void setPcoipGeneralStatisticsHelper(PcoipGeneralStatisticsHelper value) {
             vlsi.PcoipGeneralStatistics = value.getDataObject();
             updates[prefix + "pcoipGeneralStatistics"] = vlsi.PcoipGeneralStatistics;
-            wrappedPcoipGeneralStatistics = value;
+            wrappedPcoipGeneralStatistics = new PcoipGeneralStatisticsHelper(vlsi.PcoipGeneralStatistics, prefix + "pcoipGeneralStatistics.", this.updates);
             wrappedPcoipGeneralStatistics.setUpdates(updates);
          }
 
@@ -944,7 +942,7 @@ namespace EvteTo.Hv {
          public void setPcoipNetworkStatisticsHelper(PcoipNetworkStatisticsHelper value) {
             vlsi.PcoipNetworkStatistics = value.getDataObject();
             updates[prefix + "pcoipNetworkStatistics"] = vlsi.PcoipNetworkStatistics;
-            wrappedPcoipNetworkStatistics = value;
+            wrappedPcoipNetworkStatistics = new PcoipNetworkStatisticsHelper(vlsi.PcoipNetworkStatistics, prefix + "pcoipNetworkStatistics.", this.updates);
             wrappedPcoipNetworkStatistics.setUpdates(updates);
          }
 
@@ -968,7 +966,7 @@ namespace EvteTo.Hv {
          public void setPcoipUsbStatisticsHelper(PcoipUSBStatisticsHelper value) {
             vlsi.PcoipUsbStatistics = value.getDataObject();
             updates[prefix + "pcoipUsbStatistics"] = vlsi.PcoipUsbStatistics;
-            wrappedPcoipUsbStatistics = value;
+            wrappedPcoipUsbStatistics = new PcoipUSBStatisticsHelper(vlsi.PcoipUsbStatistics, prefix + "pcoipUsbStatistics.", this.updates);
             wrappedPcoipUsbStatistics.setUpdates(updates);
          }
 
@@ -988,7 +986,7 @@ namespace EvteTo.Hv {
          public void setPcoipAudioStatisticsHelper(PcoipAudioStatisticsHelper value) {
             vlsi.PcoipAudioStatistics = value.getDataObject();
             updates[prefix + "pcoipAudioStatistics"] = vlsi.PcoipAudioStatistics;
-            wrappedPcoipAudioStatistics = value;
+            wrappedPcoipAudioStatistics = new PcoipAudioStatisticsHelper(vlsi.PcoipAudioStatistics, prefix + "pcoipAudioStatistics.", this.updates);
             wrappedPcoipAudioStatistics.setUpdates(updates);
          }
 
@@ -1008,7 +1006,7 @@ namespace EvteTo.Hv {
          public void setPcoipImagingStatisticsHelper(PcoipImagingStatisticsHelper value) {
             vlsi.PcoipImagingStatistics = value.getDataObject();
             updates[prefix + "pcoipImagingStatistics"] = vlsi.PcoipImagingStatistics;
-            wrappedPcoipImagingStatistics = value;
+            wrappedPcoipImagingStatistics = new PcoipImagingStatisticsHelper(vlsi.PcoipImagingStatistics, prefix + "pcoipImagingStatistics.", this.updates);
             wrappedPcoipImagingStatistics.setUpdates(updates);
          }
       }

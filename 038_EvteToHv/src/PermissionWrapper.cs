@@ -389,9 +389,10 @@ namespace EvteTo.Hv {
             public void setBaseHelper(PermissionService.PermissionBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();
                 this.updates[this.prefix + "base"] = this.vlsi.Base;
-                this.wrappedBase = value;
-                // Rebinds the adopted helper to this map, so its later changes are recorded with
-                // the parent's changes. Its own prefix is left as it was.
+                this.wrappedBase = new PermissionService.PermissionBaseHelper(vlsi.Base, this.prefix + "base.", this.updates);
+                // The cached helper wraps the same object on this map with the nested prefix, so
+                // its changes are recorded with the parent's changes. The given helper keeps its
+                // own map.
                 this.wrappedBase.setUpdates(this.updates);
             }
 
@@ -427,8 +428,9 @@ namespace EvteTo.Hv {
             public void setNamesDataHelper(PermissionService.PermissionNamesDataHelper value) {
                 this.vlsi.NamesData = value.getDataObject();
                 this.updates[this.prefix + "namesData"] = this.vlsi.NamesData;
-                this.wrappedNamesData = value;
-                // From here on, the adopted helper writes into this helper's updates map.
+                this.wrappedNamesData = new PermissionService.PermissionNamesDataHelper(vlsi.NamesData, this.prefix + "namesData.", this.updates);
+                // From here on, the cached helper writes into this helper's updates map with the
+                // nested prefix.
                 this.wrappedNamesData.setUpdates(this.updates);
             }
 

@@ -630,16 +630,16 @@ public class PersistentDiskService {
       }
 
       /// <summary>
-      /// Adopts a caller's helper. The whole General object is recorded as one update under
-      /// "general", and the helper is then rewired to write into this helper's updates map. Any
-      /// changes it recorded earlier in its own map are not carried over.
+      /// Takes a caller's helper. The whole General object is recorded as one update under
+      /// "general", and a helper over it with the "general." prefix is cached on this helper's
+      /// updates map. Any changes the caller's helper records in its own map are not carried over.
       /// </summary>
       public void setGeneralHelper(PersistentDiskGeneralDataHelper value) {
          this.vlsi.General = value.getDataObject();
          this.updates[prefix + "general"] = this.vlsi.General;
-         this.wrappedGeneral = value;
-         // After this call the passed helper and this helper share one map, so later setter calls
-         // on either are reported together by update.
+         this.wrappedGeneral = new PersistentDiskGeneralDataHelper(vlsi.General, prefix + "general.", updates);
+         // The caller's helper shares the General object with this helper, so its later setter
+         // calls change the object reported by update.
          this.wrappedGeneral.setUpdates(updates);
       }
 
@@ -668,7 +668,7 @@ public class PersistentDiskService {
       public void setStorageHelper(PersistentDiskStorageDataHelper value) {
          this.vlsi.Storage = value.getDataObject();
          this.updates[prefix + "storage"] = this.vlsi.Storage;
-         this.wrappedStorage = value;
+         this.wrappedStorage = new PersistentDiskStorageDataHelper(vlsi.Storage, prefix + "storage.", updates);
          this.wrappedStorage.setUpdates(updates);
       }
    }

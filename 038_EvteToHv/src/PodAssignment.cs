@@ -193,13 +193,13 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// The given helper's map is replaced with this one so its later edits are recorded here.
-         /// value must not be null.
+         /// A helper over the given object is cached on this map with the nested prefix, so edits
+         /// through it are recorded here. value must not be null.
          /// </summary>
          public void setDataHelper(PodAssignmentDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new PodAssignmentDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
 

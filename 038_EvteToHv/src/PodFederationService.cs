@@ -450,13 +450,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Records the whole data object under "data", then points the given helper at this map.
-         /// Its earlier changes stay in its old map, and its own prefix is kept as given.
+         /// Records the whole data object under "data", then caches a helper over it on this map
+         /// with the "data." prefix. The given helper's changes stay in its own map.
          /// </summary>
          public void setDataHelper(PodFederationDataHelper value) {
             vlsi.Data = value.getDataObject();
             this.updates[this.prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new PodFederationDataHelper(vlsi.Data, this.prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          
@@ -485,7 +485,7 @@ namespace EvteTo.Hv {
          public void setLocalPodStatusHelper(PodFederationLocalPodStatusHelper value) {
             vlsi.LocalPodStatus = value.getDataObject();
             this.updates[this.prefix + "localPodStatus"] = vlsi.LocalPodStatus;
-            wrappedLocalPodStatus = value;
+            wrappedLocalPodStatus = new PodFederationLocalPodStatusHelper(vlsi.LocalPodStatus, this.prefix + "localPodStatus.", updates);
             wrappedLocalPodStatus.setUpdates(updates);
          }
       }

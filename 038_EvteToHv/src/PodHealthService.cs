@@ -116,13 +116,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// value must not be null. The given helper is switched to this map, and changes it
-         /// recorded before that are not carried over.
+         /// value must not be null. A helper over its object is cached on this map with the nested
+         /// prefix, and changes the given helper recorded are not carried over.
          /// </summary>
          public void setEndpointInfoHelper(PodEndpointService.PodEndpointInfoHelper value) {
             vlsi.EndpointInfo = value.getDataObject();
             this.updates[this.prefix + "endpointInfo"] = vlsi.EndpointInfo;
-            wrappedEndpointInfo = value;
+            wrappedEndpointInfo = new PodEndpointService.PodEndpointInfoHelper(vlsi.EndpointInfo, this.prefix + "endpointInfo.", updates);
             wrappedEndpointInfo.setUpdates(updates);
          }
          /// <summary>
@@ -261,13 +261,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// value must not be null. The helper is adopted and switched to this helper's updates
-         /// map.
+         /// value must not be null. A helper over its object is cached on this helper's updates map
+         /// with the nested prefix.
          /// </summary>
          public void setDataHelper(PodHealthDataHelper value) {
             vlsi.Data = value.getDataObject();
             this.updates[this.prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new PodHealthDataHelper(vlsi.Data, this.prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          /// <summary>

@@ -570,10 +570,9 @@ namespace EvteTo.Hv {
          public void setGeneralHelper(RADIUSAuthenticatorGeneralDataHelper value) { 
              vlsi.General = value.getDataObject();
              updates[prefix + "general"] = vlsi.General;
-             wrappedGeneral = value;
-             // The given helper is moved onto this map so that its later changes are recorded
-             // here. Its own prefix is left unchanged, so keys it records carry no "general."
-             // prefix unless the helper was built with one.
+             wrappedGeneral = new RADIUSAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
+             // A helper over the same object, with the "general." prefix, is cached on this map so
+             // that changes through it are recorded here. The given helper keeps its own map.
              wrappedGeneral.setUpdates(updates);
          }
          private RADIUSAuthenticatorGeneralDataHelper wrappedGeneral;
@@ -596,7 +595,7 @@ namespace EvteTo.Hv {
          public void setPrimaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) { 
              vlsi.PrimaryServer = value.getDataObject();
              updates[prefix + "primaryServer"] = vlsi.PrimaryServer;
-             wrappedPrimaryServer = value;
+             wrappedPrimaryServer = new RADIUSAuthenticatorServerSpecHelper(vlsi.PrimaryServer, prefix + "primaryServer.", updates);
              wrappedPrimaryServer.setUpdates(updates);
          }
          private RADIUSAuthenticatorServerSpecHelper wrappedPrimaryServer;
@@ -622,7 +621,7 @@ namespace EvteTo.Hv {
          public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) { 
              vlsi.SecondaryServer = value.getDataObject();
              updates[prefix + "secondaryServer"] = vlsi.SecondaryServer;
-             wrappedSecondaryServer = value;
+             wrappedSecondaryServer = new RADIUSAuthenticatorServerSpecHelper(vlsi.SecondaryServer, prefix + "secondaryServer.", updates);
              wrappedSecondaryServer.setUpdates(updates);
          }
          private RADIUSAuthenticatorServerSpecHelper wrappedSecondaryServer;
@@ -705,7 +704,7 @@ namespace EvteTo.Hv {
          public void setGeneralHelper(RADIUSAuthenticatorGeneralDataHelper value) { 
              vlsi.General = value.getDataObject();
              updates[prefix + "general"] = vlsi.General;
-             wrappedGeneral = value;
+             wrappedGeneral = new RADIUSAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
              wrappedGeneral.setUpdates(updates);
          }
          private RADIUSAuthenticatorGeneralDataHelper wrappedGeneral;
@@ -731,7 +730,7 @@ namespace EvteTo.Hv {
              // are not encrypted by RADIUSAuthenticator_Update, which only matches the dotted
              // sharedSecret keys.
              updates[prefix + "primaryServer"] = vlsi.PrimaryServer;
-             wrappedPrimaryServer = value;
+             wrappedPrimaryServer = new RADIUSAuthenticatorServerSpecHelper(vlsi.PrimaryServer, prefix + "primaryServer.", updates);
              wrappedPrimaryServer.setUpdates(updates);
          }
          private RADIUSAuthenticatorServerSpecHelper wrappedPrimaryServer;
@@ -754,7 +753,7 @@ namespace EvteTo.Hv {
          public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) { 
              vlsi.SecondaryServer = value.getDataObject();
              updates[prefix + "secondaryServer"] = vlsi.SecondaryServer;
-             wrappedSecondaryServer = value;
+             wrappedSecondaryServer = new RADIUSAuthenticatorServerSpecHelper(vlsi.SecondaryServer, prefix + "secondaryServer.", updates);
              wrappedSecondaryServer.setUpdates(updates);
          }
          private RADIUSAuthenticatorServerSpecHelper wrappedSecondaryServer;

@@ -197,15 +197,15 @@ public class RDSServerService {
       }
 
       /// <summary>
-      /// The whole section is recorded under its own key, then the passed helper is rebound to this
-      /// map so its later setters are recorded here too, under the prefix it was built with.
+      /// The whole section is recorded under its own key, then a helper over it is cached on this
+      /// map, so setters through it are recorded here too, under the "sessionSettings." prefix.
       /// </summary>
       public void setSessionSettingsHelper(RDSServerSessionSettingsHelper value) {
          vlsi.SessionSettings = value.getDataObject();
          updates[prefix + "sessionSettings"] = vlsi.SessionSettings;
-         wrappedSessionSettings = value;
-         // Without this rebinding, later changes through the passed helper would go to its old map
-         // and never be sent with this object.
+         wrappedSessionSettings = new RDSServerSessionSettingsHelper(vlsi.SessionSettings, prefix + "sessionSettings.", updates);
+         // Changes through the passed helper go to its own map; they reach this object only through
+         // the section recorded above.
          wrappedSessionSettings.setUpdates(updates);
       }
 
@@ -224,7 +224,7 @@ public class RDSServerService {
       public void setAgentMaxSessionsDataHelper(RDSServerAgentMaxSessionsDataHelper value) {
          vlsi.AgentMaxSessionsData = value.getDataObject();
          updates[prefix + "agentMaxSessionsData"] = vlsi.AgentMaxSessionsData;
-         wrappedAgentMaxSessionsData = value;
+         wrappedAgentMaxSessionsData = new RDSServerAgentMaxSessionsDataHelper(vlsi.AgentMaxSessionsData, prefix + "agentMaxSessionsData.", updates);
          wrappedAgentMaxSessionsData.setUpdates(updates);
       }
 
@@ -671,13 +671,13 @@ public class RDSServerService {
       }
 
       /// <summary>
-      /// Records the section, then rebinds the passed helper's map to this one so its later edits
-      /// are tracked here.
+      /// Records the section, then caches a helper over it with the nested prefix on this map so
+      /// edits through it are tracked here.
       /// </summary>
       public void setBaseHelper(RDSServerBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new RDSServerBaseHelper(vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(updates);
       }
 
@@ -696,7 +696,7 @@ public class RDSServerService {
       public void setMessageSecurityDataHelper(RDSServerMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-         wrappedMessageSecurityData = value;
+         wrappedMessageSecurityData = new RDSServerMessageSecurityDataHelper(vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
          wrappedMessageSecurityData.setUpdates(updates);
       }
 
@@ -715,7 +715,7 @@ public class RDSServerService {
       public void setAgentDataHelper(RDSServerAgentDataHelper value) {
          vlsi.AgentData = value.getDataObject();
          updates[prefix + "agentData"] = vlsi.AgentData;
-         wrappedAgentData = value;
+         wrappedAgentData = new RDSServerAgentDataHelper(vlsi.AgentData, prefix + "agentData.", updates);
          wrappedAgentData.setUpdates(updates);
       }
 
@@ -734,7 +734,7 @@ public class RDSServerService {
       public void setSettingsHelper(RDSServerSettingsHelper value) {
          vlsi.Settings = value.getDataObject();
          updates[prefix + "settings"] = vlsi.Settings;
-         wrappedSettings = value;
+         wrappedSettings = new RDSServerSettingsHelper(vlsi.Settings, prefix + "settings.", updates);
          wrappedSettings.setUpdates(updates);
       }
 
@@ -753,7 +753,7 @@ public class RDSServerService {
       public void setRuntimeDataHelper(RDSServerRuntimeDataHelper value) {
          vlsi.RuntimeData = value.getDataObject();
          updates[prefix + "runtimeData"] = vlsi.RuntimeData;
-         wrappedRuntimeData = value;
+         wrappedRuntimeData = new RDSServerRuntimeDataHelper(vlsi.RuntimeData, prefix + "runtimeData.", updates);
          wrappedRuntimeData.setUpdates(updates);
       }
 
@@ -776,7 +776,7 @@ public class RDSServerService {
       public void setRdsServerMaintenanceDataHelper(RDSServerMaintenanceDataHelper value) {
          vlsi.RdsServerMaintenanceData = value.getDataObject();
          updates[prefix + "rdsServerMaintenanceData"] = vlsi.RdsServerMaintenanceData;
-         wrappedRdsServerMaintenanceData = value;
+         wrappedRdsServerMaintenanceData = new RDSServerMaintenanceDataHelper(vlsi.RdsServerMaintenanceData, prefix + "rdsServerMaintenanceData.", updates);
          wrappedRdsServerMaintenanceData.setUpdates(updates);
       }
 
@@ -900,7 +900,7 @@ public class RDSServerService {
       public void setBaseHelper(RDSServerBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new RDSServerBaseHelper(vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(updates);
       }
 
@@ -919,7 +919,7 @@ public class RDSServerService {
       public void setMessageSecurityDataHelper(RDSServerMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-         wrappedMessageSecurityData = value;
+         wrappedMessageSecurityData = new RDSServerMessageSecurityDataHelper(vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
          wrappedMessageSecurityData.setUpdates(updates);
       }
 
@@ -938,7 +938,7 @@ public class RDSServerService {
       public void setSummaryDataHelper(RDSServerSummaryDataHelper value) {
          vlsi.SummaryData = value.getDataObject();
          updates[prefix + "summaryData"] = vlsi.SummaryData;
-         wrappedSummaryData = value;
+         wrappedSummaryData = new RDSServerSummaryDataHelper(vlsi.SummaryData, prefix + "summaryData.", updates);
          wrappedSummaryData.setUpdates(updates);
       }
 
@@ -957,7 +957,7 @@ public class RDSServerService {
       public void setAgentDataHelper(RDSServerAgentDataHelper value) {
          vlsi.AgentData = value.getDataObject();
          updates[prefix + "agentData"] = vlsi.AgentData;
-         wrappedAgentData = value;
+         wrappedAgentData = new RDSServerAgentDataHelper(vlsi.AgentData, prefix + "agentData.", updates);
          wrappedAgentData.setUpdates(updates);
       }
 
@@ -976,7 +976,7 @@ public class RDSServerService {
       public void setSettingsHelper(RDSServerSettingsHelper value) {
          vlsi.Settings = value.getDataObject();
          updates[prefix + "settings"] = vlsi.Settings;
-         wrappedSettings = value;
+         wrappedSettings = new RDSServerSettingsHelper(vlsi.Settings, prefix + "settings.", updates);
          wrappedSettings.setUpdates(updates);
       }
 
@@ -995,7 +995,7 @@ public class RDSServerService {
       public void setRuntimeDataHelper(RDSServerRuntimeDataHelper value) {
          vlsi.RuntimeData = value.getDataObject();
          updates[prefix + "runtimeData"] = vlsi.RuntimeData;
-         wrappedRuntimeData = value;
+         wrappedRuntimeData = new RDSServerRuntimeDataHelper(vlsi.RuntimeData, prefix + "runtimeData.", updates);
          wrappedRuntimeData.setUpdates(updates);
       }
 
@@ -1503,7 +1503,7 @@ public class RDSServerService {
       public void setProblemCountHelper(ProblemCountHelper value) {
          vlsi.ProblemCount = value.getDataObject();
          updates[prefix + "problemCount"] = vlsi.ProblemCount;
-         wrappedProblemCount = value;
+         wrappedProblemCount = new ProblemCountHelper(vlsi.ProblemCount, prefix + "problemCount.", updates);
          wrappedProblemCount.setUpdates(updates);
       }
 
@@ -1522,7 +1522,7 @@ public class RDSServerService {
       public void setUnderConstructionCountHelper(UnderConstructionCountHelper value) {
          vlsi.UnderConstructionCount = value.getDataObject();
          updates[prefix + "underConstructionCount"] = vlsi.UnderConstructionCount;
-         wrappedUnderConstructionCount = value;
+         wrappedUnderConstructionCount = new UnderConstructionCountHelper(vlsi.UnderConstructionCount, prefix + "underConstructionCount.", updates);
          wrappedUnderConstructionCount.setUpdates(updates);
       }
 
@@ -1541,7 +1541,7 @@ public class RDSServerService {
       public void setPreparedCountHelper(PreparedCountHelper value) {
          vlsi.PreparedCount = value.getDataObject();
          updates[prefix + "preparedCount"] = vlsi.PreparedCount;
-         wrappedPreparedCount = value;
+         wrappedPreparedCount = new PreparedCountHelper(vlsi.PreparedCount, prefix + "preparedCount.", updates);
          wrappedPreparedCount.setUpdates(updates);
       }
 

@@ -338,13 +338,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// The given helper takes over the shared updates map, so its later changes are recorded
-         /// here; a null value throws before anything changes.
+         /// A helper over the given object is cached on the shared updates map with the nested
+         /// prefix; a null value throws before anything changes.
          /// </summary>
          public void setMachineBaseHelper(EvteTo.Hv.RegisteredPhysicalMachineService.RegisteredPhysicalMachineBaseHelper value) {
             vlsi.MachineBase = value.getDataObject();
             updates[prefix + "machineBase"] = vlsi.MachineBase;
-            wrappedMachineBase = value;
+            wrappedMachineBase = new RegisteredPhysicalMachineBaseHelper(vlsi.MachineBase, prefix + "machineBase.", updates);
             wrappedMachineBase.setUpdates(updates);
          }
          
@@ -366,13 +366,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Same as setMachineBaseHelper: the data object is replaced, the key is recorded and the
-         /// helper is given the shared map.
+         /// Same as setMachineBaseHelper: the data object is replaced, the key is recorded and a
+         /// helper over it is cached on the shared map.
          /// </summary>
          public void setMessageSecurityDataHelper(EvteTo.Hv.RegisteredPhysicalMachineService.RegisteredPhysicalMachineMessageSecurityDataHelper value) {
             vlsi.MessageSecurityData = value.getDataObject();
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-            wrappedMessageSecurityData = value;
+            wrappedMessageSecurityData = new RegisteredPhysicalMachineMessageSecurityDataHelper(vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
             wrappedMessageSecurityData.setUpdates(updates);
          }
          

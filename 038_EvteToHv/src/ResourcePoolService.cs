@@ -223,13 +223,12 @@ namespace EvteTo.Hv
             /// @attribute required=false
             public void setResourcePoolDataHelper(EvteTo.Hv.ResourcePoolService.ResourcePoolDataHelper value) {
                 // value must not be null, because getDataObject is called on it first. Its object
-                // becomes the stored one, and then the helper itself is adopted as the cached
-                // wrapper.
+                // becomes the stored one, and then a helper over it is cached as the wrapper.
                 this.vlsi.ResourcePoolData = value.getDataObject();
                 updates[prefix + "resourcePoolData"] = this.vlsi.ResourcePoolData;
-                wrappedResourcePoolData = value;
-                // This points the adopted helper at this dictionary so that its later records land
-                // here. Its own prefix is left as it was built.
+                wrappedResourcePoolData = new EvteTo.Hv.ResourcePoolService.ResourcePoolDataHelper(this.vlsi.ResourcePoolData, prefix + "resourcePoolData.", updates);
+                // The cached helper records into this dictionary with the nested prefix; the given
+                // helper keeps its own.
                 wrappedResourcePoolData.setUpdates(updates);
             }
 

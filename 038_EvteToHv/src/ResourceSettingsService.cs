@@ -145,10 +145,11 @@ namespace EvteTo.Hv
                 // value must not be null, because getDataObject is called on it first.
                 this.vlsi.LogoffSettings = value.getDataObject();
                 updates[prefix + "logoffSettings"] = this.vlsi.LogoffSettings;
-                wrappedLogoffSettings = value;
-                // Only the dictionary is replaced and the adopted helper keeps its prefix. A
-                // default-constructed helper has prefix "", so its setter records
-                // "displayWarningBeforeForcedLogoff" without the "logoffSettings." part.
+                wrappedLogoffSettings = new EvteTo.Hv.ResourceSettingsService.LogoffSettingsHelper(this.vlsi.LogoffSettings, prefix + "logoffSettings.", updates);
+                // The cached helper wraps the same object on this dictionary with the
+                // "logoffSettings." prefix, so its setter records
+                // "logoffSettings.displayWarningBeforeForcedLogoff" even when a default-constructed
+                // helper (prefix "") was passed.
                 wrappedLogoffSettings.setUpdates(updates);
             }
         }

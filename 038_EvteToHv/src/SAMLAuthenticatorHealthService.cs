@@ -383,10 +383,10 @@ public void setCertificateHealthHelper(EvteTo.Hv.CertificateHealthDataHelper val
     // value must not be null, since getDataObject is called on it.
     this.vlsi.CertificateHealth = value.getDataObject();
     updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-// Caching the passed helper means getCertificateHealthHelper returns it directly. Redirecting its
-// updates map ensures later edits through it land in this helper's map, not in whichever map it
-// held before.
-wrappedCertificateHealth = value;
+// Caching a helper over the same object, on this helper's map with the "certificateHealth." prefix,
+// means getCertificateHealthHelper returns it and edits through it land here. The passed helper
+// keeps its own map.
+wrappedCertificateHealth = new Hv.CertificateHealthDataHelper(vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
 wrappedCertificateHealth.setUpdates(updates);
 }
 
@@ -515,9 +515,9 @@ public void setDataHelper(EvteTo.Hv.SAMLAuthenticatorHealthService.SAMLAuthentic
     // value must not be null, since getDataObject is called on it.
     this.vlsi.Data = value.getDataObject();
     updates[prefix + "data"] = vlsi.Data;
-// The helper is cached and pointed at this helper's updates map so its later edits are recorded
+// A helper over the same object is cached on this helper's updates map so its edits are recorded
 // here under the "data." keys.
-wrappedData = value;
+wrappedData = new EvteTo.Hv.SAMLAuthenticatorHealthService.SAMLAuthenticatorHealthDataHelper(vlsi.Data, prefix + "data.", updates);
 wrappedData.setUpdates(updates);
 }
 

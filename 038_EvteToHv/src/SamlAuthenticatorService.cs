@@ -185,14 +185,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. The whole object is recorded, then the helper is adopted as the
-         /// cached child and repointed at this map. Its new keys carry no "certificateSSOData."
-         /// prefix, because the prefix it was built with is kept.
+         /// value must not be null. The whole object is recorded, then a helper over it is cached
+         /// as the child on this map, so its keys carry the "certificateSSOData." prefix.
          /// </summary>
          public void setCertificateSSODataHelper(SAMLAuthenticatorCertificateSSODataHelper value) {
             vlsi.CertificateSSOData = value.getDataObject();
             updates[prefix + "certificateSSOData"] = vlsi.CertificateSSOData;
-            wrappedCertificateSSOData = value;
+            wrappedCertificateSSOData = new SAMLAuthenticatorCertificateSSODataHelper(vlsi.CertificateSSOData, prefix + "certificateSSOData.", updates);
             wrappedCertificateSSOData.setUpdates(updates);
          }
       }
@@ -333,13 +332,13 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. This replaces the General object and redirects the helper's
-         /// future updates into this map, without renaming its keys.
+         /// value must not be null. This replaces the General object and caches a helper over it,
+         /// with the nested prefix, on this map.
          /// </summary>
          public void setGeneralHelper(SAMLAuthenticatorGeneralDataHelper value) {
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
-            wrappedGeneral = value;
+            wrappedGeneral = new SAMLAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
             wrappedGeneral.setUpdates(updates);
          }
 
@@ -361,7 +360,7 @@ namespace EvteTo.Hv {
          public void setServerHelper(SAMLAuthenticatorServerDataHelper value) {
             vlsi.Server = value.getDataObject();
             updates[prefix + "server"] = vlsi.Server;
-            wrappedServer = value;
+            wrappedServer = new SAMLAuthenticatorServerDataHelper(vlsi.Server, prefix + "server.", updates);
             wrappedServer.setUpdates(updates);
          }
 
@@ -481,7 +480,7 @@ namespace EvteTo.Hv {
          public void setGeneralHelper(SAMLAuthenticatorGeneralDataHelper value) {
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
-            wrappedGeneral = value;
+            wrappedGeneral = new SAMLAuthenticatorGeneralDataHelper(vlsi.General, prefix + "general.", updates);
             wrappedGeneral.setUpdates(updates);
          }
 
@@ -503,7 +502,7 @@ namespace EvteTo.Hv {
          public void setServerHelper(SAMLAuthenticatorServerDataHelper value) {
             vlsi.Server = value.getDataObject();
             updates[prefix + "server"] = vlsi.Server;
-            wrappedServer = value;
+            wrappedServer = new SAMLAuthenticatorServerDataHelper(vlsi.Server, prefix + "server.", updates);
             wrappedServer.setUpdates(updates);
          }
 

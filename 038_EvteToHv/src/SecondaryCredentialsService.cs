@@ -347,11 +347,11 @@ namespace EvteTo.Hv {
          public void setDataHelper(SecondaryCredentialsDataHelper value)
          {
             vlsi.Data = value.getDataObject(); updates[prefix + "data"] = vlsi.Data;
-            // The given helper keeps its own prefix and only its map is swapped, so its later
-            // changes are recorded under that prefix, not "data.".
-            wrappedData = value;
-            // From here on the given helper writes into this helper's map; changes made before
-            // this call are not carried over.
+            // The cached helper wraps the same object with the "data." prefix, so changes through
+            // it are recorded under "data.".
+            wrappedData = new SecondaryCredentialsDataHelper(vlsi.Data, prefix + "data.", updates);
+            // From here on the cached helper writes into this helper's map; the given helper's
+            // changes stay in its own.
             wrappedData.setUpdates(updates);
          }
          public String getRefId()

@@ -245,8 +245,9 @@ namespace EvteTo.Hv {
             // The map keeps both the whole object under "connectionData" and any nested keys
             // recorded earlier.
             vlsi.ConnectionData = value.getDataObject(); updates[prefix + "connectionData"] = vlsi.ConnectionData;
-            wrappedConnectionData = value;
-            // Only the map is replaced; the helper keeps its own prefix for keys it records later.
+            wrappedConnectionData = new SecurityServerHealthConnectionDataHelper(vlsi.ConnectionData, prefix + "connectionData.", updates);
+            // The cached helper shares this map and has the nested prefix; the given helper keeps
+            // its own.
             wrappedConnectionData.setUpdates(updates);
          }
          /**
@@ -289,9 +290,9 @@ namespace EvteTo.Hv {
          public void setCertificateHealthHelper(CertificateHealthDataHelper value)
          {
             vlsi.CertificateHealth = value.getDataObject(); updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-            wrappedCertificateHealth = value;
-            // After this the given helper writes into this helper's map; entries it recorded
-            // before are left behind.
+            wrappedCertificateHealth = new CertificateHealthDataHelper(vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
+            // After this the cached helper writes into this helper's map; entries the given helper
+            // recorded stay in its own.
             wrappedCertificateHealth.setUpdates(updates);
          }
          /**

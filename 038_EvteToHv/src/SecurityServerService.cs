@@ -297,15 +297,17 @@ namespace EvteTo.Hv {
             updates[prefix + "general"] = vlsi.General;
          }
          /// <summary>
-         /// The given helper is switched to this object's map, so its later setters are sent by
-         /// update. Entries it had already recorded in its previous map are not carried over. Its
-         /// own prefix is not changed, so its keys lack "general." unless it was built with that
-         /// prefix.
+         /// A helper over the given object is cached on this object's map with the "general."
+         /// prefix, so setters through it are sent by update. Entries the given helper records in
+         /// its own map are not carried over.
          /// </summary>
          public void setGeneralHelper(SecurityServerGeneralDataHelper value) {
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
-            this.wrappedGeneral = value;
+            this.wrappedGeneral = new SecurityServerGeneralDataHelper(
+                                                                        vlsi.General,
+                                                                        prefix + "general.",
+                                                                        updates);
             wrappedGeneral.setUpdates(updates);
          }
 
@@ -332,12 +334,15 @@ namespace EvteTo.Hv {
          }
          /// <summary>
          /// This mirrors setGeneralHelper: it records the whole object under "messageSecurity" and
-         /// switches the helper to this map without changing its prefix.
+         /// caches a helper over it on this map with the nested prefix.
          /// </summary>
          public void setMessageSecurityHelper(SecurityServerMessageSecurityDataHelper value) {
             vlsi.MessageSecurity = value.getDataObject();
             updates[prefix + "messageSecurity"] = vlsi.MessageSecurity;
-            this.wrappedMessageSecurity = value;
+            this.wrappedMessageSecurity = new SecurityServerMessageSecurityDataHelper(
+                                                                                        vlsi.MessageSecurity,
+                                                                                        prefix + "messageSecurity.",
+                                                                                        updates);
             wrappedMessageSecurity.setUpdates(updates);
          }
       }

@@ -498,9 +498,10 @@ namespace EvteTo.Hv {
             // The whole nested object is recorded under its own path, so the server receives it as
             // one replaced value rather than field by field.
             this.updates[this.prefix + "localReferenceData"] = this.vlsi.LocalReferenceData;
-            this.wrappedLocalReferenceData = value;
-            // Repointing the supplied helper at this dictionary keeps later edits made through it
-            // recorded here, and no longer in whatever dictionary it used before.
+            this.wrappedLocalReferenceData = new SessionLocalReferenceDataHelper(this.vlsi.LocalReferenceData, this.prefix + "localReferenceData.", this.updates);
+            // The cached helper wraps the same object on this dictionary with the nested prefix, so
+            // edits made through it are recorded here. The supplied helper keeps its own
+            // dictionary.
             this.wrappedLocalReferenceData.setUpdates(this.updates);
          }
       }
@@ -724,9 +725,9 @@ namespace EvteTo.Hv {
          public void setBaseNamesHelper(SessionNamesDataHelper value) {
             this.vlsi.BaseNames = value.getDataObject();
             this.updates[this.prefix + "baseNames"] = this.vlsi.BaseNames;
-            this.wrappedBaseNames = value;
-            // From here on the supplied helper records into this helper's dictionary, so both
-            // views of the changes stay in one place.
+            this.wrappedBaseNames = new SessionNamesDataHelper(this.vlsi.BaseNames, this.prefix + "baseNames.", this.updates);
+            // From here on the cached helper records into this helper's dictionary with the nested
+            // prefix.
             this.wrappedBaseNames.setUpdates(this.updates);
          }
          public string getEntitlementName() {
@@ -847,9 +848,9 @@ namespace EvteTo.Hv {
          public void setNamesDataHelper(SessionNamesDataHelper value) {
             this.vlsi.NamesData = value.getDataObject();
             this.updates[this.prefix + "namesData"] = this.vlsi.NamesData;
-            this.wrappedNamesData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedNamesData = new SessionNamesDataHelper(this.vlsi.NamesData, this.prefix + "namesData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedNamesData.setUpdates(this.updates);
          }
          public SessionLocalReferenceDataHelper getReferenceDataHelper() {
@@ -870,9 +871,9 @@ namespace EvteTo.Hv {
          public void setReferenceDataHelper(SessionLocalReferenceDataHelper value) {
             this.vlsi.ReferenceData = value.getDataObject();
             this.updates[this.prefix + "referenceData"] = this.vlsi.ReferenceData;
-            this.wrappedReferenceData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedReferenceData = new SessionLocalReferenceDataHelper(this.vlsi.ReferenceData, this.prefix + "referenceData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedReferenceData.setUpdates(this.updates);
          }
          public SessionDataHelper getSessionDataHelper() {
@@ -893,9 +894,9 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(SessionDataHelper value) {
             this.vlsi.SessionData = value.getDataObject();
             this.updates[this.prefix + "sessionData"] = this.vlsi.SessionData;
-            this.wrappedSessionData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedSessionData = new SessionDataHelper(this.vlsi.SessionData, this.prefix + "sessionData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedSessionData.setUpdates(this.updates);
          }
          /// <summary>
@@ -968,9 +969,9 @@ namespace EvteTo.Hv {
          public void setNamesDataHelper(SessionGlobalNamesDataHelper value) {
             this.vlsi.NamesData = value.getDataObject();
             this.updates[this.prefix + "namesData"] = this.vlsi.NamesData;
-            this.wrappedNamesData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedNamesData = new SessionGlobalNamesDataHelper(this.vlsi.NamesData, this.prefix + "namesData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedNamesData.setUpdates(this.updates);
          }
          public SessionGlobalReferenceDataHelper getReferenceDataHelper() {
@@ -991,9 +992,9 @@ namespace EvteTo.Hv {
          public void setReferenceDataHelper(SessionGlobalReferenceDataHelper value) {
             this.vlsi.ReferenceData = value.getDataObject();
             this.updates[this.prefix + "referenceData"] = this.vlsi.ReferenceData;
-            this.wrappedReferenceData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedReferenceData = new SessionGlobalReferenceDataHelper(this.vlsi.ReferenceData, this.prefix + "referenceData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedReferenceData.setUpdates(this.updates);
          }
          public SessionDataHelper getSessionDataHelper() {
@@ -1014,9 +1015,9 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(SessionDataHelper value) {
             this.vlsi.SessionData = value.getDataObject();
             this.updates[this.prefix + "sessionData"] = this.vlsi.SessionData;
-            this.wrappedSessionData = value;
-            // The supplied helper is rebound to this dictionary, so its later setter calls show up
-            // in this view's updates.
+            this.wrappedSessionData = new SessionDataHelper(this.vlsi.SessionData, this.prefix + "sessionData.", this.updates);
+            // The cached helper is built on this dictionary with the nested prefix, so setter calls
+            // through it show up in this view's updates.
             this.wrappedSessionData.setUpdates(this.updates);
          }
          public string getRefId() {

@@ -490,9 +490,9 @@ namespace EvteTo.Hv {
             // Throws NullReferenceException if value is null, before anything is changed.
             vlsi.DesktopSessionStatistics = value.getDataObject();
             updates[prefix + "desktopSessionStatistics"] = vlsi.DesktopSessionStatistics;
-            wrappedDesktopSessionStatistics = value;
-            // Moves the adopted helper onto this map so its later writes are sent with this
-            // object's updates.
+            wrappedDesktopSessionStatistics = new EvteTo.Hv.SessionStatisticsService.SessionsStateStatisticsHelper(vlsi.DesktopSessionStatistics, prefix + "desktopSessionStatistics.", updates);
+            // Caches a helper over the same object on this map with the nested prefix so its writes
+            // are sent with this object's updates.
             wrappedDesktopSessionStatistics.setUpdates(updates);
          }
 
@@ -528,9 +528,9 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.RdsSessionStatistics = value.getDataObject();
             updates[prefix + "rdsSessionStatistics"] = vlsi.RdsSessionStatistics;
-            wrappedRdsSessionStatistics = value;
-            // Moves the adopted helper onto this map so its later writes are sent with this
-            // object's updates.
+            wrappedRdsSessionStatistics = new EvteTo.Hv.SessionStatisticsService.SessionsStateStatisticsHelper(vlsi.RdsSessionStatistics, prefix + "rdsSessionStatistics.", updates);
+            // Caches a helper over the same object on this map with the nested prefix so its writes
+            // are sent with this object's updates.
             wrappedRdsSessionStatistics.setUpdates(updates);
          }
 
@@ -566,7 +566,7 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.ApplicationSessionStatistics = value.getDataObject();
             updates[prefix + "applicationSessionStatistics"] = vlsi.ApplicationSessionStatistics;
-            wrappedApplicationSessionStatistics = value;
+            wrappedApplicationSessionStatistics = new EvteTo.Hv.SessionStatisticsService.SessionsStateStatisticsHelper(vlsi.ApplicationSessionStatistics, prefix + "applicationSessionStatistics.", updates);
             wrappedApplicationSessionStatistics.setUpdates(updates);
          }
 
@@ -602,7 +602,7 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.ProtocolStatistics = value.getDataObject();
             updates[prefix + "protocolStatistics"] = vlsi.ProtocolStatistics;
-            wrappedProtocolStatistics = value;
+            wrappedProtocolStatistics = new EvteTo.Hv.SessionStatisticsService.SessionProtocolStatisticsHelper(vlsi.ProtocolStatistics, prefix + "protocolStatistics.", updates);
             wrappedProtocolStatistics.setUpdates(updates);
          }
 
@@ -638,7 +638,7 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.ClientStatistics = value.getDataObject();
             updates[prefix + "clientStatistics"] = vlsi.ClientStatistics;
-            wrappedClientStatistics = value;
+            wrappedClientStatistics = new EvteTo.Hv.SessionStatisticsService.SessionClientStatisticsHelper(vlsi.ClientStatistics, prefix + "clientStatistics.", updates);
             wrappedClientStatistics.setUpdates(updates);
          }
 
@@ -674,7 +674,7 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.GatewayStatistics = value.getDataObject();
             updates[prefix + "gatewayStatistics"] = vlsi.GatewayStatistics;
-            wrappedGatewayStatistics = value;
+            wrappedGatewayStatistics = new EvteTo.Hv.SessionStatisticsService.SessionGatewayStatisticsHelper(vlsi.GatewayStatistics, prefix + "gatewayStatistics.", updates);
             wrappedGatewayStatistics.setUpdates(updates);
          }
 

@@ -234,9 +234,9 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
-            // Moves the adopted helper onto this map so its field changes are included in
-            // update().
+            wrappedBase = new EvteTo.Hv.SiteService.SiteBaseHelper(vlsi.Base, prefix + "base.", updates);
+            // Caches a helper over the same object on this map with the nested prefix so its field
+            // changes are included in update().
             wrappedBase.setUpdates(updates);
          }
 

@@ -225,8 +225,8 @@ namespace EvteTo.Hv {
       public void setResultHelper(TaskService.TaskResultHelper value) {
         vlsi.Result = value.getDataObject();
         updates[prefix + "result"] = vlsi.Result;
-        wrappedResult = value;
-        // The given helper now records into this helper's map.
+        wrappedResult = new TaskService.TaskResultHelper(vlsi.Result, prefix + "result.", updates);
+        // The cached helper records into this helper's map with the nested prefix.
         wrappedResult.setUpdates(updates);
       }
     }

@@ -482,9 +482,9 @@ namespace EvteTo.Hv
             // A null value throws here, before anything is stored or recorded.
             vlsi.UrlRedirectionData = value.getDataObject();
             updates[prefix + "urlRedirectionData"] =  vlsi.UrlRedirectionData;
-            wrappedUrlRedirectionData = value;
-            // Points the given helper at this helper's map, so its later changes land in the same
-            // change set.
+            wrappedUrlRedirectionData = new URLRedirectionDataHelper(vlsi.UrlRedirectionData, prefix + "urlRedirectionData.", updates);
+            // Caches a helper over the same object on this helper's map with the nested prefix, so
+            // changes through it land in the same change set.
             wrappedUrlRedirectionData.setUpdates(updates);
          }
       }

@@ -215,10 +215,12 @@ namespace EvteTo.Hv {
             // A null value throws NullReferenceException here, before any state changes.
             vlsi.UserData = value.getDataObject();
             updates[prefix + "userData"] = vlsi.UserData;
-            wrappedUserData = value;
-            // setUpdates switches the passed helper onto this map, so edits it makes afterwards
-            // are recorded under this helper's keys. It keeps its own prefix, though, so those
-            // keys are not prefixed with "userData.".
+            wrappedUserData = new UnauthenticatedAccessUserDataHelper(vlsi.UserData, prefix + "userData.",
+                                                                      updates);
+            // The cached helper wraps the same object on this map with the "userData." prefix, so
+            // edits through getUserDataHelper are recorded under keys such as
+            // "userData.description". The passed helper keeps its own map; its edits change the
+            // object recorded above.
             wrappedUserData.setUpdates(updates);
          }
          /// <summary>

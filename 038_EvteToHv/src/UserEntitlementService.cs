@@ -256,9 +256,9 @@ namespace EvteTo.Hv
                 // touched.
                 this.vlsi.Base = value.getDataObject();
                 this.updates[prefix + "base"] = vlsi.Base;
-                this.wrappedBase = value;
-                // The adopted helper is rebound to this dictionary, so edits made through it after
-                // this point are recorded with this object's other changes.
+                this.wrappedBase = new UserEntitlementBaseHelper(vlsi.Base, prefix + "base.", updates);
+                // The cached helper wraps the same object on this dictionary with the nested
+                // prefix, so edits made through it are recorded with this object's other changes.
                 this.wrappedBase.setUpdates(updates);
             }
         }

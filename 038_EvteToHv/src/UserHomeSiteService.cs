@@ -194,13 +194,13 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// value must not be null. The given helper becomes the cached wrapper and is pointed at
-         /// this helper's update map. Its own prefix is left as it was.
+         /// value must not be null. A helper over its object becomes the cached wrapper on this
+         /// helper's update map, with the "base." prefix.
          /// </summary>
          public void setBaseHelper(UserHomeSiteBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new UserHomeSiteBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          

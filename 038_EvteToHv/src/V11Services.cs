@@ -571,10 +571,10 @@ namespace EvteTo.Hv {
             // A null value throws NullReferenceException here, before anything is changed.
             vlsi.GlobalPolicies = value.getDataObject();
             updates[prefix + "globalPolicies"] = vlsi.GlobalPolicies;
-            this.wrappedGlobalPolicies = value;
-            // The given helper is redirected into this helper's map, so its later changes are
-            // recorded here. Its keys keep the prefix it was built with and do not gain
-            // "globalPolicies.".
+            this.wrappedGlobalPolicies = new PoliciesSettingsHelper(vlsi.GlobalPolicies, prefix + "globalPolicies.", updates);
+            // The cached helper wraps the same object on this helper's map with the
+            // "globalPolicies." prefix, so changes through it are recorded here under nested keys.
+            // The given helper keeps its own map.
             wrappedGlobalPolicies.setUpdates(updates);
          }
 
@@ -609,7 +609,7 @@ namespace EvteTo.Hv {
          public void setResourcePoliciesHelper(PoliciesSettingsHelper value) {
             vlsi.ResourcePolicies = value.getDataObject();
             updates[prefix + "resourcePolicies"] = vlsi.ResourcePolicies;
-            this.wrappedResourcePolicies = value;
+            this.wrappedResourcePolicies = new PoliciesSettingsHelper(vlsi.ResourcePolicies, prefix + "resourcePolicies.", updates);
             wrappedResourcePolicies.setUpdates(updates);
          }
 
@@ -644,7 +644,7 @@ namespace EvteTo.Hv {
          public void setUserPoliciesHelper(PoliciesSettingsHelper value) {
             vlsi.UserPolicies = value.getDataObject();
             updates[prefix + "userPolicies"] = vlsi.UserPolicies;
-            this.wrappedUserPolicies = value;
+            this.wrappedUserPolicies = new PoliciesSettingsHelper(vlsi.UserPolicies, prefix + "userPolicies.", updates);
             wrappedUserPolicies.setUpdates(updates);
          }
 
@@ -670,7 +670,7 @@ namespace EvteTo.Hv {
          public void setEffectivePoliciesHelper(PoliciesSettingsHelper value) {
             vlsi.EffectivePolicies = value.getDataObject();
             updates[prefix + "effectivePolicies"] = vlsi.EffectivePolicies;
-            this.wrappedEffectivePolicies = value;
+            this.wrappedEffectivePolicies = new PoliciesSettingsHelper(vlsi.EffectivePolicies, prefix + "effectivePolicies.", updates);
             wrappedEffectivePolicies.setUpdates(updates);
          }
       }

@@ -392,9 +392,9 @@ namespace EvteTo.Hv
             // A null value throws here before any state changes.
             this.vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
-            // The adopted helper is rewired to this dictionary, so its later setter calls land in
-            // the parent's updates. Its keys still use its own prefix and do not gain "base.".
+            this.wrappedBase = new ViewComposerDomainAdministratorBaseHelper(this.vlsi.Base, this.prefix + "base.", this.updates);
+            // The cached helper wraps the same object on this dictionary with the "base." prefix,
+            // so its setter calls land in the parent's updates under nested keys.
             this.wrappedBase.setUpdates(this.updates);
          }             
       }
@@ -470,7 +470,7 @@ namespace EvteTo.Hv
          public void setBaseHelper(ViewComposerDomainAdministratorBaseHelper value){
             this.vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new ViewComposerDomainAdministratorBaseHelper(this.vlsi.Base, this.prefix + "base.", this.updates);
             this.wrappedBase.setUpdates(this.updates);
          }             
       }

@@ -518,12 +518,12 @@ namespace EvteTo.Hv {
           * @see setCertificateHealth(CertificateHealthData value)
           */
          public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
-            // value must be non-null. The helper passed in becomes the cached wrapper and is
-            // switched to this helper's update map. Entries it had already recorded in its
-            // previous map are not copied over.
+            // value must be non-null. A helper over its object becomes the cached wrapper on this
+            // helper's update map with the nested prefix. Entries the given helper recorded in its
+            // own map are not copied over.
             this.vlsi.CertificateHealth = value.getDataObject();
             this.updates[this.prefix+"certificateHealth"] = this.vlsi.CertificateHealth;
-            this.wrappedCertificateHealth = value;
+            this.wrappedCertificateHealth = new CertificateHealthDataHelper(this.vlsi.CertificateHealth, this.prefix+"certificateHealth.", this.updates);
             this.wrappedCertificateHealth.setUpdates(updates);
          }
          
@@ -708,11 +708,11 @@ namespace EvteTo.Hv {
           * @see setData(ViewComposerHealthData value)
           */
          public void setDataHelper(ViewComposerHealthService.ViewComposerHealthDataHelper value) {
-            // value must be non-null. The helper becomes the cached wrapper and is switched to
-            // this helper's update map.
+            // value must be non-null. A helper over its object becomes the cached wrapper on this
+            // helper's update map with the nested prefix.
             this.vlsi.Data = value.getDataObject();
             this.updates[this.prefix+"data"] = this.vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new ViewComposerHealthService.ViewComposerHealthDataHelper(this.vlsi.Data, this.prefix+"data.", this.updates);
             this.wrappedData.setUpdates(updates);
          }
          

@@ -610,12 +610,11 @@ namespace EvteTo.Hv
                 // NullReferenceException before anything is stored.
                 vlsi.CertificateHealth = value.getDataObject();
                 updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-                // The given helper replaces any cached wrapper, so later
-                // getCertificateHealthHelper calls return this same instance.
-                wrappedCertificateHealth = value;
-                // This redirects the given helper's writes into this helper's dictionary. Its
-                // prefix stays whatever it was built with, so its keys carry "certificateHealth."
-                // only if it was constructed with that prefix.
+                // A helper over the given object replaces any cached wrapper, so later
+                // getCertificateHealthHelper calls return it.
+                wrappedCertificateHealth = new CertificateHealthDataHelper(vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
+                // The cached helper writes into this helper's dictionary with the
+                // "certificateHealth." prefix, whatever prefix the given helper was built with.
                 wrappedCertificateHealth.setUpdates(updates);
             }
             /// <summary><para>This method gets the RefId for this VirtualCenterHealthConnectionServerConnectionData.</para><para>This method returns the value of length vlsi.getrefid().</para><para>The UUID of the connection server.</para>
@@ -1454,11 +1453,11 @@ namespace EvteTo.Hv
                 // any state changes.
                 vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
-                // The supplied helper becomes the cached wrapper that getDataHelper returns from
-                // now on.
-                wrappedData = value;
-                // The supplied helper now writes into this dictionary, but it keeps its own
-                // prefix, so its keys include "data." only if it was built with that prefix.
+                // A helper over the supplied object becomes the cached wrapper that getDataHelper
+                // returns from now on.
+                wrappedData = new VirtualCenterHealthDataHelper(vlsi.Data, prefix + "data.", updates);
+                // The cached helper writes into this dictionary with the "data." prefix, whatever
+                // prefix the supplied helper was built with.
                 wrappedData.setUpdates(updates);
             }
             /// <summary><para>This method gets the ConnectionServerData for this VirtualCenterHealthInfo.</para><para>This method returns an unmodifiable view of the value of array vlsi.getconnectionserverdata().</para><para>Health data of each connection server handling this virtual center.</para>

@@ -449,7 +449,7 @@ namespace EvteTo.Hv {
       public void setServerSpecHelper(CertificateService.ServerSpecHelper value) {
          vlsi.ServerSpec = value.getDataObject();
          this.updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-         wrappedServerSpec = value;
+         wrappedServerSpec = new CertificateService.ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
          wrappedServerSpec.setUpdates(updates);
       }
 
@@ -531,7 +531,7 @@ namespace EvteTo.Hv {
       public void setServerSpecHelper(CertificateService.ServerSpecHelper value) {
          vlsi.ServerSpec = value.getDataObject();
          this.updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-         wrappedServerSpec = value;
+         wrappedServerSpec = new CertificateService.ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
          wrappedServerSpec.setUpdates(updates);
       }
 
@@ -583,7 +583,7 @@ namespace EvteTo.Hv {
       public void setLimitsHelper(VirtualCenterConcurrentOperationLimitsHelper value) {
          vlsi.Limits = value.getDataObject();
          this.updates[prefix + "limits"] = vlsi.Limits;
-         wrappedLimits = value;
+         wrappedLimits = new VirtualCenterConcurrentOperationLimitsHelper(vlsi.Limits, prefix + "limits.", updates);
          wrappedLimits.setUpdates(updates);
       }
 
@@ -603,7 +603,7 @@ namespace EvteTo.Hv {
       public void setStorageAcceleratorDataHelper(VirtualCenterStorageAcceleratorDataHelper value) {
          vlsi.StorageAcceleratorData = value.getDataObject();
          this.updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
-         wrappedStorageAcceleratorData = value;
+         wrappedStorageAcceleratorData = new VirtualCenterStorageAcceleratorDataHelper(vlsi.StorageAcceleratorData, prefix + "storageAcceleratorData.", updates);
          wrappedStorageAcceleratorData.setUpdates(updates);
       }
 
@@ -626,7 +626,7 @@ namespace EvteTo.Hv {
       public void setViewComposerDataHelper(VirtualCenterViewComposerDataHelper value) {
          vlsi.ViewComposerData = value.getDataObject();
          this.updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
-         wrappedViewComposerData = value;
+         wrappedViewComposerData = new VirtualCenterViewComposerDataHelper(vlsi.ViewComposerData, prefix + "viewComposerData.", updates);
          wrappedViewComposerData.setUpdates(updates);
       }
 
@@ -751,7 +751,7 @@ namespace EvteTo.Hv {
       public void setServerSpecHelper(CertificateService.ServerSpecHelper value) {
          vlsi.ServerSpec = value.getDataObject();
          this.updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-         wrappedServerSpec = value;
+         wrappedServerSpec = new CertificateService.ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
          wrappedServerSpec.setUpdates(updates);
       }
 
@@ -804,7 +804,7 @@ namespace EvteTo.Hv {
       public void setLimitsHelper(VirtualCenterConcurrentOperationLimitsHelper value) {
          vlsi.Limits = value.getDataObject();
          this.updates[prefix + "limits"] = vlsi.Limits;
-         wrappedLimits = value;
+         wrappedLimits = new VirtualCenterConcurrentOperationLimitsHelper(vlsi.Limits, prefix + "limits.", updates);
          wrappedLimits.setUpdates(updates);
       }
 
@@ -824,7 +824,7 @@ namespace EvteTo.Hv {
       public void setStorageAcceleratorDataHelper(VirtualCenterStorageAcceleratorDataHelper value) {
          vlsi.StorageAcceleratorData = value.getDataObject();
          this.updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
-         wrappedStorageAcceleratorData = value;
+         wrappedStorageAcceleratorData = new VirtualCenterStorageAcceleratorDataHelper(vlsi.StorageAcceleratorData, prefix + "storageAcceleratorData.", updates);
          wrappedStorageAcceleratorData.setUpdates(updates);
       }
 
@@ -847,7 +847,7 @@ namespace EvteTo.Hv {
       public void setViewComposerDataHelper(VirtualCenterViewComposerDataHelper value) {
          vlsi.ViewComposerData = value.getDataObject();
          this.updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
-         wrappedViewComposerData = value;
+         wrappedViewComposerData = new VirtualCenterViewComposerDataHelper(vlsi.ViewComposerData, prefix + "viewComposerData.", updates);
          wrappedViewComposerData.setUpdates(updates);
       }
 

@@ -135,14 +135,14 @@ public void setData(VirtualDiskData value)
 }
 
 /// <summary>
-/// value must not be null. Its updates map is replaced with this one so later nested edits land in
-/// the same map.
+/// value must not be null. A helper over its object is cached on this map with the nested prefix so
+/// nested edits through it land in the same map.
 /// </summary>
 public void setDataHelper(VirtualDiskService.VirtualDiskDataHelper value)
 {
       vlsi.Data = value.getDataObject();
       updates[prefix + "data"] = vlsi.Data;
-      this.wrappedData = value;
+      this.wrappedData = new VirtualDiskService.VirtualDiskDataHelper(vlsi.Data, prefix + "data.", updates);
       wrappedData.setUpdates(updates);
 }
 

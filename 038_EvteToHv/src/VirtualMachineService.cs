@@ -211,14 +211,14 @@ namespace EvteTo.Hv {
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
          }
          /// <summary>
-         /// The passed helper is rebound to this helper's map, so from then on its updates are
-         /// recorded in the parent's map and not in its own.
+         /// A helper over the passed object is cached on this helper's map with the nested prefix;
+         /// the passed helper keeps its own map.
          /// </summary>
          public void setIncompatibleReasonsHelper(VirtualMachineService.VirtualMachineIncompatibleReasonsHelper value) {
             // A null value throws here, before anything is changed.
             vlsi.IncompatibleReasons = value.getDataObject() ;
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new VirtualMachineService.VirtualMachineIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             wrappedIncompatibleReasons.setUpdates(updates);
          }
          public string getRefId() {

@@ -152,12 +152,13 @@ namespace EvteTo.Hv {
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
          }
          /// <summary>
-         /// The given helper is rebound to this map; a null value throws before anything changes.
+         /// A helper over the given object is cached on this map with the nested prefix; a null
+         /// value throws before anything changes.
          /// </summary>
          public void setIncompatibleReasonsHelper(VmFolderService.VmFolderIncompatibleReasonsHelper value) {
             vlsi.IncompatibleReasons = value.getDataObject() ;
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new VmFolderService.VmFolderIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             wrappedIncompatibleReasons.setUpdates(updates);
          }
       }
@@ -229,7 +230,7 @@ namespace EvteTo.Hv {
          public void setFolderDataHelper(VmFolderService.VmFolderDataHelper value) {
             vlsi.FolderData = value.getDataObject() ;
             updates[prefix + "folderData"] = vlsi.FolderData;
-            wrappedFolderData = value;
+            wrappedFolderData = new VmFolderService.VmFolderDataHelper(vlsi.FolderData, prefix + "folderData.", updates);
             wrappedFolderData.setUpdates(updates);
          }
          /// <summary>

@@ -228,14 +228,14 @@ namespace EvteTo.Hv
          }
     
          /// <summary>
-         /// Adopts the given helper as the cached wrapper and points it at this helper's updates
-         /// map, so its later changes land in the shared map. A null value throws before anything
-         /// changes.
+         /// Caches a helper over the given object as the wrapper on this helper's updates map, with
+         /// the nested prefix, so changes through it land in the shared map. A null value throws
+         /// before anything changes.
          /// </summary>
          public void setIncompatibleReasonsHelper(VmTemplateService.VmTemplateIncompatibleReasonsHelper value) {
             vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new VmTemplateService.VmTemplateIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             wrappedIncompatibleReasons.setUpdates(updates);
          }
     

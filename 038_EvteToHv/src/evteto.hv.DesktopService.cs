@@ -865,12 +865,12 @@ namespace EvteTo.Hv
             public void setPatternNamingSettingsHelper(DesktopPatternNamingSettingsHelper value)
             {
                 // The whole nested object is recorded under the parent key. Edits made afterwards
-                // through the helper are recorded as dotted keys.
+                // through the cached helper are recorded as dotted keys.
                 vlsi.PatternNamingSettings = value.getDataObject();
                 updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-                this.wrappedPatternNamingSettings = value;
-                // The given helper is pointed at this helper's dictionary so that its later writes
-                // land here. The prefix it was built with is kept as it is.
+                this.wrappedPatternNamingSettings = new DesktopPatternNamingSettingsHelper(vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
+                // The cached helper wraps the same object on this helper's dictionary with the
+                // nested prefix; the given helper keeps its own dictionary.
                 this.wrappedPatternNamingSettings.setUpdates(updates);
             }
             
@@ -910,9 +910,9 @@ namespace EvteTo.Hv
                 // either reference change the same object.
                 vlsi.SpecificNamingSpec = value.getDataObject();
                 updates[prefix + "specificNamingSpec"] = vlsi.SpecificNamingSpec;
-                this.wrappedSpecificNamingSpec = value;
-                // The child's dictionary is redirected into this helper's dictionary. Its own
-                // prefix is not changed here.
+                this.wrappedSpecificNamingSpec = new DesktopSpecificNamingSpecHelper(vlsi.SpecificNamingSpec, prefix + "specificNamingSpec.", updates);
+                // A helper over the same object, with the nested prefix, is cached on this helper's
+                // dictionary.
                 this.wrappedSpecificNamingSpec.setUpdates(updates);
             }
         }
@@ -1031,11 +1031,11 @@ namespace EvteTo.Hv
             /// </summary>
             public void setPatternNamingSettingsHelper(DesktopPatternNamingSettingsHelper value)
             {
-                // Records the whole nested object, then rebinds the given helper so that its
-                // further edits are collected here.
+                // Records the whole nested object, then caches a helper over it so that edits
+                // through it are collected here with the nested prefix.
                 vlsi.PatternNamingSettings = value.getDataObject();
                 updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-                this.wrappedPatternNamingSettings = value;
+                this.wrappedPatternNamingSettings = new DesktopPatternNamingSettingsHelper(vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
                 this.wrappedPatternNamingSettings.setUpdates(updates);
             }
             
@@ -1073,9 +1073,9 @@ namespace EvteTo.Hv
             {
                 vlsi.SpecificNamingSettings = value.getDataObject();
                 updates[prefix + "specificNamingSettings"] = vlsi.SpecificNamingSettings;
-                this.wrappedSpecificNamingSettings = value;
-                // Afterwards the helper writes into this helper's dictionary, not the one it was
-                // created with.
+                this.wrappedSpecificNamingSettings = new DesktopSpecificNamingSettingsHelper(vlsi.SpecificNamingSettings, prefix + "specificNamingSettings.", updates);
+                // Afterwards the cached helper writes into this helper's dictionary with the nested
+                // prefix.
                 this.wrappedSpecificNamingSettings.setUpdates(updates);
             }
         }
