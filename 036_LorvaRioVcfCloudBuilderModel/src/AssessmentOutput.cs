@@ -272,6 +272,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Equals(object), is unequal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every field must match. Two nulls count as equal through ==, and lists are compared
             // with SequenceEqual. The set-flags are not compared, so an unset field and a field

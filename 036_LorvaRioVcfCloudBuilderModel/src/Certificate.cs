@@ -554,6 +554,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The chain and alternative-name lists are compared element by element and in order.
             // Chain entries use this same Equals recursively. A null list and an empty list are
             // not equal. Strings are compared ordinally and case-sensitively. Flags play no part,

@@ -8,8 +8,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     /// <summary>
     /// A Certificate that only carries a JSON string. Every property getter and setter throws
-    /// NotSupportedException. Any code path that reads fields, including base-class equality,
-    /// hashing or serialising this object through Newtonsoft.Json, fails instead of seeing data.
+    /// NotSupportedException. Any code path that reads fields, including base-class hashing or
+    /// serialising this object through Newtonsoft.Json, fails instead of seeing data.
     /// Use ToJson or GetJson to get at the content.
     /// </summary>
     public class CertificateJsonWrapper : Certificate, IJsonWrapper

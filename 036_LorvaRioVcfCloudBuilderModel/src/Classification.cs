@@ -182,9 +182,9 @@ private bool _flagValue;
         {
             return false;
         }
-        if (input is ClassificationJsonWrapper)
+        if (input is EvteTo.Binding.OpenApi.Model.IJsonWrapper || this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
         {
-            return ((ClassificationJsonWrapper)input).Equals(this);
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
         }
         // The set flags take no part here, so an object never assigned equals one assigned nulls.
         return

@@ -156,6 +156,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
             { return false; }
+            if (input is EvteTo.Binding.OpenApi.Model.IJsonWrapper || this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            { return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; }
             // Nullable Unit.Equals treats two nulls as equal. For doubles, NaN equals NaN through
             // Equals even though == says false.
             return 

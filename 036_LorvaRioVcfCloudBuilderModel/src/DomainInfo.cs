@@ -146,6 +146,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // DomainType is nullable and compared by value, so two nulls are equal. As with the
             // other members, the set-flags are ignored.

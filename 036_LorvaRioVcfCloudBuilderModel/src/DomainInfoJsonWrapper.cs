@@ -17,7 +17,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// Unlike the string members, DomainType is virtual, so this override throws even through a
-        /// DomainInfo reference, including in the base Equals and GetHashCode.
+        /// DomainInfo reference, including in the base GetHashCode.
         /// </summary>
         public override DomainInfo.DomainTypeEnum? DomainType
         {

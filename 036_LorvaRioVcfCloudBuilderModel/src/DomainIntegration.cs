@@ -123,6 +123,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // A value-type enum compares directly. The null-guard pattern used for the strings is
             // not needed here.

@@ -17,7 +17,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         /// <summary>
         /// The override is virtual, so any Status access throws, including from the base class's
-        /// Equals and GetHashCode if they run on a wrapper.
+        /// GetHashCode if it runs on a wrapper.
         /// </summary>
         public override DomainIntegration.StatusEnum Status
         {

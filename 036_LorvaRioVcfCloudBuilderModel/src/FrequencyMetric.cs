@@ -147,6 +147,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is EvteTo.Binding.OpenApi.Model.IJsonWrapper || this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Nullable comparison: two nulls are equal, and null never equals a set unit.
             if (this.Unit != input.Unit)

@@ -465,6 +465,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every field must match; on two bools the Equals branch adds nothing beyond ==.
             return 

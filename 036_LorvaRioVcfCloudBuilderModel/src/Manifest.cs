@@ -255,6 +255,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Collections compare by SequenceEqual, so order matters, and their elements use their
             // own Equals. Dictionaries are enumerated as key-value pairs, whose comparison of

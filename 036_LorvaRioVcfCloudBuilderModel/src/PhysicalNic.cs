@@ -205,6 +205,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Speed is a long and can never be null, so its null test always holds and the
             // comparison comes down to value. Unit is compared as a nullable, so null equals only

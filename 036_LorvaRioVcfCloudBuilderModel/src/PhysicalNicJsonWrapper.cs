@@ -13,7 +13,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
         /// <summary>
         /// Unlike the other properties, Unit is overridden, so it throws even through a PhysicalNic
-        /// reference. The base Equals, GetHashCode and ToJson would all reach it, which is why this
+        /// reference. The base GetHashCode and ToJson would both reach it, which is why this
         /// class replaces them.
         /// </summary>
         public override UnitEnum? Unit

@@ -219,6 +219,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Values are compared with ordinal, case-sensitive equality. The isSet flags are
             // ignored, so an unset property equals one explicitly set to null.
             return 

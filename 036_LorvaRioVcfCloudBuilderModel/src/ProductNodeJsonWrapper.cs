@@ -110,7 +110,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 return false;
             }
             
-            // The base Equals and GetHashCode read Type, which throws here. These overrides stay
+            // The base GetHashCode reads Type, which throws here. These overrides stay
             // text-based so that hashing and comparing a wrapper never touch the properties.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
         }

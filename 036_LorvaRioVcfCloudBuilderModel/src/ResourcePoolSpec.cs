@@ -414,6 +414,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For non-nullable members the == test already decides the result, so the Equals call
             // after it only runs when == has already failed.
@@ -558,8 +560,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         private readonly string _jsonString;
         public ResourcePoolSpecJsonWrapper(string jsonString) => _jsonString = jsonString;
         /// <summary>
-        /// Because these are overrides, the base Equals and GetHashCode would throw on this type,
-        /// which is why both are replaced below.
+        /// Because these are overrides, the base GetHashCode would throw on this type, which is
+        /// why it and Equals are replaced below.
         /// </summary>
         public override CpuSharesLevelEnum? CpuSharesLevel { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
