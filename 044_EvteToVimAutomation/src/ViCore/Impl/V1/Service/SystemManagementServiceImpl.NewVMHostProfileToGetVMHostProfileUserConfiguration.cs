@@ -286,7 +286,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var result = ExecuteHostProfileCheckCompliance(entityArr, hostProfileArr, useCache);
 
             // Cached results can leave some entities with no compliance data. Only those entities
-            // are checked again, with the cache bypassed.
+            // are checked again, with the cache bypassed, and their new results replace their
+            // cached ones; the cached results of the other entities are kept.
             if (useCache)
             {
                 // Get entity list which doesn't have any compliance information
@@ -295,7 +296,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 if (unknownStatusEntityList.Count > 0)
                 {
                     // Force run host profile check compliance
-                    result = ExecuteHostProfileCheckCompliance(unknownStatusEntityList, hostProfileArr, false);
+                    var unknownStatusEntities = unknownStatusEntityList.Select(e => e.ToString()).ToList();
+                    result = (result ?? new ComplianceResult[0]).Where(r => !unknownStatusEntities.Contains(r.Entity.ToString()))
+                        .Concat(ExecuteHostProfileCheckCompliance(unknownStatusEntityList, hostProfileArr, false) ?? new ComplianceResult[0]).ToArray();
                 }
             }
 
