@@ -329,10 +329,10 @@ namespace Ixdavan.Zvml
                 // Constant Path: /v1/vms/{vmIdentifier}/pointsInTime
 
                 // --- Path Definition ---
-                string urlStringTemplate = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?{(startDate.HasValue? $"startDate={System.Uri.EscapeDataString(((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(endDate.HasValue? $"endDate={System.Uri.EscapeDataString(((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}";
+                string urlStringTemplate = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?{(string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : $"vpgIdentifier={System.Uri.EscapeDataString(vpgIdentifier)}")}&{(startDate.HasValue? $"startDate={System.Uri.EscapeDataString(((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(endDate.HasValue? $"endDate={System.Uri.EscapeDataString(((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}";
                 // replace URI parameters with values from identity
                 var urlString = System.Text.RegularExpressions.Regex.Replace(urlStringTemplate, @"\?&*$|&*$|(\?)&+|(&)&+","$1$2");
-                // The unset date slots are removed by the Replace, so with neither date set the URL
+                // The unset slots are removed by the Replace, so with no VPG and neither date set the URL
                 // is "/v1/vms/{escaped id}/pointsInTime". A null vmIdentifier makes EscapeDataString
                 // throw before this point.
                 await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);

@@ -564,7 +564,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // construct URL
-                var pathAndQuery = Regex.Replace("/v1/serverDateTime","\\?&*$|&*$|(\\?)&+|(&)&+",@"$1$2");
+                var pathAndQuery = Regex.Replace("/v1/serverDateTime?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ System.Uri.EscapeDataString(dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", System.Globalization.CultureInfo.InvariantCulture)) }"),"\\?&*$|&*$|(\\?)&+|(&)&+",@"$1$2");
                 
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
@@ -620,7 +620,7 @@ namespace Ixdavan.Zvml
                 }
 
                 // construct URL
-                var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("/v1/serverDateTime","\\?&*$|&*$|(\\?)&+|(&)&+",@"$1$2");
+                var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("/v1/serverDateTime?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ System.Uri.EscapeDataString(dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", System.Globalization.CultureInfo.InvariantCulture)) }"),"\\?&*$|&*$|(\\?)&+|(&)&+",@"$1$2");
 
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)

@@ -78,6 +78,16 @@ public class ZvmlJobsTests
     }
 
     [Fact]
+    public async Task The_date_to_set_on_the_server_is_sent()
+    {
+        string output = await m_standIns.RunAsync(c_connect +
+            "$DebugPreference = 'Continue'\n" +
+            "Invoke-ZvmSystemDateTimeService_Post -DateTime ([DateTime]::new(2024, 5, 6, 7, 8, 9, [DateTimeKind]::Utc)) -ErrorAction SilentlyContinue\n");
+
+        Assert.Contains("RequestCreated: /v1/serverDateTime?dateTime=2024-05-06T07%3A08%3A09.0000000Z", output);
+    }
+
+    [Fact]
     public async Task A_failover_test_starts_and_stops()
     {
         string output = await m_standIns.RunAsync(c_connect +
