@@ -272,11 +272,10 @@ namespace evteto.snapservice.tasks {
         private bool cancelable;
         private evteto.vapi.bindings.ApiError error;
         /// <summary>
-        /// start_time and end_time are non-nullable DateTime values, so until set they read as
-        /// default(DateTime).
+        /// start_time and end_time are optional, so until set they read as null and go out unset.
         /// </summary>
-        private DateTime start_time;
-        private DateTime end_time;
+        private DateTime? start_time;
+        private DateTime? end_time;
         private string user;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -399,27 +398,27 @@ namespace evteto.snapservice.tasks {
         ///<summary>
         /// Returns the value of field <c>start_time</c>.
         ///</summary>
-        public DateTime GetStartTime() {
+        public DateTime? GetStartTime() {
             return this.start_time;
         }
 
         ///<summary>
         /// Set the value of field <c>start_time</c>.
         ///</summary>
-        public void SetStartTime(DateTime start_time) {
+        public void SetStartTime(DateTime? start_time) {
             this.start_time = start_time;
         }
         ///<summary>
         /// Returns the value of field <c>end_time</c>.
         ///</summary>
-        public DateTime GetEndTime() {
+        public DateTime? GetEndTime() {
             return this.end_time;
         }
 
         ///<summary>
         /// Set the value of field <c>end_time</c>.
         ///</summary>
-        public void SetEndTime(DateTime end_time) {
+        public void SetEndTime(DateTime? end_time) {
             this.end_time = end_time;
         }
         ///<summary>
@@ -513,8 +512,8 @@ namespace evteto.snapservice.tasks {
         private Status status;
         private bool cancelable;
         private evteto.vapi.bindings.ApiError error;
-        private DateTime start_time;
-        private DateTime end_time;
+        private DateTime? start_time;
+        private DateTime? end_time;
         private string user;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -676,27 +675,27 @@ namespace evteto.snapservice.tasks {
         ///<summary>
         /// Returns the value of field <c>start_time</c>.
         ///</summary>
-        public DateTime GetStartTime() {
+        public DateTime? GetStartTime() {
             return this.start_time;
         }
 
         ///<summary>
         /// Set the value of field <c>start_time</c>.
         ///</summary>
-        public void SetStartTime(DateTime start_time) {
+        public void SetStartTime(DateTime? start_time) {
             this.start_time = start_time;
         }
         ///<summary>
         /// Returns the value of field <c>end_time</c>.
         ///</summary>
-        public DateTime GetEndTime() {
+        public DateTime? GetEndTime() {
             return this.end_time;
         }
 
         ///<summary>
         /// Set the value of field <c>end_time</c>.
         ///</summary>
-        public void SetEndTime(DateTime end_time) {
+        public void SetEndTime(DateTime? end_time) {
             this.end_time = end_time;
         }
         ///<summary>

@@ -136,8 +136,8 @@ set_Input = new global::System.Lazy<evteto.vapi.bindings.type.StructType>(() => 
         });
 // set and delete return nothing.
 set_Output = new global::System.Lazy<evteto.vapi.bindings.type.IType>(() => { return  new evteto.vapi.bindings.type.VoidType(); });
-// set uses the same path and method as export. Only the operation name tells them apart.
-set_Def = new evteto.vapi.inner.bindings.OperationDef("set", "/vcenter/guest/customization-specs/{name}", "POST", (System.String) null, (System.String) null);
+// set uses the same path as export, but with PUT.
+set_Def = new evteto.vapi.inner.bindings.OperationDef("set", "/vcenter/guest/customization-specs/{name}", "PUT", (System.String) null, (System.String) null);
 // Maps {name} to the "name" key of set_Input. The spec field is the other input field.
 set_Def.RegisterPathVariable("name",  "name");
 deleteInput = new global::System.Lazy<evteto.vapi.bindings.type.StructType>(() => { 
@@ -163,7 +163,7 @@ exportInput = new global::System.Lazy<evteto.vapi.bindings.type.StructType>(() =
         });
 // export returns the spec as one string.
 exportOutput = new global::System.Lazy<evteto.vapi.bindings.type.IType>(() => { return  new evteto.vapi.bindings.type.StringType(); });
-// This path and method are the same as set. The operation name "export" is the only difference.
+// This path is the same as set, but with POST.
 exportDef = new evteto.vapi.inner.bindings.OperationDef("export", "/vcenter/guest/customization-specs/{name}", "POST", (System.String) null, (System.String) null);
 // Maps {name} to the "name" key of exportInput. format is the other input field.
 exportDef.RegisterPathVariable("name",  "name");

@@ -42,7 +42,7 @@ namespace evteto.vcenter.host {
         });
         public static OperationDef add_Def;
         /// <summary>
-        /// Same shape as add_Input. Only the operation name tells the two apart.
+        /// Same shape as add_Input. The action=remove query of remove_Def tells the two apart.
         /// </summary>
         public static Lazy<StructType> remove_Input = new Lazy<StructType>(() => {
             var attributes = new Dictionary<string, IType>();
@@ -71,12 +71,11 @@ namespace evteto.vcenter.host {
 
         public static readonly List<OperationDef> __operationDefs;
         static TagsDefinitions() {
-            // Add and remove share the same path and POST verb, so the path and verb alone cannot
-            // tell them apart.
+            // Add and remove share the same path and POST verb; remove adds the action=remove query.
             add_Def = new OperationDef("add", "/vcenter/host/{host}/tags", "POST", null, null);
             // Binds the {host} path segment to the "host" input field.
             add_Def.RegisterPathVariable("host", "host");
-            remove_Def = new OperationDef("remove", "/vcenter/host/{host}/tags", "POST", null, null);
+            remove_Def = new OperationDef("remove", "/vcenter/host/{host}/tags?action=remove", "POST", null, null);
             remove_Def.RegisterPathVariable("host", "host");
             get_Def = new OperationDef("get", "/vcenter/host/{host}/tags", "GET", null, null);
             get_Def.RegisterPathVariable("host", "host");

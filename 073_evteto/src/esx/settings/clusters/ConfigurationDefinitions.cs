@@ -72,10 +72,8 @@ namespace evteto.esx.settings.clusters {
 {
     var fields = new System.Collections.Generic.Dictionary<String, IType>();
     fields.Add("cluster", new IdType("ClusterComputeResource"));
-    // This commit id is typed as ClusterComputeResource, unlike the commit fields in the structs
-    // above, which use the settings commit id type; a client serializing it follows this declared
-    // type.
-    fields.Add("commit", new OptionalType(new IdType("ClusterComputeResource")));
+    // This commit id uses the settings commit id type, like the commit fields in the structs above.
+    fields.Add("commit", new OptionalType(new IdType("com.evteto.esx.settings.commit")));
     fields.Add("doc_structure", new OptionalType(new EnumType(typeof(evteto.esx.settings.clusters.configuration.DocumentStructure))));
     // Operation inputs are generic StructValues named "operation-input" with a null list where the
     // named structs pass an empty one; the field names here are the parameter names the client
