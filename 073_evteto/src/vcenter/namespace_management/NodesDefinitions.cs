@@ -68,13 +68,13 @@ namespace evteto.vcenter.namespace_management {
 
 
         /// <summary>
-        /// Same path and verb as exitMaintenanceModeDef. Of the inputs, only cluster is bound into
-        /// the URL.
+        /// Same path and verb as exitMaintenanceModeDef; the action query value tells them apart. Of
+        /// the inputs, only cluster is bound into the URL.
         /// </summary>
         public static OperationDef enterMaintenanceModeDef =
             new OperationDef(
                 "enter_maintenance_mode",
-                "/vcenter/namespace-management/clusters/{cluster}/nodes",
+                "/vcenter/namespace-management/clusters/{cluster}/nodes?action=enter-maintenance-mode",
                 "POST",
             null, null);
 
@@ -104,7 +104,7 @@ namespace evteto.vcenter.namespace_management {
         public static OperationDef exitMaintenanceModeDef =
             new OperationDef(
                 "exit_maintenance_mode",
-                "/vcenter/namespace-management/clusters/{cluster}/nodes",
+                "/vcenter/namespace-management/clusters/{cluster}/nodes?action=exit-maintenance-mode",
                 "POST",
             null, null);
 

@@ -62,7 +62,7 @@ namespace evteto.vcenter.namespaces {
                 // Fields wrapped in OptionalType may be absent or null on the wire; template,
                 // permissions, resource_spec and storage_specs are not wrapped, so they must
                 // always be supplied.
-                fields.Add("networks", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.IdType("ClusterComputeResource"))));
+                fields.Add("networks", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespace_management.Network"))));
                 fields.Add("vm_service_spec", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.namespaces.InstancesDefinitions.VMServiceSpec.Value; }))));
                 fields.Add("content_libraries", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.namespaces.InstancesDefinitions.contentLibrarySpec.Value; })))));
 

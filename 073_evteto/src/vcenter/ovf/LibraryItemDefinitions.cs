@@ -20,8 +20,8 @@ public class LibraryItemDefinitions {
     public static System.Lazy<StructType> deployableIdentity = new System.Lazy<StructType>(() => {
         var members = new Dictionary<string, IType>();
     members.Add("type", new StringType());
-    // The id carries the "VirtualMachine" resource type alongside a free-form type string.
-    members.Add("id", new IdType("VirtualMachine"));
+    // The id's resource type is the deployable type named by the type member.
+    members.Add("id", new IdType(LibraryItemTypes.DEPLOYABLE, "type"));
         var validators = new List<ConstraintValidator>(){
         };
         return new StructType("com.evteto.vcenter.ovf.library_item.deployable_identity", members, typeof(LibraryItemTypes.DeployableIdentity), validators, false, new List<string>());

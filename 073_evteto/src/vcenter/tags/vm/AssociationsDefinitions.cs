@@ -46,11 +46,11 @@ public class AssociationsDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.IType> add_Output =
         new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return status.Value; }));}); 
     /// <summary>
-    /// add and remove use the same path template and the same POST verb. Editing one template does
-    /// not change the other.
+    /// add and remove use the same path and the same POST verb; the action query value tells them
+    /// apart. Editing one template does not change the other.
     /// </summary>
     public static evteto.vapi.inner.bindings.OperationDef add_Def = new evteto.vapi.inner.bindings.OperationDef("add",
-        "/vcenter/tags/vm/{tag}/associations","POST", null, null);
+        "/vcenter/tags/vm/{tag}/associations?action=add","POST", null, null);
 
     public static System.Lazy<evteto.vapi.bindings.type.StructType> remove_Input =
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
@@ -63,7 +63,7 @@ public class AssociationsDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.IType> remove_Output =
         new System.Lazy<evteto.vapi.bindings.type.IType>(() => {return new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return status.Value; }));}); 
     public static evteto.vapi.inner.bindings.OperationDef remove_Def = new evteto.vapi.inner.bindings.OperationDef("remove",
-        "/vcenter/tags/vm/{tag}/associations","POST", null, null);
+        "/vcenter/tags/vm/{tag}/associations?action=remove","POST", null, null);
 
     public static System.Lazy<evteto.vapi.bindings.type.StructType> get_Input =
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
