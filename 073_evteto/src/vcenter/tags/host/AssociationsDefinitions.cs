@@ -60,12 +60,12 @@ namespace evteto.vcenter.tags.host
 ); 
 
         /// <summary>
-        /// add_Def and remove_Def use the same path and verb, so only the operation name tells them
+        /// add_Def and remove_Def use the same path and verb; the action query value tells them
         /// apart.
         /// </summary>
         public static evteto.vapi.inner.bindings.OperationDef add_Def = new evteto.vapi.inner.bindings.OperationDef(
             "add",
-            "/vcenter/tags/host/{tag}/associations",
+            "/vcenter/tags/host/{tag}/associations?action=add",
             "POST",
             null,
             null
@@ -95,7 +95,7 @@ namespace evteto.vcenter.tags.host
 
         public static evteto.vapi.inner.bindings.OperationDef remove_Def = new evteto.vapi.inner.bindings.OperationDef(
             "remove",
-            "/vcenter/tags/host/{tag}/associations",
+            "/vcenter/tags/host/{tag}/associations?action=remove",
             "POST",
             null,
             null
