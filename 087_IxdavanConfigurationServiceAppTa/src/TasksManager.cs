@@ -164,7 +164,7 @@ public class TasksManager : ITasksManager
     /// The check and the following AddTask are separate steps, so two concurrent Start calls can
     /// both pass it.
     /// </summary>
-    private void ValidateNoTaskIsRunning()
+    public void ValidateNoTaskIsRunning()
     {
         // Blocks on the async call with .Result because this helper is synchronous.
         var taskInProgress = m_taskManager.GetAllTasks().Result.Values.FirstOrDefault(t => t.TaskRecord.Status != ZTaskStatus.Completed);

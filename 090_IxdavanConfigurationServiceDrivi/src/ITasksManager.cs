@@ -44,6 +44,8 @@ public interface ITasksManager
 
     Task<TaskIdentifier> StartUploadKeycloakCertificatesTask();
 
+    void ValidateNoTaskIsRunning();
+
     Task<TaskIdentifier> StartSetProxyTask(ProxyInfoModel proxyInfoModel);
 
     Task<TaskIdentifier> StartUnsetProxyTask();

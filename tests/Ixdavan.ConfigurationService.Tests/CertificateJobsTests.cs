@@ -53,6 +53,24 @@ public class CertificateJobsTests
     }
 
     [Fact]
+    public async Task IngressCertificate_UploadedWhileATaskRunsIsRefusedAndLeavesTheRunningTasksFiles()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        var (certificate, key) = CreateCertificate();
+        var (other, otherKey) = CreateCertificate();
+
+        var first = await m_client.PostAsync("v1/certificate/UploadIngressCertificate", Files(("certificate", "running.crt", certificate), ("key", "running.key", key)));
+        var second = await m_client.PostAsync("v1/certificate/UploadIngressCertificate", Files(("certificate", "refused.crt", other), ("key", "refused.key", otherKey)));
+
+        Assert.Equal(HttpStatusCode.Accepted, first.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, second.StatusCode);
+        Assert.False(File.Exists(Path.Combine(m_environment.Host.MiscFolderPath, "refused.crt")));
+        var task = await m_environment.WaitForTaskAsync((string)JsonNode.Parse(await first.Content.ReadAsStringAsync())["id"]);
+        Assert.Equal("Success", (string)task["taskResult"]["taskCompletionStatus"]);
+        Assert.Equal("running.crt", (string)JsonNode.Parse(await m_client.GetStringAsync("v1/certificate/CertificateData"))["certificateName"]);
+    }
+
+    [Fact]
     public async Task KeycloakCertificates_AreLoadedOnTheHostAndTheirDataReadBack()
     {
         await m_environment.WaitForAllTasksAsync();

@@ -62,8 +62,9 @@ public class CertificateController : ControllerBase
             // Validation runs before saving so rejected input never reaches storage;
             // ApplianceHostValidationException becomes a 400 carrying its message.
             m_certificateInputValidator.ValidateIngressInput(certificate, key);
-            // Files are saved before the task starts. If the task is refused as already in
-            // progress, the new files stay saved but no task applies them.
+            // A task already in progress is refused before the files are saved, so the files it
+            // reads stay as they are.
+            m_tasksManager.ValidateNoTaskIsRunning();
             m_certificateManager.SaveCertificateFiles(certificate, key);
 
             var taskIdentifier = await m_tasksManager.StartUploadCertificateTask();
@@ -136,6 +137,7 @@ public class CertificateController : ControllerBase
             // Empty or invalid lists are left to the validator; the controller checks nothing
             // itself.
             m_certificateInputValidator.ValidateKeycloakInput(certificates);
+            m_tasksManager.ValidateNoTaskIsRunning();
             m_certificateManager.SaveCertificateFiles(certificates);
 
             var taskIdentifier = await m_tasksManager.StartUploadKeycloakCertificatesTask();
