@@ -95,6 +95,25 @@ public class HostJobsTests
     }
 
     [Fact]
+    public async Task ApplianceRestart_ThatFailsOnTheHostThrows()
+    {
+        var path = Environment.GetEnvironmentVariable("PATH");
+        var tools = System.IO.Directory.CreateTempSubdirectory("failing-reboot").FullName;
+        System.IO.File.WriteAllText(Path.Combine(tools, "reboot"), "#!/bin/bash\nexit 1\n");
+        System.IO.File.SetUnixFileMode(Path.Combine(tools, "reboot"), UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        Environment.SetEnvironmentVariable("PATH", tools + ":" + path);
+        try
+        {
+            await Assert.ThrowsAsync<Exception>(() => new RestartAccessor(m_hostCommands).ScheduleApplianceRestartAsync());
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            System.IO.Directory.Delete(tools, true);
+        }
+    }
+
+    [Fact]
     public void CertificateValidator_RefusesInvalidUploads()
     {
         var validator = new CertificateInputValidator();

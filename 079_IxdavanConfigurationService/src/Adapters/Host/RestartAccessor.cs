@@ -12,18 +12,26 @@ public class RestartAccessor : IRestartAccessor
     }
 
     /// <summary>
-    /// The status returned by the wait is ignored, so a failed or timed-out scheduling command does
-    /// not throw here.
+    /// Any status other than Successful, including the Failed returned on timeout, throws, so a
+    /// scheduling command that did not run is not taken as scheduled.
     /// </summary>
     public async Task ScheduleZvmStartAfterRebootAsync()
     {
         var hostCommandTaskId = await m_hostCommandsAccessor.ScheduleZvmStartAfterRebootAsync();
-        await m_hostCommandsAccessor.WaitForHostCommandToFinish(hostCommandTaskId);
+        var status = await m_hostCommandsAccessor.WaitForHostCommandToFinish(hostCommandTaskId);
+        if (status != Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskStatus.Successful)
+        {
+            throw new Exception($"Failed to schedule ZVM start after reboot. Task status: {status}");
+        }
     }
 
     public async Task ScheduleApplianceRestartAsync()
     {
         var hostCommandTaskId = await m_hostCommandsAccessor.ScheduleApplianceRestartAsync();
-        await m_hostCommandsAccessor.WaitForHostCommandToFinish(hostCommandTaskId);
+        var status = await m_hostCommandsAccessor.WaitForHostCommandToFinish(hostCommandTaskId);
+        if (status != Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskStatus.Successful)
+        {
+            throw new Exception($"Failed to schedule appliance restart. Task status: {status}");
+        }
     }
 }
