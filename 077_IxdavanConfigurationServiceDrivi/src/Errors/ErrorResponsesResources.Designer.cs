@@ -76,7 +76,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Abstractions.M
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error within {0} request: '{1}'..
+        ///   Looks up a localized string similar to Error within request: '{0}'..
         /// </summary>
         internal static string RequestValidationError {
             get {
