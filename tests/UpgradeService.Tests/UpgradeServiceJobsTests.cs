@@ -14,6 +14,8 @@ using UpgradeService.Managers.Analytics;
 using UpgradeService.Managers.BundleDownloaders;
 using UpgradeService.Managers.BundleDownloaders.BundleLocations;
 using UpgradeService.Managers.Interfaces;
+using UpgradeService.Tasks.Infra.TasksStorage;
+using Ixdavan.Infrastructure.Tasks.Abstractions;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 using Ixdavan.Infrastructure.Tasks.Progress;
 using Xunit;
@@ -203,6 +205,20 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
         string host = m_env.HostChannelLines();
         Assert.DoesNotContain("PreUpgradeZvma", host);
         Assert.Contains("UpgradeZvma", host);
+    }
+
+    [Fact]
+    public async Task TaskRecordOnDiskIsNotOverwrittenByASecondAdd()
+    {
+        await RestartAsync("duplicate-add");
+        var repository = m_env.Service.Services.GetRequiredService<IInFileSystemTasksRepository>();
+        var id = new TaskIdentifier($"task-{Guid.NewGuid()}");
+        TaskRecordStorageObject Record(string name) => new(id, name, null, DateTime.UtcNow, null, ZTaskStatus.Queued, 0, null, "{}");
+
+        Assert.True(repository.TryAdd(id, Record("first")));
+        Assert.False(repository.TryAdd(id, Record("second")));
+        Assert.True(repository.TryGetValue(id, out var stored));
+        Assert.Equal("first", stored.Name);
     }
 
     private async Task RestartAsync(string life)

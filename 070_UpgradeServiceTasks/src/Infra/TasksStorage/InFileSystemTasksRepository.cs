@@ -59,14 +59,18 @@ namespace UpgradeService.Tasks.Infra.TasksStorage
                 // happens under the lock so readers never see a half-moved record.
                 lock (m_fileSystemLock)
                 {
+                    if (TryGetPath(taskIdentifier.Id, out _))
+                    {
+                        return false;
+                    }
+
                     WriteItem(item);
                 }
                 return true;
             }
             catch (Exception e)
             {
-                // Any failure is logged and reported as false; TryAdd never throws, and it writes
-                // even when a record with the same identifier already exists.
+                // Any failure is logged and reported as false; TryAdd never throws.
                 m_logger.LogError(e, "Failed to add item {@Item}", item);
             }
             return false;
