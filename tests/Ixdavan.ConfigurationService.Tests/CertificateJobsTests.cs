@@ -87,6 +87,24 @@ public class CertificateJobsTests
         Assert.Equal(NotAfter(chained), DateTimeOffset.Parse((string)data.Single(d => (string)d["certificateName"] == "chain.p7b")["expirationDate"]));
     }
 
+    [Fact]
+    public async Task KeycloakCertificates_UploadedWhileATaskRunsAreRefusedAndLeaveTheRunningTasksFiles()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        var (running, _) = CreateCertificate();
+        var (refused, _) = CreateCertificate();
+
+        var first = await m_client.PostAsync("v1/certificate/UploadKeycloakCertificate", Files(("certificates", "running.cer", running)));
+        var second = await m_client.PostAsync("v1/certificate/UploadKeycloakCertificate", Files(("certificates", "refused.cer", refused)));
+
+        Assert.Equal(HttpStatusCode.Accepted, first.StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, second.StatusCode);
+        Assert.False(File.Exists(Path.Combine(m_environment.Host.MiscFolderPath, "refused.cer")));
+        var task = await m_environment.WaitForTaskAsync((string)JsonNode.Parse(await first.Content.ReadAsStringAsync())["id"]);
+        Assert.Equal("Success", (string)task["taskResult"]["taskCompletionStatus"]);
+        Assert.Equal("running.cer", (string)JsonNode.Parse(await m_client.GetStringAsync("v1/certificate/KeycloakCertificateData")).AsArray().Single()["certificateName"]);
+    }
+
     private async Task<JsonNode> UploadAsync(string route, MultipartFormDataContent files)
     {
         var upload = await m_client.PostAsync($"v1/certificate/{route}", files);
